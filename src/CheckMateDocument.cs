@@ -1,17 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Windows.Forms;
 using System.Collections.Specialized;
 using Cognex.Mathematics;
-using Cognex.Vision;
 using Cognex.VS03;
 using Cognex.VS03Shared;
-using Cognex.Mathematics.Laser;
-using Cognex.Mathematics.Units;
-using Cognex.DataSocket;
-using Cognex.Cnx;
-using System.Diagnostics;
 using System.Runtime.Serialization;
 
 namespace Cognex.CheckMate

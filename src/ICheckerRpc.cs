@@ -1,11 +1,6 @@
 namespace Cognex.CheckMate
 {
-    using Cognex.Checker;
-    using Cognex.DataTransfer;
-    using Cognex.Visionscape.Integration;
     using Cognex.VS03;
-    using Cognex.VS03.FlowControl;
-    using Cognex.VS03.Message;
     using Cognex.VS03Shared;
 
     #region CheckerRpc interface

@@ -1,6 +1,5 @@
 namespace Cognex.CheckMate
 {
-    using Cognex.Checker;
 
     /// <summary>
     /// Defines clipboard operations.

@@ -177,7 +177,7 @@ namespace Cognex.CheckMate
 				}
 			}
 
-			writer.WriteEndElement();
+			writer.WriteFullEndElement();
 		}
 
 
@@ -1081,7 +1081,7 @@ namespace Cognex.CheckMate
 		public void SetAsInput(Input input)
 		{
 			// Reassigning the same input does nothing and raises no event.
-			if (inputIndex_ == input.ID)
+			if (namedContactType_ == NamedContactType.Input && inputIndex_ == input.ID)
 			    return;
 
 			inputIndex_ = input.ID;

@@ -1,11 +1,5 @@
 using System;
-using System.Windows.Forms;
 
-using Cognex.Cnx;
-using Cognex.Cnx.Communication;
-using Cognex.Cnx.Communication.Rpc;
-using Cognex.Platform.App;
-using Cognex.Platform.Utilities;
 using Cognex.VS03;
 using Cognex.VS03Shared;
 

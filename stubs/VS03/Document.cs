@@ -1,0 +1,295 @@
+// Stand-in for the job document base of the maker's device library (Cognex.VS03). It holds the
+// camera, trigger and detector settings of a job and keeps two checkers in step: the local emulated
+// checker, which always exists, and the connected one (the same object when none is connected).
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using Cognex.Mathematics;
+using Cognex.VS03Shared;
+
+namespace Cognex.VS03
+{
+	/// <summary>Which run modes a document change matters to.</summary>
+	public enum DocumentRunMode
+	{
+		SetupMode,
+		RunMode,
+		BothModes,
+	}
+
+	/// <summary>Camera binning written to the job.</summary>
+	internal sealed class ResolutionBinning : Cognex.Utilities.XmlSerializable
+	{
+		public int x;
+		public int y;
+	}
+
+	/// <summary>A checker job.</summary>
+	[Serializable]
+	public partial class Document : INotifyPropertyChanged
+	{
+		[field: NonSerialized]
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		/// <summary>Raised when the job changes.</summary>
+		[field: NonSerialized]
+		public event EventHandler DocumentChanged;
+
+		/// <summary>Raised after each inspection the checker ran.</summary>
+		[field: NonSerialized]
+		public event EventHandler Ran;
+
+		/// <summary>Makes a document for a sensor: a local emulated one, or a connected one beside which a local one is made.</summary>
+		public Document(Sensor sensor)
+		{
+			sensor_ = sensor;
+			localSensor_ = sensor == null || sensor.TransportType == Transport.Embedded
+				? sensor
+				: (Sensor) Activator.CreateInstance(sensor.GetType());
+			partFinder_ = new PartFinderGadget();
+		}
+
+		/// <summary>The connected checker, or the local one when none is connected.</summary>
+		public Sensor Sensor
+		{
+			get { return sensor_; }
+		}
+
+		/// <summary>The local emulated checker.</summary>
+		public Sensor LocalSensor
+		{
+			get { return localSensor_; }
+		}
+
+		public ObservableCollection<Detector> Detectors
+		{
+			get { return detectors_; }
+		}
+
+		public Detector FindDetectorByName(string name)
+		{
+			foreach (Detector detector in detectors_)
+				if (detector.Name == name)
+					return detector;
+			return null;
+		}
+
+		/// <summary>Bit mask of the user inputs seen at the last inspection.</summary>
+		public int LastUserInputState
+		{
+			get { return lastUserInputState_; }
+		}
+
+		public PartFinderGadget PartFinder
+		{
+			get { return partFinder_; }
+		}
+
+		public bool PartFinderEnabled
+		{
+			get { return partFinderEnabled_; }
+			set { Set(ref partFinderEnabled_, value, "PartFinderEnabled"); }
+		}
+
+		public virtual bool useExternalIllumination
+		{
+			get { return useExternalIllumination_; }
+			set { Set(ref useExternalIllumination_, value, "UseExternalIllumination", "useExternalIllumination"); }
+		}
+
+		public virtual double FieldOfView
+		{
+			get { return fieldOfView_; }
+			set { Set(ref fieldOfView_, value, "FieldOfView"); }
+		}
+
+		public virtual SpeedUnitType LineSpeedUnits
+		{
+			get { return lineSpeedUnits_; }
+			set { Set(ref lineSpeedUnits_, value, "LineSpeedUnits"); }
+		}
+
+		public virtual Speed LineSpeed
+		{
+			get { return new Speed(lineSpeed_); }
+			set { Set(ref lineSpeed_, value.InchesPerSecond, "LineSpeed"); }
+		}
+
+		public virtual bool MachineDirectionHorizontal
+		{
+			get { return machineDirectionHorizontal_; }
+			set { Set(ref machineDirectionHorizontal_, value, "MachineDirectionHorizontal"); }
+		}
+
+		public virtual GadgetConfigTriggerMode TriggerMode
+		{
+			get { return triggerMode_; }
+			set { Set(ref triggerMode_, value, "TriggerMode"); }
+		}
+
+		/// <summary>Image brightness, 0 to 1.</summary>
+		public double SliderPosition
+		{
+			get { return sliderPosition_; }
+			set { Set(ref sliderPosition_, value, "BrightnessSliderPos", "SliderPosition"); }
+		}
+
+		public ResolutionEnum Resolution
+		{
+			get { return resolution_; }
+			set
+			{
+				if (value != resolution_)
+				{
+					resolution_ = value;
+					SendResolution(Sensors);
+					OnDocumentChanged(DocumentRunMode.BothModes);
+					OnPropertyChanged("Resolution");
+				}
+			}
+		}
+
+		/// <summary>Lets the checker choose the brightness for the scene it sees.</summary>
+		public virtual void AutoSetGainOffset()
+		{
+			SliderPosition = localSensor_.Invoke<double>("AutoSetGainOffset");
+		}
+
+		/// <summary>Moves the part finder's search area, keeping its size across the travel direction unless asked to recompute it.</summary>
+		public void SetPartFinderSearchArea(System.Drawing.PointF centre, bool updateCrossDirectionSize)
+		{
+			partFinder_.SetSearchArea(centre, fieldOfView_, machineDirectionHorizontal_, updateCrossDirectionSize);
+			OnPropertyChanged("PartFinder");
+		}
+
+		/// <summary>Sends the whole document to the local checker.</summary>
+		public virtual void DownloadToLocalSensor()
+		{
+			Sensor[] local = { localSensor_ };
+			Send(local, "UseExternalIllumination", useExternalIllumination_);
+			Send(local, "FieldOfView", fieldOfView_);
+			Send(local, "LineSpeedUnits", lineSpeedUnits_);
+			Send(local, "LineSpeed", lineSpeed_);
+			Send(local, "MachineDirectionHorizontal", machineDirectionHorizontal_);
+			Send(local, "TriggerMode", triggerMode_);
+			Send(local, "BrightnessSliderPos", sliderPosition_);
+			Send(local, "PartFinderEnabled", partFinderEnabled_);
+			SendResolution(local);
+		}
+
+		/// <summary>Reads the whole document back from the local checker.</summary>
+		protected virtual void UploadFromLocalSensor()
+		{
+			useExternalIllumination_ = localSensor_.Invoke<bool>("GetUseExternalIllumination");
+			fieldOfView_ = localSensor_.Invoke<double>("GetFieldOfView");
+			lineSpeedUnits_ = localSensor_.Invoke<SpeedUnitType>("GetLineSpeedUnits");
+			lineSpeed_ = localSensor_.Invoke<double>("GetLineSpeed");
+			machineDirectionHorizontal_ = localSensor_.Invoke<bool>("GetMachineDirectionHorizontal");
+			triggerMode_ = localSensor_.Invoke<GadgetConfigTriggerMode>("GetTriggerMode");
+			sliderPosition_ = localSensor_.Invoke<double>("GetBrightnessSliderPos");
+			partFinderEnabled_ = localSensor_.Invoke<bool>("GetPartFinderEnabled");
+			ResolutionBinning binning = localSensor_.Invoke<ResolutionBinning>("GetResolution");
+			resolution_ = (ResolutionEnum) binning.x;
+		}
+
+		protected void initResolution(ResolutionEnum resolution, bool? windowMode)
+		{
+			resolution_ = resolution;
+			if (windowMode.HasValue)
+				windowMode_ = windowMode.Value;
+		}
+
+		/// <summary>A new job is sent to the checkers; otherwise the job the connected checker holds is read.</summary>
+		protected void Init(bool createNew)
+		{
+			if (createNew)
+			{
+				DownloadToLocalSensor();
+				if (sensor_ != localSensor_)
+					sensor_.DownloadJob(localSensor_.UploadJob());
+			}
+			else
+			{
+				if (sensor_ != localSensor_)
+					localSensor_.DownloadJob(sensor_.UploadJob());
+				UploadFromLocalSensor();
+			}
+		}
+
+		/// <summary>Called after binary deserialization.</summary>
+		protected void OnDeserialization()
+		{
+		}
+
+		protected void OnDocumentChanged(DocumentRunMode runMode)
+		{
+			if (DocumentChanged != null)
+				DocumentChanged(this, EventArgs.Empty);
+		}
+
+		protected void OnPropertyChanged(string propertyName)
+		{
+			if (PropertyChanged != null)
+				PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+		}
+
+		/// <summary>Records the user inputs of an inspection and tells listeners it ran.</summary>
+		protected void OnRan(int userInputState)
+		{
+			lastUserInputState_ = userInputState;
+			if (Ran != null)
+				Ran(this, EventArgs.Empty);
+		}
+
+		/// <summary>The local checker, then the connected one when it is another.</summary>
+		private IEnumerable<Sensor> Sensors
+		{
+			get
+			{
+				yield return localSensor_;
+				if (sensor_ != localSensor_)
+					yield return sensor_;
+			}
+		}
+
+		private void Set<T>(ref T field, T value, string setting, string propertyName = null)
+		{
+			if (EqualityComparer<T>.Default.Equals(field, value))
+				return;
+			field = value;
+			Send(Sensors, setting, value);
+			OnDocumentChanged(DocumentRunMode.BothModes);
+			OnPropertyChanged(propertyName ?? setting);
+		}
+
+		private static void Send(IEnumerable<Sensor> sensors, string setting, object value)
+		{
+			foreach (Sensor sensor in sensors)
+				sensor.Invoke("Set" + setting, "value", value);
+		}
+
+		private void SendResolution(IEnumerable<Sensor> sensors)
+		{
+			ResolutionBinning binning = new ResolutionBinning();
+			binning.x = binning.y = (int) resolution_;
+			Send(sensors, "Resolution", binning);
+		}
+
+		private readonly Sensor sensor_;
+		private readonly Sensor localSensor_;
+		private readonly ObservableCollection<Detector> detectors_ = new ObservableCollection<Detector>();
+		private readonly PartFinderGadget partFinder_;
+		private int lastUserInputState_;
+		private bool partFinderEnabled_;
+		private bool useExternalIllumination_;
+		private double fieldOfView_ = 2.0;
+		private SpeedUnitType lineSpeedUnits_ = SpeedUnitType.InchesPerSecond;
+		private double lineSpeed_ = 10.0;
+		private bool machineDirectionHorizontal_ = true;
+		private GadgetConfigTriggerMode triggerMode_ = GadgetConfigTriggerMode.InternalTrigger;
+		private double sliderPosition_ = 0.5;
+		private ResolutionEnum resolution_;
+		private bool windowMode_;
+	}
+}
