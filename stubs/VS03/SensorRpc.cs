@@ -1,6 +1,7 @@
 // Stand-in for the remote-call proxy of the maker's device library (Cognex.VS03): the flash and file
 // calls a Sensor makes on its checker, here on the SimulatedChecker stand-in.
 using System;
+using System.Collections.Generic;
 
 namespace Cognex.VS03
 {
@@ -36,7 +37,49 @@ namespace Cognex.VS03
 			return true;
 		}
 
+		/// <summary>Lists the files in the checker's flash.</summary>
+		public FlashDirectoryEntry[] FlashDirectoryAll()
+		{
+			List<FlashDirectoryEntry> entries = new List<FlashDirectoryEntry>();
+			foreach (string name in device_.FileNames)
+				entries.Add(new FlashDirectoryEntry(name));
+			return entries.ToArray();
+		}
+
+		/// <summary>Loads a file from flash; its contents are <c>null</c> when there is no such file.</summary>
+		public LoadInfo FlashLoad(string fileName)
+		{
+			return new LoadInfo(device_.LoadFile(fileName));
+		}
+
+		public bool FlashDelete(string fileName)
+		{
+			return device_.DeleteFile(fileName);
+		}
+
 		private readonly SimulatedChecker device_;
+	}
+
+	/// <summary>One file in a checker's flash.</summary>
+	public sealed class FlashDirectoryEntry
+	{
+		internal FlashDirectoryEntry(string name)
+		{
+			Name = name;
+		}
+
+		public string Name { get; private set; }
+	}
+
+	/// <summary>A file loaded from a checker's flash.</summary>
+	public sealed class LoadInfo
+	{
+		internal LoadInfo(string fileContents)
+		{
+			FileContents = fileContents;
+		}
+
+		public string FileContents { get; private set; }
 	}
 
 	public partial class Sensor
