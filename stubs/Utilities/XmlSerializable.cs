@@ -139,7 +139,13 @@ namespace Cognex.Utilities
 			if (value is bool)
 				return XmlConvert.ToString((bool) value);
 			if (value is Enum)
+			{
+				// Of several names for one value, the first declared is written.
+				foreach (FieldInfo field in value.GetType().GetFields(BindingFlags.Public | BindingFlags.Static))
+					if (field.GetValue(null).Equals(value))
+						return field.Name;
 				return value.ToString();
+			}
 			IFormattable formattable = value as IFormattable;
 			return formattable != null ? formattable.ToString(null, CultureInfo.InvariantCulture) : value.ToString();
 		}
