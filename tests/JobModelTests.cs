@@ -132,8 +132,10 @@ namespace Cognex.CheckMate.Tests
 		public void JobRoundTripsThroughItsXml()
 		{
 			CheckMateDocument doc = NewJob(new Checker());
+			doc.Detectors.Add(new Detector("Hole"));
 			Rung rung = AddRung(doc, new NamedContact(doc.PartDetectRung.Coil));
 			doc.InputDelayIsEncoder = true;
+			doc.DownloadToLocalSensor();
 			doc.InputDelayEncoderCounts = 12;
 			doc.RuntimeRecordCoil = rung.Coil;
 			doc.TriggerMode = GadgetConfigTriggerMode.ExternalTrigger;
@@ -143,6 +145,8 @@ namespace Cognex.CheckMate.Tests
 			local.DownloadJob(job);
 			CheckMateDocument opened = new CheckMateDocument(local, false, ResolutionEnum.ResolutionFull, null);
 
+			Assert.Equal("Hole", opened.Detectors.Single().Name);
+			Assert.Equal("Hole", ((NamedContact) opened.AllPassRung.Branch.BranchElements.Single()).Name);
 			Assert.True(opened.InputDelayIsEncoder);
 			Assert.Equal(12, opened.InputDelayEncoderCounts);
 			Assert.Equal(GadgetConfigTriggerMode.ExternalTrigger, opened.TriggerMode);

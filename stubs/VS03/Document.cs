@@ -25,6 +25,12 @@ namespace Cognex.VS03
 		public int y;
 	}
 
+	/// <summary>A detector as written to the job.</summary>
+	internal sealed class DetectorConfig : Cognex.Utilities.XmlSerializable
+	{
+		public string name;
+	}
+
 	/// <summary>A checker job.</summary>
 	[Serializable]
 	public partial class Document : INotifyPropertyChanged
@@ -176,6 +182,10 @@ namespace Cognex.VS03
 			Send(local, "BrightnessSliderPos", sliderPosition_);
 			Send(local, "PartFinderEnabled", partFinderEnabled_);
 			SendResolution(local);
+			List<DetectorConfig> detectors = new List<DetectorConfig>();
+			foreach (Detector detector in detectors_)
+				detectors.Add(new DetectorConfig { name = detector.Name });
+			Send(local, "Detectors", detectors);
 		}
 
 		/// <summary>Reads the whole document back from the local checker.</summary>
@@ -191,6 +201,9 @@ namespace Cognex.VS03
 			partFinderEnabled_ = localSensor_.Invoke<bool>("GetPartFinderEnabled");
 			ResolutionBinning binning = localSensor_.Invoke<ResolutionBinning>("GetResolution");
 			resolution_ = (ResolutionEnum) binning.x;
+			detectors_.Clear();
+			foreach (DetectorConfig detector in localSensor_.Invoke<DetectorConfig[]>("GetDetectors") ?? new DetectorConfig[0])
+				detectors_.Add(new Detector(detector.name));
 		}
 
 		protected void initResolution(ResolutionEnum resolution, bool? windowMode)
