@@ -131,6 +131,8 @@ namespace Cognex.Utilities
 
         public bool InputDelayIsEncoder { get { return Get<bool>("InputDelayIsEncoder"); } }
 
+        public Cognex.VS03Shared.GadgetConfigTriggerMode TriggerMode { get { return Get<Cognex.VS03Shared.GadgetConfigTriggerMode>("TriggerMode"); } }
+
         public uint WindowMode { set { Set("WindowMode", value); } }
 
         public string Led1StatusID { get { return Get<string>("Led1StatusID"); } }

@@ -146,6 +146,14 @@ namespace Cognex.Windows.Forms
     {
     }
 
+    public class RadioButtonListOfResolutions : RadioButtonList<Cognex.VS03Shared.ResolutionEnum>
+    {
+    }
+
+    public class RadioButtonListOfGadgetConfigTriggerMode : RadioButtonList<Cognex.VS03Shared.GadgetConfigTriggerMode>
+    {
+    }
+
     /// <summary>What a table of test output buttons shows.</summary>
     public enum TableContents
     {
