@@ -1,0 +1,270 @@
+// Stand-in for the number editors of the maker's control library (Cognex.Windows.Forms): the
+// up-down number box and the line speed editor.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using Cognex.Mathematics;
+using Cognex.Utilities;
+
+namespace Cognex.Windows.Forms
+{
+    /// <summary>
+    /// An up-down box for a number between Minimum and Maximum, stepped by Increment, shown with
+    /// as many decimals as Increment has. Between BeginInit and EndInit the limits and the value
+    /// may be set in any order; the value is kept within the limits from EndInit on. With
+    /// ValidationMessageBox, a typed number outside the limits is refused with a message.
+    /// </summary>
+    public class NumberUpDown : UserControl, ISupportInitialize
+    {
+        private readonly NumericUpDown box_ = new NumericUpDown();
+        private double minimum_;
+        private double maximum_ = 100;
+        private double increment_ = 1;
+        private double value_;
+        private bool initializing_;
+        private bool validationMessageBox_;
+
+        public event EventHandler ValueChanged;
+
+        public NumberUpDown()
+        {
+            box_.Dock = DockStyle.Fill;
+            box_.ValueChanged += delegate { if (!initializing_) SetValue((double)box_.Value); };
+            box_.Validating += OnBoxValidating;
+            Controls.Add(box_);
+            Height = box_.PreferredHeight;
+            Apply();
+        }
+
+        public double Minimum
+        {
+            get { return minimum_; }
+            set { minimum_ = value; Apply(); }
+        }
+
+        public double Maximum
+        {
+            get { return maximum_; }
+            set { maximum_ = value; Apply(); }
+        }
+
+        public double Increment
+        {
+            get { return increment_; }
+            set { increment_ = value; Apply(); }
+        }
+
+        public double Value
+        {
+            get { return value_; }
+            set { SetValue(value); }
+        }
+
+        [DefaultValue(false)]
+        public bool ValidationMessageBox
+        {
+            get { return validationMessageBox_; }
+            set { validationMessageBox_ = value; }
+        }
+
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set { base.BackColor = value; box_.BackColor = value; }
+        }
+
+        public void BeginInit()
+        {
+            initializing_ = true;
+        }
+
+        public void EndInit()
+        {
+            initializing_ = false;
+            Apply();
+            SetValue(value_);
+        }
+
+        private void SetValue(double value)
+        {
+            if (!initializing_)
+                value = Math.Max(minimum_, Math.Min(maximum_, value));
+            if (value == value_)
+                return;
+            value_ = value;
+            if (!initializing_)
+                box_.Value = (decimal)value;
+            if (ValueChanged != null)
+                ValueChanged(this, EventArgs.Empty);
+        }
+
+        private void Apply()
+        {
+            if (initializing_ || minimum_ > maximum_)
+                return;
+            box_.Minimum = (decimal)minimum_;
+            box_.Maximum = (decimal)maximum_;
+            box_.Increment = (decimal)increment_;
+            box_.DecimalPlaces = Decimals(increment_);
+            box_.Value = (decimal)Math.Max(minimum_, Math.Min(maximum_, value_));
+        }
+
+        private static int Decimals(double step)
+        {
+            int places = 0;
+            while (places < 6 && Math.Abs(step * Math.Pow(10, places) - Math.Round(step * Math.Pow(10, places))) > 1e-9)
+                places++;
+            return places;
+        }
+
+        private void OnBoxValidating(object sender, CancelEventArgs e)
+        {
+            double typed;
+            if (!validationMessageBox_ || !double.TryParse(box_.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out typed))
+                return;
+            if (typed < minimum_ || typed > maximum_)
+            {
+                Utility.ShowMessageBox(this, string.Format(CultureInfo.CurrentCulture, "Enter a number from {0} to {1}.", minimum_, maximum_));
+                box_.Text = ((decimal)value_).ToString(CultureInfo.CurrentCulture);
+                e.Cancel = true;
+            }
+        }
+    }
+
+    public class CustomNumericUpDown : NumberUpDown
+    {
+    }
+
+    /// <summary>
+    /// Edits a line speed between Minimum and Maximum, shown in the units SpeedUnitType (which the
+    /// user may change).
+    /// </summary>
+    public class SpeedEditor : UserControl
+    {
+        private readonly NumericUpDown box_ = new NumericUpDown();
+        private readonly ComboBox units_ = new ComboBox();
+        private Speed minimum_ = new Speed(0);
+        private Speed maximum_ = new Speed(1000);
+        private Speed value_ = new Speed(0);
+        private SpeedUnitType unit_;
+        private bool updating_;
+
+        public event EventHandler ValueChanged;
+        public event EventHandler SpeedUnitTypeChanged;
+
+        public SpeedEditor()
+        {
+            TableLayoutPanel table = new TableLayoutPanel();
+            table.Dock = DockStyle.Fill;
+            table.ColumnCount = 2;
+            table.RowCount = 1;
+            table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
+            table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
+            box_.Dock = units_.Dock = DockStyle.Fill;
+            box_.DecimalPlaces = 2;
+            units_.DropDownStyle = ComboBoxStyle.DropDownList;
+            foreach (SpeedUnitType unit in Enum.GetValues(typeof(SpeedUnitType)))
+                units_.Items.Add(UnitName(unit));
+            table.Controls.Add(box_, 0, 0);
+            table.Controls.Add(units_, 1, 0);
+            Controls.Add(table);
+            Height = box_.PreferredHeight + 6;
+            box_.ValueChanged += delegate { if (!updating_) Value = new Speed((double)box_.Value / PerInchPerSecond(unit_)); };
+            units_.SelectedIndexChanged += delegate { if (!updating_) SpeedUnitType = (SpeedUnitType)units_.SelectedIndex; };
+            Show();
+        }
+
+        public Speed Minimum
+        {
+            get { return minimum_; }
+            set { minimum_ = value; Show(); }
+        }
+
+        public Speed Maximum
+        {
+            get { return maximum_; }
+            set { maximum_ = value; Show(); }
+        }
+
+        /// <summary>The speed; kept between Minimum and Maximum.</summary>
+        public Speed Value
+        {
+            get { return value_; }
+            set
+            {
+                if (value == null)
+                    return;
+                double ips = Math.Max(minimum_.InchesPerSecond, Math.Min(maximum_.InchesPerSecond, value.InchesPerSecond));
+                if (ips == value_.InchesPerSecond)
+                {
+                    Show();
+                    return;
+                }
+                value_ = new Speed(ips);
+                Show();
+                if (ValueChanged != null)
+                    ValueChanged(this, EventArgs.Empty);
+            }
+        }
+
+        public SpeedUnitType SpeedUnitType
+        {
+            get { return unit_; }
+            set
+            {
+                if (value == unit_)
+                    return;
+                unit_ = value;
+                Show();
+                if (SpeedUnitTypeChanged != null)
+                    SpeedUnitTypeChanged(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>How many of the unit make one inch per second.</summary>
+        private static double PerInchPerSecond(SpeedUnitType unit)
+        {
+            switch (unit)
+            {
+                case SpeedUnitType.MillimetersPerSecond: return 25.4;
+                case SpeedUnitType.FeetPerMinute: return 5.0;
+                case SpeedUnitType.MetersPerMinute: return 1.524;
+                case SpeedUnitType.FeetPerSecond: return 1.0 / 12.0;
+                case SpeedUnitType.MetersPerSecond: return 0.0254;
+                default: return 1.0;
+            }
+        }
+
+        private static string UnitName(SpeedUnitType unit)
+        {
+            switch (unit)
+            {
+                case SpeedUnitType.MillimetersPerSecond: return "mm/s";
+                case SpeedUnitType.FeetPerMinute: return "ft/min";
+                case SpeedUnitType.MetersPerMinute: return "m/min";
+                case SpeedUnitType.FeetPerSecond: return "ft/s";
+                case SpeedUnitType.MetersPerSecond: return "m/s";
+                default: return "in/s";
+            }
+        }
+
+        private new void Show()
+        {
+            updating_ = true;
+            try
+            {
+                double factor = PerInchPerSecond(unit_);
+                box_.Minimum = (decimal)(minimum_.InchesPerSecond * factor);
+                box_.Maximum = (decimal)Math.Max(maximum_.InchesPerSecond * factor, minimum_.InchesPerSecond * factor);
+                box_.Value = Math.Max(box_.Minimum, Math.Min(box_.Maximum, (decimal)(value_.InchesPerSecond * factor)));
+                units_.SelectedIndex = (int)unit_;
+            }
+            finally
+            {
+                updating_ = false;
+            }
+        }
+    }
+}
