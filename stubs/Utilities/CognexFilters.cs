@@ -1,16 +1,17 @@
-// Stand-in for Cognex.Utilities.CognexFilters of the maker's utility assembly: the image window
-// modes of a checker.
+// Stand-in for the image filter settings of the maker's utility library (Cognex.Utilities): the
+// window modes a checker's camera reads out in.
 namespace Cognex.Utilities
 {
-    public static class CognexFilters
-    {
-        /// <summary>
-        /// How the checker takes its image window. 0 is the normal window; ALTERNATE_INIT_POS is the
-        /// digital zoom, where the resolution steps read 1x, 2x and 4x.
-        /// </summary>
-        public enum WindowModeEnum
-        {
-            ALTERNATE_INIT_POS = 1,
-        }
-    }
+	public static class CognexFilters
+	{
+		/// <summary>
+		/// How the camera reads its imager: the whole imager binned down to the resolution, or a
+		/// window of it at full pixel size from the other start position (digital zoom).
+		/// </summary>
+		public enum WindowModeEnum
+		{
+			NORMAL = 0,
+			ALTERNATE_INIT_POS = 1,
+		}
+	}
 }

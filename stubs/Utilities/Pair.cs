@@ -1,16 +1,16 @@
-// Stand-in for Cognex.Utilities.Pair<T1,T2> of the maker's utility assembly.
+// Stand-in for the pair value type of the maker's utility library (Cognex.Utilities).
 namespace Cognex.Utilities
 {
-    /// <summary>Two values kept together. A value type, so an unset array slot is a pair of defaults.</summary>
-    public struct Pair<T1, T2>
-    {
-        public T1 X;
-        public T2 Y;
+	/// <summary>Two values kept together; a default pair holds the default of each.</summary>
+	public struct Pair<T1, T2>
+	{
+		public Pair(T1 x, T2 y)
+		{
+			X = x;
+			Y = y;
+		}
 
-        public Pair(T1 x, T2 y)
-        {
-            X = x;
-            Y = y;
-        }
-    }
+		public T1 X;
+		public T2 Y;
+	}
 }

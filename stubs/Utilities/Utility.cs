@@ -1,14 +1,14 @@
-// Stand-in for Cognex.Utilities.Utility of the maker's utility assembly: small helpers for forms.
+// Stand-in for Cognex.Utilities.Utility of the maker's utility assembly: small helpers for forms
+// (written as a partial class; UtilityDev.cs holds another part).
 using System;
 using System.ComponentModel;
 using System.IO;
 using System.Runtime.InteropServices;
-using System.Text;
 using System.Windows.Forms;
 
 namespace Cognex.Utilities
 {
-    public static class Utility
+    public static partial class Utility
     {
         /// <summary>True while the code runs inside a forms designer rather than in the program.</summary>
         public static bool DesignMode
@@ -60,19 +60,5 @@ namespace Cognex.Utilities
 
         [DllImport("user32.dll", CharSet = CharSet.Unicode)]
         private static extern IntPtr LoadCursorFromFile(string fileName);
-
-        /// <summary>
-        /// Turns a text into a name usable as a .resx key: every character other than a letter,
-        /// digit or underscore becomes an underscore, and a leading digit gets an underscore in front.
-        /// </summary>
-        public static string MakeIdentifierResxCompatible(string text)
-        {
-            StringBuilder sb = new StringBuilder(text.Length + 1);
-            foreach (char c in text)
-                sb.Append(char.IsLetterOrDigit(c) || c == '_' ? c : '_');
-            if (sb.Length > 0 && char.IsDigit(sb[0]))
-                sb.Insert(0, '_');
-            return sb.ToString();
-        }
     }
 }
