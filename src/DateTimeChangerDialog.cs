@@ -34,7 +34,21 @@ namespace Cognex.CheckMate
       InitializeComponent();
 
       SystemTime sysTime = new SystemTime();
-      Win32GetLocalTime( ref sysTime );
+      try
+      {
+        Win32GetLocalTime( ref sysTime );
+      }
+      catch( Exception ex ) when( ex is EntryPointNotFoundException || ex is DllNotFoundException )
+      {
+        // No kernel32 (e.g. under Mono): the runtime's clock gives the same local time.
+        DateTime now = DateTime.Now;
+        sysTime.Year = (UInt16) now.Year;
+        sysTime.Month = (UInt16) now.Month;
+        sysTime.Day = (UInt16) now.Day;
+        sysTime.Hour = (UInt16) now.Hour;
+        sysTime.Minute = (UInt16) now.Minute;
+        sysTime.Second = (UInt16) now.Second;
+      }
 
       // Only the date part of this picker is read back, so its time is left at midnight.
       datePicker_.Value = new DateTime( sysTime.Year, sysTime.Month, sysTime.Day );
@@ -58,7 +72,16 @@ namespace Cognex.CheckMate
       sysTime.Minute = (UInt16) time.Minute;
       sysTime.Second = (UInt16) time.Second;
 
-      Win32SetLocalTime( ref sysTime );
+      try
+      {
+        Win32SetLocalTime( ref sysTime );
+      }
+      catch( Exception ex ) when( ex is EntryPointNotFoundException || ex is DllNotFoundException )
+      {
+        // Setting the clock needs the panel PC's Windows; the dialog stays open.
+        System.Windows.Forms.MessageBox.Show( Properties.Resources.OperationFailed + " " + ex.Message );
+        DialogResult = System.Windows.Forms.DialogResult.None;
+      }
     }
   }
 }

@@ -46,6 +46,10 @@ namespace Cognex.CheckMate
       string LCIDString = LCID.ToString( "X8" );
       Console.WriteLine( localeID );
 
+      // Without the panel PC's registry (e.g. under Mono) the language cannot be set, and the
+      // device is not restarted.
+      try
+      {
       // open user subkey
       RegistryKey userMuiPending = Registry.Users.OpenSubKey( 
         activeUserSID_ + @"\Control Panel\Desktop", true );
@@ -72,6 +76,12 @@ namespace Cognex.CheckMate
       }
 
       ChangeDefaultKeyboard( LCID );
+      }
+      catch( Exception ex )
+      {
+        MessageBox.Show( Properties.Resources.OperationFailed + " " + ex.Message );
+        return;
+      }
 
       // Kept last so every registry write is done before the device restarts.
       SensorView890.Restart();

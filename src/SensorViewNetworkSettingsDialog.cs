@@ -1,6 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Linq;
 using System.Windows.Forms;
 using Cognex.Windows.Forms;
 using Cognex.VS03;
@@ -72,7 +70,17 @@ namespace Cognex.CheckMate
 				}
 			}
 
-			ipConfig_ = netSettings_.GetAdapterIPConfig(netInterfaceID);
+			try
+			{
+				ipConfig_ = netSettings_.GetAdapterIPConfig(netInterfaceID);
+			}
+			catch (Exception ex)
+			{
+				// Without WMI (e.g. under Mono) the adapter cannot be read; the stored static
+				// values are tried below.
+				MessageBox.Show(Properties.Resources.OperationFailed + " " + ex.Message);
+				ipConfig_ = new IPConfig();
+			}
 			// When addressing is static but WMI reports no address, the stored static values come
 			// from the registry instead.
 			if ((ipConfig_.DHCP == false) && (ipConfig_.IPAddr.Equals(IPAddress.Any)))
@@ -276,7 +284,7 @@ namespace Cognex.CheckMate
 
 		private void SaveDialogSettings()
 		{
-			ipConfig_.DHCP = cbDHCP_.Enabled;
+			ipConfig_.DHCP = cbDHCP_.Checked;
 			ipConfig_.IPAddr = IPAddress.Parse(ipAddress_.Text);
 			ipConfig_.SubnetMask = IPAddress.Parse(ipSubnetMask_.Text);
 			ipConfig_.Gateway = IPAddress.Parse(ipGateway_.Text);
@@ -284,7 +292,7 @@ namespace Cognex.CheckMate
 
 		private void LoadDialogSettings()
 		{
-			cbDHCP_.Enabled = ipConfig_.DHCP;
+			cbDHCP_.Checked = ipConfig_.DHCP;
 			ipAddress_.Text = ipConfig_.IPAddr.ToString();
 			ipSubnetMask_.Text = ipConfig_.SubnetMask.ToString();
 			ipGateway_.Text = ipConfig_.Gateway.ToString();
@@ -324,15 +332,35 @@ namespace Cognex.CheckMate
 			// open.
 			if (!cbDHCP_.Checked && controller_.ValidateControls())
 			{
-				netSettings_.SetAdapterStaticIPConfig(netInterfaceID, ipConfig_);
+				if (!ChangeAdapter(delegate { netSettings_.SetAdapterStaticIPConfig(netInterfaceID, ipConfig_); }))
+					return;
 				DialogResult = DialogResult.OK;
 				return;
 			}
 			if (cbDHCP_.Checked)
 			{
-				netSettings_.EnableDHCP(netInterfaceID);
+				if (!ChangeAdapter(delegate { netSettings_.EnableDHCP(netInterfaceID); }))
+					return;
 				DialogResult = DialogResult.OK;
 				return;
+			}
+		}
+
+		/// <summary>
+		/// Makes a change to the adapter. If it cannot be made (no WMI, e.g. under Mono, or no
+		/// rights), the failure is shown and false returned, so the dialog stays open.
+		/// </summary>
+		private bool ChangeAdapter(MethodInvoker change)
+		{
+			try
+			{
+				change();
+				return true;
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(Properties.Resources.OperationFailed + " " + ex.Message);
+				return false;
 			}
 		}
 

@@ -1,8 +1,6 @@
 using System;
 
-using Cognex.Utilities;
 using Cognex.Windows.Forms;
-using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace Cognex.CheckMate
@@ -78,6 +76,11 @@ namespace Cognex.CheckMate
 			}
 			catch (System.IO.IOException)
 			{
+			}
+			catch (System.ComponentModel.Win32Exception ex)
+			{
+				// The package is not a program this system can start (e.g. under Mono off Windows).
+				MessageBox.Show(Properties.Resources.OperationFailed + " " + ex.Message);
 			}
 		}
 
