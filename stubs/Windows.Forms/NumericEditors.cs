@@ -1,5 +1,5 @@
 // Stand-in for the number editors of the maker's control library (Cognex.Windows.Forms): the
-// up-down number box and the line speed editor.
+// up-down number box and the length and line speed editors.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -173,19 +173,19 @@ namespace Cognex.Windows.Forms
             Height = box_.PreferredHeight + 6;
             box_.ValueChanged += delegate { if (!updating_) Value = new Speed((double)box_.Value / PerInchPerSecond(unit_)); };
             units_.SelectedIndexChanged += delegate { if (!updating_) SpeedUnitType = (SpeedUnitType)units_.SelectedIndex; };
-            Show();
+            ShowValue();
         }
 
         public Speed Minimum
         {
             get { return minimum_; }
-            set { minimum_ = value; Show(); }
+            set { minimum_ = value; ShowValue(); }
         }
 
         public Speed Maximum
         {
             get { return maximum_; }
-            set { maximum_ = value; Show(); }
+            set { maximum_ = value; ShowValue(); }
         }
 
         /// <summary>The speed; kept between Minimum and Maximum.</summary>
@@ -199,11 +199,11 @@ namespace Cognex.Windows.Forms
                 double ips = Math.Max(minimum_.InchesPerSecond, Math.Min(maximum_.InchesPerSecond, value.InchesPerSecond));
                 if (ips == value_.InchesPerSecond)
                 {
-                    Show();
+                    ShowValue();
                     return;
                 }
                 value_ = new Speed(ips);
-                Show();
+                ShowValue();
                 if (ValueChanged != null)
                     ValueChanged(this, EventArgs.Empty);
             }
@@ -217,7 +217,7 @@ namespace Cognex.Windows.Forms
                 if (value == unit_)
                     return;
                 unit_ = value;
-                Show();
+                ShowValue();
                 if (SpeedUnitTypeChanged != null)
                     SpeedUnitTypeChanged(this, EventArgs.Empty);
             }
@@ -250,7 +250,7 @@ namespace Cognex.Windows.Forms
             }
         }
 
-        private new void Show()
+        private void ShowValue()
         {
             updating_ = true;
             try
@@ -259,6 +259,119 @@ namespace Cognex.Windows.Forms
                 box_.Minimum = (decimal)(minimum_.InchesPerSecond * factor);
                 box_.Maximum = (decimal)Math.Max(maximum_.InchesPerSecond * factor, minimum_.InchesPerSecond * factor);
                 box_.Value = Math.Max(box_.Minimum, Math.Min(box_.Maximum, (decimal)(value_.InchesPerSecond * factor)));
+                units_.SelectedIndex = (int)unit_;
+            }
+            finally
+            {
+                updating_ = false;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Edits a length (kept in inches) between Minimum and Maximum, shown in the units
+    /// LengthUnitType (which the user may change).
+    /// </summary>
+    public class LengthEditor : UserControl
+    {
+        /// <summary>Units a length is shown in.</summary>
+        public enum LengthUnit
+        {
+            Inches,
+            Millimeters,
+        }
+
+        private readonly NumericUpDown box_ = new NumericUpDown();
+        private readonly ComboBox units_ = new ComboBox();
+        private double minimum_;
+        private double maximum_ = 100;
+        private double value_;
+        private LengthUnit unit_;
+        private bool updating_;
+
+        public event EventHandler ValueChanged;
+        public event EventHandler LengthUnitTypeChanged;
+
+        public LengthEditor()
+        {
+            TableLayoutPanel table = new TableLayoutPanel();
+            table.Dock = DockStyle.Fill;
+            table.ColumnCount = 2;
+            table.RowCount = 1;
+            table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
+            table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
+            box_.Dock = units_.Dock = DockStyle.Fill;
+            box_.DecimalPlaces = 2;
+            units_.DropDownStyle = ComboBoxStyle.DropDownList;
+            units_.Items.AddRange(new object[] { "in", "mm" });
+            table.Controls.Add(box_, 0, 0);
+            table.Controls.Add(units_, 1, 0);
+            Controls.Add(table);
+            Height = box_.PreferredHeight + 6;
+            box_.ValueChanged += delegate { if (!updating_) Value = (double)box_.Value / PerInch(unit_); };
+            units_.SelectedIndexChanged += delegate { if (!updating_) LengthUnitType = (LengthUnit)units_.SelectedIndex; };
+            ShowValue();
+        }
+
+        public double Minimum
+        {
+            get { return minimum_; }
+            set { minimum_ = value; ShowValue(); }
+        }
+
+        public double Maximum
+        {
+            get { return maximum_; }
+            set { maximum_ = value; ShowValue(); }
+        }
+
+        /// <summary>The length in inches; kept between Minimum and Maximum.</summary>
+        public double Value
+        {
+            get { return value_; }
+            set
+            {
+                value = Math.Max(minimum_, Math.Min(maximum_, value));
+                if (value == value_)
+                {
+                    ShowValue();
+                    return;
+                }
+                value_ = value;
+                ShowValue();
+                if (ValueChanged != null)
+                    ValueChanged(this, EventArgs.Empty);
+            }
+        }
+
+        public LengthUnit LengthUnitType
+        {
+            get { return unit_; }
+            set
+            {
+                if (value == unit_)
+                    return;
+                unit_ = value;
+                ShowValue();
+                if (LengthUnitTypeChanged != null)
+                    LengthUnitTypeChanged(this, EventArgs.Empty);
+            }
+        }
+
+        private static double PerInch(LengthUnit unit)
+        {
+            return unit == LengthUnit.Millimeters ? 25.4 : 1.0;
+        }
+
+        private void ShowValue()
+        {
+            updating_ = true;
+            try
+            {
+                double factor = PerInch(unit_);
+                box_.Minimum = (decimal)(minimum_ * factor);
+                box_.Maximum = (decimal)Math.Max(maximum_ * factor, minimum_ * factor);
+                box_.Value = Math.Max(box_.Minimum, Math.Min(box_.Maximum, (decimal)(value_ * factor)));
                 units_.SelectedIndex = (int)unit_;
             }
             finally
