@@ -34,8 +34,8 @@ namespace Cognex.Windows.Forms
                 f.TextChanged += delegate { OnTextChanged(EventArgs.Empty); };
                 f.Leave += delegate { Clamp(index); };
                 fields_[i] = f;
-                Controls.Add(f);
             }
+            Controls.AddRange(fields_);
             UpdateTabStops();
         }
 
@@ -149,7 +149,6 @@ namespace Cognex.Windows.Forms
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            int dot = TextRenderer.MeasureText(".", Font).Width;
             for (int i = 0; i < fields_.Length - 1; i++)
                 TextRenderer.DrawText(e.Graphics, ".", Font, new Point(fields_[i].Right, fields_[i].Top), ForeColor);
         }

@@ -24,6 +24,7 @@ namespace Cognex.Windows.Forms
         private double increment_ = 1;
         private double value_;
         private bool initializing_;
+        private bool applying_;
         private bool validationMessageBox_;
 
         public event EventHandler ValueChanged;
@@ -31,7 +32,7 @@ namespace Cognex.Windows.Forms
         public NumberUpDown()
         {
             box_.Dock = DockStyle.Fill;
-            box_.ValueChanged += delegate { if (!initializing_) SetValue((double)box_.Value); };
+            box_.ValueChanged += delegate { if (!initializing_ && !applying_) SetValue((double)box_.Value); };
             box_.Validating += OnBoxValidating;
             Controls.Add(box_);
             Height = box_.PreferredHeight;
@@ -104,11 +105,19 @@ namespace Cognex.Windows.Forms
         {
             if (initializing_ || minimum_ > maximum_)
                 return;
-            box_.Minimum = (decimal)minimum_;
-            box_.Maximum = (decimal)maximum_;
-            box_.Increment = (decimal)increment_;
-            box_.DecimalPlaces = Decimals(increment_);
-            box_.Value = (decimal)Math.Max(minimum_, Math.Min(maximum_, value_));
+            applying_ = true;
+            try
+            {
+                box_.Minimum = (decimal)minimum_;
+                box_.Maximum = (decimal)maximum_;
+                box_.Increment = (decimal)increment_;
+                box_.DecimalPlaces = Decimals(increment_);
+                box_.Value = (decimal)Math.Max(minimum_, Math.Min(maximum_, value_));
+            }
+            finally
+            {
+                applying_ = false;
+            }
         }
 
         private static int Decimals(double step)
