@@ -87,12 +87,7 @@ namespace Cognex.Windows.Forms
             Binding binding = new Binding(this, Sources(source, sourceProperty), null);
             binding.Update = delegate { SetTarget(target, targetProperty, binding.Sources[0].Value); };
             Add(binding);
-            binding.WatchTarget(target, targetProperty, delegate(object value)
-            {
-                PropertyPath s = binding.Sources[0];
-                if (s.Resolves && !Equals(s.Value, PropertyPath.Convert(value, s.ValueType)))
-                    s.SetValue(value);
-            });
+            binding.WatchTarget(target, targetProperty, binding.Sources[0].SetValue);
         }
 
         /// <summary>
@@ -207,12 +202,13 @@ namespace Cognex.Windows.Forms
             binding.Dispose();
         }
 
-        /// <summary>Writes target.property (a DynamicObject target writes its own path); equal values are not written again.</summary>
+        /// <summary>
+        /// Writes target.property (a DynamicObject target writes its own path). The value is
+        /// written even when it reads the same, because a control's Visible and Enabled read
+        /// false while its parent is hidden or disabled.
+        /// </summary>
         private static void SetTarget(object target, string property, object value)
         {
-            object current = PropertyPath.Read(target, property);
-            if (current != null && Equals(current, value))
-                return;
             PropertyPath.Write(target, property, value);
         }
 
