@@ -104,6 +104,32 @@ namespace Cognex.VS03
 			set { Set(ref useExternalIllumination_, value, "UseExternalIllumination", "useExternalIllumination"); }
 		}
 
+		public bool useInternalIllumination
+		{
+			get { return useInternalIllumination_; }
+			set { Set(ref useInternalIllumination_, value, "UseInternalIllumination", "useInternalIllumination"); }
+		}
+
+		/// <summary>Pulse width of the external strobe, in microseconds.</summary>
+		public int strobePulseWidthUs
+		{
+			get { return strobePulseWidthUs_; }
+			set { Set(ref strobePulseWidthUs_, value, "StrobePulseWidthUs", "strobePulseWidthUs"); }
+		}
+
+		public bool HDREnabled
+		{
+			get { return hdrEnabled_; }
+			set { Set(ref hdrEnabled_, value, "HDREnabled"); }
+		}
+
+		/// <summary>The camera window: full sensor, or a digital zoom window.</summary>
+		public uint WindowMode
+		{
+			get { return windowMode_; }
+			set { Set(ref windowMode_, value, "WindowMode"); }
+		}
+
 		public virtual double FieldOfView
 		{
 			get { return fieldOfView_; }
@@ -174,6 +200,10 @@ namespace Cognex.VS03
 		{
 			Sensor[] local = { localSensor_ };
 			Send(local, "UseExternalIllumination", useExternalIllumination_);
+			Send(local, "UseInternalIllumination", useInternalIllumination_);
+			Send(local, "StrobePulseWidthUs", strobePulseWidthUs_);
+			Send(local, "HDREnabled", hdrEnabled_);
+			Send(local, "WindowMode", windowMode_);
 			Send(local, "FieldOfView", fieldOfView_);
 			Send(local, "LineSpeedUnits", lineSpeedUnits_);
 			Send(local, "LineSpeed", lineSpeed_);
@@ -192,6 +222,10 @@ namespace Cognex.VS03
 		protected virtual void UploadFromLocalSensor()
 		{
 			useExternalIllumination_ = localSensor_.Invoke<bool>("GetUseExternalIllumination");
+			useInternalIllumination_ = localSensor_.Invoke<bool>("GetUseInternalIllumination");
+			strobePulseWidthUs_ = localSensor_.Invoke<int>("GetStrobePulseWidthUs");
+			hdrEnabled_ = localSensor_.Invoke<bool>("GetHDREnabled");
+			windowMode_ = localSensor_.Invoke<uint>("GetWindowMode");
 			fieldOfView_ = localSensor_.Invoke<double>("GetFieldOfView");
 			lineSpeedUnits_ = localSensor_.Invoke<SpeedUnitType>("GetLineSpeedUnits");
 			lineSpeed_ = localSensor_.Invoke<double>("GetLineSpeed");
@@ -210,7 +244,7 @@ namespace Cognex.VS03
 		{
 			resolution_ = resolution;
 			if (windowMode.HasValue)
-				windowMode_ = windowMode.Value;
+				windowMode_ = windowMode.Value ? 1u : 0u;
 		}
 
 		/// <summary>A new job is sent to the checkers; otherwise the job the connected checker holds is read.</summary>
@@ -296,6 +330,10 @@ namespace Cognex.VS03
 		private int lastUserInputState_;
 		private bool partFinderEnabled_;
 		private bool useExternalIllumination_;
+		private bool useInternalIllumination_ = true;
+		private int strobePulseWidthUs_ = 100;
+		private bool hdrEnabled_;
+		private uint windowMode_;
 		private double fieldOfView_ = 2.0;
 		private SpeedUnitType lineSpeedUnits_ = SpeedUnitType.InchesPerSecond;
 		private double lineSpeed_ = 10.0;
@@ -303,6 +341,5 @@ namespace Cognex.VS03
 		private GadgetConfigTriggerMode triggerMode_ = GadgetConfigTriggerMode.InternalTrigger;
 		private double sliderPosition_ = 0.5;
 		private ResolutionEnum resolution_;
-		private bool windowMode_;
 	}
 }

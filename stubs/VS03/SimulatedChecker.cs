@@ -173,6 +173,7 @@ namespace Cognex.VS03
 			case "UseExternalIllumination": return "illum/externalEnabled";
 			case "UseInternalIllumination": return "illum/internalEnabled";
 			case "StrobePulseWidthUs": return "illum/pulseWidthUs";
+			case "HDREnabled": return "hdrEnabled";
 			}
 			string path = char.ToLowerInvariant(key[0]) + key.Substring(1);
 			return index < 0 ? path : path + "/" + element;
