@@ -1,18 +1,10 @@
 using System;
 
-using System.Collections.Generic;
-
-using System.ComponentModel;
-
-using System.Drawing;
-
-using System.Drawing.Design;
-
 using System.Text;
 
 using System.Windows.Forms;
 
-using Cognex.Cnx.Common;
+using Label = System.Windows.Forms.Label;
 
 using Cognex.Windows.Forms;
 
@@ -406,7 +398,7 @@ namespace Cognex.CheckMate {
 
 		private byte[] updateBytesFromUI()
 		{
-			byte[] bytes = new byte[kFlashRecordSize];
+			byte[] bytes = fillFlash_.Checked ? new byte[kFlashRecordSize] : ReadFlashBytes();
 
 			if( bytes != null )
 			{
@@ -418,8 +410,6 @@ namespace Cognex.CheckMate {
 					for(i = 0; i < bytes.Length;++i )
 						bytes[i] = 0xFF;
 				}
-				else
-					bytes = ReadFlashBytes();
 
 				int offset = 0;
 				// Serial Number										    
@@ -514,6 +504,8 @@ namespace Cognex.CheckMate {
 					offset = putPersonalityRecord(bytes,offset,personality);
 				}
 
+				// End Marker, right after the last personality record
+				offset = putInt32(bytes,offset,-1);
 
 				// White Balance Type
 				if(chkbWriteWhiteBalanceFlash_.Checked)
@@ -537,9 +529,6 @@ namespace Cognex.CheckMate {
 					offset = putInt32(bytes, kWhiteBalanceSum3Offset, sum3);
 					offset = putInt32(bytes, kWhiteBalanceSum4Offset, sum4);
 				}
-
-				// End Marker
-	 			offset = putInt32(bytes,offset,-1);
 			}
 			return bytes;
 		}

@@ -1,0 +1,49 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using Cognex.VS03;
+using Xunit;
+
+namespace Cognex.CheckMate.Tests
+{
+	public class FlashProgrammerTests
+	{
+		static T Find<T>(Form form, string name) where T : Control
+		{
+			return (T) form.Controls.Find(name, true)[0];
+		}
+
+		static string Text(byte[] flash, int offset, int count)
+		{
+			return Encoding.ASCII.GetString(flash, offset, count);
+		}
+
+		[Fact]
+		public void UsbProgrammerWritesItsBlockAndReadsItBack()
+		{
+			SimulatedChecker device = new SimulatedChecker("Checker", "127.0.0.1");
+			using (ProgramChecker form = new ProgramChecker(new Checker(device)))
+			{
+				form.Show();
+				Find<TextBox>(form, "tbSerialNumber").Text = "SN42";
+				Find<NumericUpDown>(form, "nudProductId_").Value = 0x407;
+				Find<CheckedListBox>(form, "clbPersonality").SetItemChecked(1, true);
+				Find<Button>(form, "cbUpdateFlash").PerformClick();
+			}
+			byte[] flash = device.ReadFlashBytes(0x1FC000, 0x100);
+			Assert.Equal("SN42\0", Text(flash, 0, 5));
+			Assert.Equal(0xB6, flash[0xB7]);
+			Assert.Equal(0x407, BitConverter.ToInt32(flash, 0xC4));
+			Assert.Equal(1, BitConverter.ToInt32(flash, 0xC8));
+			Assert.Equal("Measurement\0", Text(flash, 0xD0, 12));
+			Assert.Equal(-1, BitConverter.ToInt32(flash, 0xDC));
+
+			using (ProgramChecker form = new ProgramChecker(new Checker(device)))
+			{
+				Assert.Equal("SN42", Find<TextBox>(form, "tbSerialNumber").Text);
+				Assert.Equal(new object[] { "Measurement" }, Find<CheckedListBox>(form, "clbPersonality").CheckedItems.Cast<object>());
+			}
+		}
+	}
+}
