@@ -34,7 +34,8 @@ namespace Cognex.CheckMate {
 
 		/// <summary>
 		/// May be null. ReadFlashBytes then returns null, which disables the form, and
-		/// UpdateRequired leaves the buttons off.
+		/// UpdateRequired leaves the buttons off; but the preview built by the constructor
+		/// (Update9057FromUI) walks the record and throws, so the form needs a sensor.
 		/// </summary>
 		Cognex.VS03.Sensor sensor_ = null;
         #endregion

@@ -45,5 +45,45 @@ namespace Cognex.CheckMate.Tests
 				Assert.Equal(new object[] { "Measurement" }, Find<CheckedListBox>(form, "clbPersonality").CheckedItems.Cast<object>());
 			}
 		}
+
+		/// <summary>Opens the Ethernet programmer on the checker, picks an identity and writes the block.</summary>
+		static void ProgramEnet(SimulatedChecker device, string identity, bool whiteBalance)
+		{
+			using (ProgramCheckerEnet form = new ProgramCheckerEnet(new Checker(device)))
+			{
+				form.Show();
+				Find<TabControl>(form, "tabFlashAreas").SelectedTab = Find<TabPage>(form, "tabPageIdentity");
+				ComboBox identities = Find<ComboBox>(form, "cbIdentity_");
+				identities.Focus();
+				identities.SelectedItem = identity;
+				Find<CheckBox>(form, "chkbWriteWhiteBalanceFlash_").Checked = whiteBalance;
+				Find<Button>(form, "cbUpdateFlash").PerformClick();
+			}
+		}
+
+		[Fact]
+		public void EthernetProgrammerWritesItsBlockAndReadsItBack()
+		{
+			SimulatedChecker device = new SimulatedChecker("Checker", "127.0.0.1");
+			device.SaveFile("system.cfg", "old");
+			device.SaveFile("Job1.ckr2", "<job/>");
+			ProgramEnet(device, "4G7", false);
+			Assert.Equal(new[] { "Job1.ckr2" }, device.FileNames);
+
+			// Programmed again as another model: fewer personality records, and the white balance.
+			ProgramEnet(device, "4G7X", true);
+			byte[] flash = device.ReadFlashBytes(0xA0000, 0x460);
+			Assert.Equal("Checker 4G7X\0", Text(flash, 0x10, 13));
+			Assert.Equal(0x407F, BitConverter.ToInt32(flash, 0x408));
+			Assert.Equal("Flex\0", Text(flash, 0x414, 5));
+			Assert.Equal(-1, BitConverter.ToInt32(flash, 0x41C));
+			Assert.Equal(7, BitConverter.ToInt32(flash, 0x440));
+
+			using (ProgramCheckerEnet form = new ProgramCheckerEnet(new Checker(device)))
+			{
+				Assert.Equal(new object[] { "Flex" }, Find<CheckedListBox>(form, "clbPersonality").CheckedItems.Cast<object>());
+				Assert.Equal("7", Find<Label>(form, "lblWBRecordTypeChecker_").Text);
+			}
+		}
 	}
 }
