@@ -1,17 +1,10 @@
 using System;
 using System.ComponentModel;
-using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 
-using Cognex.Cnx;
 using Cognex.VS03;
-using Cognex.Utilities;
 using Cognex.Windows.Forms;
-using Cognex.Tools.Commands.WindowsForms;
-using Cognex.Technology.Data;
-using Cognex.Technology.FileSystem;
-using Cognex.Technology.Images;
 using Cognex.CheckMate.Properties;
 
 
