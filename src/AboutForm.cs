@@ -9,6 +9,7 @@ using System.Globalization;
 using System.Reflection;
 using System.Collections.Specialized;
 using Cognex.Windows.Forms;
+using Label = System.Windows.Forms.Label;
 using Cognex.VS03;
 using Cognex.VS03Shared;
 using Cognex.Utilities;

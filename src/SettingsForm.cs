@@ -5,6 +5,7 @@ using System.Windows.Forms;
 
 using Cognex.VS03;
 using Cognex.Windows.Forms;
+using Label = System.Windows.Forms.Label;
 using Cognex.CheckMate.Properties;
 
 

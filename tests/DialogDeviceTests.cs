@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Cognex.CheckMate.Properties;
 using Cognex.VS03;
+using Cognex.Windows.Forms;
 using Xunit;
 
 namespace Cognex.CheckMate.Tests
@@ -28,7 +29,7 @@ namespace Cognex.CheckMate.Tests
             using (SettingsForm form = new SettingsForm(new Checker(), RunnerPlatform.PC))
             {
                 form.Show();
-                Find<NumericUpDown>(form, "updSizeMediumRes_").Value = 321;
+                Find<CustomNumericUpDown>(form, "updSizeMediumRes_").Value = 321;
                 CheckBox autoConnect = Find<CheckBox>(form, "chkAutoConnect_");
                 bool wanted = !autoConnect.Checked;
                 autoConnect.Checked = wanted;

@@ -16,6 +16,17 @@ namespace Cognex.CheckMate.Properties
 			get { return defaultInstance_; }
 		}
 
+		/// <summary>
+		/// Saves every setting. Each one is first set to its own value: Mono writes a setting still
+		/// at its default as an empty value, which would replace the default when read back.
+		/// </summary>
+		public override void Save()
+		{
+			foreach (SettingsProperty property in Properties)
+				this[property.Name] = this[property.Name];
+			base.Save();
+		}
+
 		/// <summary>Filmstrip frame limit for low-resolution checkers (100 to 10000).</summary>
 		[UserScopedSetting, DefaultSettingValue("500")]
 		public int MaxFilmstripFrames
