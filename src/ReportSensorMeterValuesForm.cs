@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using Cognex.VS03.Properties;
+using Label = System.Windows.Forms.Label;
 using Cognex.VS03;
 using Cognex.Windows.Forms;
 
@@ -84,7 +84,7 @@ namespace Cognex.CheckMate
       // foreach over Cell[col, row] walks every row of column 0 before column 1, so positions are
       // filled in column order, not by cell index. Iteration stops at the first cell that was
       // never created.
-      foreach (Grid.Cell cell in grid_.Cells)
+      foreach (Cell cell in grid_.Cells)
       {
         if (cell == null)
           break;

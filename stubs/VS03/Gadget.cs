@@ -10,6 +10,9 @@ namespace Cognex.VS03
 	[Serializable]
 	public class Gadget : INotifyPropertyChanged
 	{
+		/// <summary>Most tools a job can hold; also the number of places in the sensor meter table.</summary>
+		public const int MaxNoOfGadgets = 32;
+
 		[field: NonSerialized]
 		public event PropertyChangedEventHandler PropertyChanged;
 
@@ -51,6 +54,32 @@ namespace Cognex.VS03
 			}
 		}
 
+		/// <summary>Zero-based place of the tool in the sensor meter table, -1 when it has none.</summary>
+		public int PosInSensorMeterTable
+		{
+			get { return posInSensorMeterTable_; }
+		}
+
+		/// <summary>Moves the tool in the sensor meter table without telling listeners.</summary>
+		public void SilentSetSensorMeterTableIndex(int index)
+		{
+			posInSensorMeterTable_ = index;
+		}
+
+		/// <summary>Whether the checker reports this tool's meter value.</summary>
+		public bool ReportMeterValues
+		{
+			get { return reportMeterValues_; }
+			set
+			{
+				if (value != reportMeterValues_)
+				{
+					reportMeterValues_ = value;
+					OnPropertyChanged("ReportMeterValues");
+				}
+			}
+		}
+
 		public override string ToString()
 		{
 			return Name;
@@ -65,6 +94,8 @@ namespace Cognex.VS03
 		private string name_;
 		private readonly Guid identifier_;
 		private bool pass_;
+		private int posInSensorMeterTable_ = -1;
+		private bool reportMeterValues_;
 	}
 
 	/// <summary>A tool that checks one feature of the part.</summary>
@@ -156,6 +187,14 @@ namespace Cognex.VS03
 
 		public PositionOfSensorMeter()
 		{
+		}
+
+		/// <summary>The place a tool has in the table.</summary>
+		public PositionOfSensorMeter(Gadget gadget)
+		{
+			pos = gadget.PosInSensorMeterTable;
+			report = gadget.ReportMeterValues;
+			sensorName = gadget.Name;
 		}
 	}
 }
