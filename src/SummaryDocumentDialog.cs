@@ -925,8 +925,16 @@ namespace Cognex.CheckMate
         void OnButtonPrintClicked( object sender, EventArgs e )
         {
             // Page setup comes first so its settings apply to the print dialog that follows.
-            browser_.ShowPageSetupDialog();
-            browser_.ShowPrintDialog();
+            try
+            {
+                browser_.ShowPageSetupDialog();
+                browser_.ShowPrintDialog();
+            }
+            catch( NotImplementedException )
+            {
+                // Mono's browser control cannot print.
+                MessageBox.Show( Resources.OperationFailed );
+            }
         }
 
         void OnButtonSavedClick( object sender, EventArgs e )
