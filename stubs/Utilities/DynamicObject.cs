@@ -131,6 +131,8 @@ namespace Cognex.Utilities
 
         public bool InputDelayIsEncoder { get { return Get<bool>("InputDelayIsEncoder"); } }
 
+        public Cognex.VS03.SensorCapabilities Capabilities { get { return Get<Cognex.VS03.SensorCapabilities>("Capabilities"); } }
+
         public Cognex.VS03Shared.GadgetConfigTriggerMode TriggerMode { get { return Get<Cognex.VS03Shared.GadgetConfigTriggerMode>("TriggerMode"); } }
 
         public uint WindowMode { set { Set("WindowMode", value); } }
