@@ -1,9 +1,8 @@
 using System;
-using System.Drawing;
-using System.ComponentModel;
 using System.Windows.Forms;
 
 using Cognex.Windows.Forms;
+using Label = System.Windows.Forms.Label;
 
 namespace Cognex.CheckMate 
 {

@@ -2468,7 +2468,7 @@ namespace Cognex.CheckMate
       }
       else if (e.KeyCode == Keys.C)
       {
-        if (isCtrlPressed_ && isBigLadderWindow_ && canCopy_)
+        if (e.Control && isBigLadderWindow_ && canCopy_)
         {
           isCtrlPressed_ = false;
           Copy();
@@ -2476,7 +2476,7 @@ namespace Cognex.CheckMate
       }
       else if (e.KeyCode == Keys.V)
       {
-        if (isCtrlPressed_ && isBigLadderWindow_ && canPaste_)
+        if (e.Control && isBigLadderWindow_ && canPaste_)
         {
           isCtrlPressed_ = false;
           Paste();
@@ -2484,7 +2484,7 @@ namespace Cognex.CheckMate
       }
       else if (e.KeyCode == Keys.X)
       {
-        if (isCtrlPressed_ && isBigLadderWindow_ && CanCutOrDelete)
+        if (e.Control && isBigLadderWindow_ && CanCutOrDelete)
         {
           Cut();
         }
@@ -3022,14 +3022,6 @@ namespace Cognex.CheckMate
       segmentContextMenu_.ResumeLayout(false);
       ResumeLayout(false);
       PerformLayout();
-    }
-  }
-
-  class CustomTextBox : TextBox
-  {
-    protected override void OnFontChanged(EventArgs e)
-    {
-      base.OnFontChanged(e);
     }
   }
 }
