@@ -139,6 +139,7 @@ namespace Cognex.CheckMate.Tests
 			doc.InputDelayEncoderCounts = 12;
 			doc.RuntimeRecordCoil = rung.Coil;
 			doc.TriggerMode = GadgetConfigTriggerMode.ExternalTrigger;
+			doc.AutoSetGainOffset();
 			string job = doc.LocalSensor.UploadJob();
 
 			Checker local = new Checker();
@@ -150,6 +151,7 @@ namespace Cognex.CheckMate.Tests
 			Assert.True(opened.InputDelayIsEncoder);
 			Assert.Equal(12, opened.InputDelayEncoderCounts);
 			Assert.Equal(GadgetConfigTriggerMode.ExternalTrigger, opened.TriggerMode);
+			Assert.Equal(0.625, opened.SliderPosition, 6);
 			Assert.Equal(rung.Coil.Name, opened.RuntimeRecordCoil.Name);
 			Assert.Same(opened.PartDetectRung.Coil, ((NamedContact) opened.Ladder.Rungs[3].Branch.BranchElements[0]).Coil);
 			Assert.Equal(job, opened.LocalSensor.UploadJob());
