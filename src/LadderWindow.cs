@@ -2450,8 +2450,8 @@ namespace Cognex.CheckMate
     }
 
     /// <summary>
-    /// Delete works in any instance. The Ctrl shortcuts need IsBigLadderWindow and the flag set by
-    /// the earlier key-down branch.
+    /// Delete works in any instance. The Ctrl shortcuts need IsBigLadderWindow and Ctrl held with
+    /// the key.
     /// </summary>
     protected override void OnKeyDown(KeyEventArgs e)
     {
