@@ -107,6 +107,18 @@ namespace Cognex.VS03
 		}
 	}
 
+	/// <summary>A tool that measures a round feature.</summary>
+	[Serializable]
+	public class CircleDetector : Detector
+	{
+		public CircleDetector(string name) : base(name)
+		{
+		}
+
+		/// <summary>Whether circle tools draw their diagnostic graphics on the display.</summary>
+		public static bool ShowDiagnostics { get; set; }
+	}
+
 	/// <summary>The tool that finds the part in the image.</summary>
 	[Serializable]
 	public class PartFinderGadget : Gadget
