@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Cognex.Utilities;
 using Cognex.Windows.Forms;
 using Cognex.CheckMate.Properties;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using System.Windows.Forms;
 
 using Cognex.Windows.Forms;
 

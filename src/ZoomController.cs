@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Cognex.VS03Shared;
 using Cognex.Windows.Forms;
 
 namespace Cognex.CheckMate
