@@ -1,0 +1,144 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml;
+using Cognex.VS03;
+using Cognex.VS03Shared;
+using Cognex.Windows.Forms;
+using Xunit;
+
+namespace Cognex.CheckMate.Tests
+{
+	public class DialogJobTests
+	{
+		static T Find<T>(Control form, string name) where T : Control
+		{
+			return (T)form.Controls.Find(name, true).Single();
+		}
+
+		static CheckMateDocument NewJob()
+		{
+			return new CheckMateDocument(new Checker(), true, ResolutionEnum.ResolutionFull, null);
+		}
+
+		static XmlNode JobNode(CheckMateDocument doc, string path)
+		{
+			XmlDocument job = new XmlDocument();
+			job.LoadXml(doc.LocalSensor.UploadJob());
+			return job.SelectSingleNode("/CheckMateDocument/gadgetConfig/" + path);
+		}
+
+		/// <summary>Answers the next modal dialog of type T once it shows.</summary>
+		static void Answer<T>(Action<T> answer) where T : Form
+		{
+			Timer timer = new Timer { Interval = 20 };
+			timer.Tick += delegate
+			{
+				T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+				if (form == null)
+					return;
+				timer.Dispose();
+				answer(form);
+			};
+			timer.Start();
+		}
+
+		[Fact]
+		public void FtpTemplateIsParsedPreviewedAndRegeneratedWithTheIdRange()
+		{
+			FtpFilenameConfig config = new FtpFilenameConfig { format = ":n*Line*:j.bmp" };
+			FTPFileTemplatePart.SetSensor(new Checker());
+			using (FTPFileTemplateDialog form = new FTPFileTemplateDialog(config, new FTPFileTemplate(config)))
+			{
+				form.Show();
+				Assert.Equal("Local_Line_[Job name].bmp", Find<CustomLcd>(form, "lcdFilename_").Text);
+				ListBox available = Find<ListBox>(form, "lbAvailableFields_");
+				available.SelectedItem = available.Items.OfType<IDTemplatePart>().Single();
+				Answer<FTPIDDialog>(id =>
+				{
+					Find<NumericUpDown>(id, "updMin_").Value = 5;
+					Find<NumericUpDown>(id, "updMax_").Value = 50;
+					Find<CheckBox>(id, "chkWrap_").Checked = false;
+					Find<Button>(id, "btnOK_").PerformClick();
+				});
+				Find<Button>(form, "btnAdd_").PerformClick();
+				Assert.Equal("Local_Line_[Job name]_5.bmp", Find<CustomLcd>(form, "lcdFilename_").Text);
+				Find<Button>(form, "btnOK_").PerformClick();
+			}
+			Assert.Equal(":n*Line*:j*:i.bmp", config.format);
+			Assert.Equal(new[] { 5, 50 }, new[] { config.idMin, config.idMax });
+			Assert.False(config.wrap);
+		}
+
+		[Fact]
+		public void PartFinderOverridesAreWrittenToTheDocumentAndChecker()
+		{
+			CheckMateDocument doc = NewJob();
+			using (PartFinderFailureOverrideForm form = new PartFinderFailureOverrideForm(doc, doc.Sensor))
+			{
+				form.Show();
+				Find<CheckBox>(form, "checkBox2").Checked = true;
+				Find<Button>(form, "cmdOK_").PerformClick();
+			}
+			Assert.True(doc.GetPartFinderFailureOverride(1));
+			Assert.Equal("true", JobNode(doc, "outputs/element[2]/partFinderFailureOverride").InnerText);
+		}
+
+		[Fact]
+		public void SensorMeterTableIsWrittenToTheJob()
+		{
+			CheckMateDocument doc = NewJob();
+			Detector width = new Detector("Width");
+			doc.Detectors.Add(width);
+			doc.PartFinder.SilentSetSensorMeterTableIndex(0);
+			width.SilentSetSensorMeterTableIndex(9);
+			using (ReportSensorMeterValuesForm form = new ReportSensorMeterValuesForm(doc, doc.Detectors))
+			{
+				form.Show();
+				// Cell 10 (second row, second column) holds Width: its report box is the panel's second control.
+				((CheckBox)Find<Panel>(form, "panelForTheGrid_").Controls[9].Controls[1]).Checked = true;
+				Find<Button>(form, "btnOk_").PerformClick();
+			}
+			Assert.True(width.ReportMeterValues);
+			XmlNode position = JobNode(doc, "sensorMeterOutputConfig/positions/element[sensorName='Width']");
+			Assert.Equal("9", position["pos"].InnerText);
+			Assert.Equal("true", position["report"].InnerText);
+		}
+
+		static T RoundTrip<T>(T metadata) where T : FrameMetadata<AcquiredImageType, RunTimeRecordMode>, new()
+		{
+			StringBuilder xml = new StringBuilder();
+			using (XmlWriter writer = XmlWriter.Create(xml))
+			{
+				writer.WriteStartElement("frame");
+				metadata.WriteXml(writer);
+				writer.WriteEndElement();
+			}
+			T read = new T();
+			using (XmlReader reader = XmlReader.Create(new StringReader(xml.ToString())))
+			{
+				reader.MoveToContent();
+				read.ReadXml(reader);
+			}
+			return read;
+		}
+
+		[Fact]
+		public void FrameMetadataIsWrittenToXmlAndReadBack()
+		{
+			CheckMateDocument doc = NewJob();
+			CheckerPCFrameMetadata frame = new CheckerPCFrameMetadata(new DateTime(2020, 1, 2, 3, 4, 5, 678, DateTimeKind.Utc),
+				42, 7, 1, AcquiredImageType.Gray, true, 0, doc.Ladder.Rungs.IndexOf(doc.PartDetectRung),
+				RunTimeRecordMode.MostMarginal, "Line 3", "Caps", -1, doc, null, WindowModeType.Normal);
+			string tooltip = RoundTrip(frame).ToString();
+			Assert.Equal(frame.ToString(), tooltip);
+			Assert.Contains("Caps", tooltip);
+			Assert.Contains(Properties.Resources.PartDetectCoilName, tooltip);
+			Assert.Contains(".678", tooltip);
+			// The registry also holds CheckerPC's fields; a SensorView frame must skip them.
+			Assert.Equal(Properties.Resources.InfoTitle, RoundTrip(new SensorViewFrameMetadata()).ToString());
+		}
+	}
+}
