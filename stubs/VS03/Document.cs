@@ -54,6 +54,33 @@ namespace Cognex.VS03
 				? sensor
 				: (Sensor) Activator.CreateInstance(sensor.GetType());
 			partFinder_ = new PartFinderGadget();
+			partFinder_.SilentSetSensorMeterTableIndex(0);
+			detectors_.CollectionChanged += OnDetectorsAdded;
+		}
+
+		/// <summary>A new tool takes the first free place of the sensor meter table.</summary>
+		private void OnDetectorsAdded(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
+		{
+			if (e.NewItems == null)
+				return;
+			foreach (Detector detector in e.NewItems)
+			{
+				if (detector.PosInSensorMeterTable != -1)
+					continue;
+				int place = 0;
+				while (place == partFinder_.PosInSensorMeterTable || FindDetectorAt(place) != null)
+					place++;
+				if (place < Gadget.MaxNoOfGadgets)
+					detector.SilentSetSensorMeterTableIndex(place);
+			}
+		}
+
+		private Detector FindDetectorAt(int place)
+		{
+			foreach (Detector detector in detectors_)
+				if (detector.PosInSensorMeterTable == place)
+					return detector;
+			return null;
 		}
 
 		/// <summary>The connected checker, or the local one when none is connected.</summary>
@@ -267,6 +294,7 @@ namespace Cognex.VS03
 		/// <summary>Called after binary deserialization.</summary>
 		protected void OnDeserialization()
 		{
+			detectors_.CollectionChanged += OnDetectorsAdded;
 		}
 
 		protected void OnDocumentChanged(DocumentRunMode runMode)
