@@ -183,12 +183,12 @@ namespace Cognex.CheckMate
                     NamedContact selectedContact = ladderLogicWindow_.SelectedItem as NamedContact;
                     UpdateContactComboBox();
                     if (selectedContact != null && !selectedContact.Branch.FindRung().ReadOnly &&
-                        (selectedContact.NamedContactType == NamedContactType.Input || selectedContact.NamedContactType == NamedContactType.PartDetect || selectedContact.NamedContactType == NamedContactType.Coil))
+                        (selectedContact.NamedContactType == NamedContactType.Input || selectedContact.NamedContactType == NamedContactType.Detector || selectedContact.NamedContactType == NamedContactType.Coil))
                     {
                         int i = 0;
-                        foreach (object value in cboContactAssign_.Items)
+                        foreach (object v in cboContactAssign_.Items)
                         {
-                            if (value.ToString() == selectedContact.Name)
+                            if (v.ToString() == selectedContact.Name)
                             {
                                 cboContactAssign_.SelectedIndex = i;
                             }

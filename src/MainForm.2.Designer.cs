@@ -1,19 +1,6 @@
 #pragma warning disable 1591
 
 namespace Cognex.CheckMate {
-  using System;
-  using System.ComponentModel;
-  using System.Drawing;
-  using System.Windows.Forms;
-  using Cognex.Cnx;
-  using Cognex.Cnx.Workflow;
-  using Cognex.Cnx.Applications;
-  using Cognex.Cnx.Wizards;
-  using Cognex.Communications;
-  using Cognex.Windows.Media.Drawing;
-  using Cognex.Windows.Forms;
-  using Cognex.Cnx.FTP;
-  using Cognex.Windows.Media;
 
   public partial class MainForm {
     private void InitializeComponentPart3() {

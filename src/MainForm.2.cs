@@ -1,9 +1,6 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
-using System.Resources;
 using System.ComponentModel;
-using System.Security;
 using System.Drawing;
 
 using Cognex.Utilities;
@@ -11,9 +8,7 @@ using Cognex.Windows.Forms;
 using Cognex.Glyphdll;
 using Cognex.CheckMate.Properties;
 
-using DSP = Cognex.Glyphdll.DSP;
 using IO = System.IO;
-using CPanel = Cognex.Windows.Forms.CustomPanel;
 
 namespace Cognex.CheckMate
 {
@@ -75,7 +70,7 @@ namespace Cognex.CheckMate
 			// Button 3 needs setup mode. Within setup, sensor.InProductionMode is already false,
 			// so the TriggerMode test after the OR only matters if inSetup is changed.
 			bc.BindOneWayWithSourceOverride(filmstripSelector_, "Button3Enabled", new ObjectPropertyPairs(sensor, "InProductionMode", document, "TriggerMode"), 	
-				delegate() { return inSetup() && (! sensor.InProductionMode || document.TriggerMode == (uint) TRIGGER.SOURCE_INTERNAL);});//Belts or Parts
+				delegate() { return inSetup() && (! sensor.InProductionMode || document.TriggerMode == Cognex.VS03Shared.GadgetConfigTriggerMode.InternalTrigger);});//Belts or Parts
 			bc.BindOneWayWithSourceOverride(filmstripSelector_, "Button4Enabled", productionMode, inSetup); 
 			// Two-way binding with overrides on both sides. Writes from the selector cast Value
 			// back to DisplayController.Mode, so the selector must only hold Mode values.
@@ -183,7 +178,7 @@ namespace Cognex.CheckMate
 			bc.BindOneWayWithSourceOverride(menuOpen_, "Text", menuOpen_, "Text", delegate() { return menuOpen_.OriginalText;});
 			bc.BindOneWayWithSourceOverride(btnOpen_, "Enabled", productionMode, inSetup);
 			bc.BindOneWayWithSourceOverride(btnOpen_, "ToolTipText", btnOpen_, "ToolTipText", 
-				delegate() { return btnOpen_.OriginalToolTipText;});
+				delegate() { return btnOpen_.Text;});
 			bc.BindOneWayWithSourceOverride(menuOpenFromChecker_, "Enabled", productionMode, firstSensorConnected);
 			bc.BindOneWayWithSourceOverride(btnOpenFromChecker_, "Enabled", productionMode, firstSensorConnected);
 			bc.BindOneWayWithSourceOverride(menuSave_, "Enabled", productionMode, inSetup);
@@ -317,7 +312,7 @@ namespace Cognex.CheckMate
 			bc.BindOneWayWithSourceOverride(radioListStep2_, "Enabled", sensor, "InProductionMode", delegate() {return inDocumentModeAndSensorPresent() || inDocumentModeAndSensorNotPresent();});
 			// With a connected sensor, the wizard's next page is lighting setup. Otherwise it goes
 			// straight to inspecting the part.
-			bc.BindOneWayWithSourceOverride(pageFindMyPart_, "PageNext", sensor, "Capabilities", delegate() { return firstSensorConnected() ? RunConfigWizard.PageNext.PageSetupLighting : RunConfigWizard.PageNext.InspectMyPart; });
+			bc.BindOneWayWithSourceOverride(this, "FindMyPartPageNext", sensor, "Capabilities", delegate() { return firstSensorConnected() ? RunConfigWizard.PageNext.PageSetupLighting : RunConfigWizard.PageNext.InspectMyPart; });
 			bc.BindOneWayWithSourceOverride(radioInspectMyPart_, "Enabled", sensor, "Capabilities", 
 				delegate() { return sensor.Personality == "IS1800" || sensor.Personality == "IS8400" || sensor.Personality == "VERITY" || (! NoSensor.Value && firstSensorNotConnected());});
 
@@ -327,7 +322,7 @@ namespace Cognex.CheckMate
 			bc.BindOneWayWithSourceOverride(radioListStep3_, "Enabled", productionMode, inSetup);
 			bc.BindOneWayWithSourceOverride(radioSetupLogic_, "Enabled", this, "Sensor", firstSensorConnected);
 
-			bc.BindOneWayWithSourceOverride(pageSetupOutputs_, "PagePrevious", sensor, "Capabilities", delegate() { return GetPageSetupInputsPrevious(); });
+			bc.BindOneWayWithSourceOverride(this, "SetupOutputsPagePrevious", sensor, "Capabilities", delegate() { return GetPageSetupInputsPrevious(); });
 
 			//radioListStep4 "Run" disabled if in setup mode
 			bc.BindTwoWay(radioListStep4_, "Value", wizard_.Wizard, "SelectedControl");
@@ -395,23 +390,23 @@ namespace Cognex.CheckMate
 			bc.BindTwoWay(tblTriggerMode_, "Value", document, "TriggerMode");
 
 			// The input delay controls are usable only with an external trigger source.
-			Evaluator inputDelaySettingsVisible = delegate() { return document.TriggerMode == (uint) TRIGGER.SOURCE_EXTERNAL; };
+			Evaluator inputDelaySettingsVisible = delegate() { return document.TriggerMode == Cognex.VS03Shared.GadgetConfigTriggerMode.ExternalTrigger; };
 			bc.BindTwoWay(tblMachineDirection_, "Value", document, "MachineDirectionHorizontal");
 			bc.BindTwoWay(fovEditor_, "LengthUnitType", document, "FieldOfViewUnits");
 			bc.BindTwoWay(fovEditor_, "Value", document, "FieldOfView");
 			bc.BindTwoWay(lineSpeedEditor_, "SpeedUnitType", document, "LineSpeedUnits");
 			bc.BindTwoWay(lineSpeedEditor_, "Value", document, "LineSpeed");
 			bc.BindDelegateCall(document, "InputDelayIsEncoder", hidePersonalityConfigWidgets);
-			// The combo's SelectedIndex is written into InputDelayIsEncoder as an int. Index 0
+			// The combo's SelectedIndex is written into InputDelayIsEncoder. Index 0
 			// maps to false and index 1 to true.
-			bc.BindOneWayWithSourceOverride(document, "InputDelayIsEncoder", cboInputDelayKind_, "SelectedIndex", delegate() { return (int) document.InputDelayIsEncoder; });
+			bc.BindOneWayWithSourceOverride(document, "InputDelayIsEncoder", cboInputDelayKind_, "SelectedIndex", delegate() { return cboInputDelayKind_.SelectedIndex == 1; });
 			bc.BindTwoWay(updDelayCounts_, "Value", document, "InputDelayEncoderCounts");
 			bc.BindTwoWay(updDelayMS_, "Value", document, "InputDelayMilliseconds");		
 
 			bc.BindOneWayWithSourceOverride(stkInputTriggerDelay_, "Enabled", document, "TriggerMode", inputDelaySettingsVisible);
 			// The delay panel shows the encoder count when the delay is encoder based, and the
 			// elapsed time otherwise.
-			bc.BindOneWayWithSourceOverride(stkInputTriggerDelay_, "SelectedControl", document, "InputDelayIsEncoder", delegate() { return (document.InputDelayIsEncoder == true) ? (Cognex.Windows.Forms.CustomPanel) stkEncoderCount_ : (Cognex.Windows.Forms.CustomPanel) stkTimeElasped_; });
+			bc.BindOneWayWithSourceOverride(stkInputTriggerDelay_, "SelectedControl", document, "InputDelayIsEncoder", delegate() { return (document.InputDelayIsEncoder == true) ? (Control) pnlInputDelayCounts_ : (Control) pnlInputDelayMS_; });
 			bc.BindOneWayWithSourceOverride(lblExtTriggerDelay_, "Enabled", document, "TriggerMode", inputDelaySettingsVisible);
 			bc.BindOneWayWithSourceOverride(cboInputDelayKind_, "Enabled", document, "TriggerMode", inputDelaySettingsVisible);
 			
@@ -422,9 +417,9 @@ namespace Cognex.CheckMate
 			// panel.
 			bc.BindOneWayWithSourceOverride(stkPartFinderSensors_, "SelectedControl", this, "EditingContext", delegate {
 				if (EditingContext == EditingContext.PORTRAIT)
-					return stkPartFinderSensorsPortrait_;
+					return tblPartFinderSensors_;
 				else if (EditingContext == EditingContext.LANDSCAPE)
-					return stkPartFinderSensorsLandscape_;
+					return tblPartFinderSensors_;
 				else
 					return null;
 			});
@@ -447,9 +442,9 @@ namespace Cognex.CheckMate
 			bc.BindOneWayWithSourceOverride(stkInspectSensors_, "SelectedControl", this, "EditingContext", 
 				delegate { 
 					if (EditingContext == EditingContext.PORTRAIT)
-						return stkOutputsPortrait_;
+						return tabControlSensors_;
 					else if (EditingContext == EditingContext.LANDSCAPE)
-						return stkOutputsLandscape_;
+						return tabControlSensors_;
 					else
 						return null;
 				});
@@ -469,12 +464,12 @@ namespace Cognex.CheckMate
 
 			// Advanced IO
 			bc.BindOneWayWithSourceOverride(cmdAdvanced_, "Enabled", document, "TriggerMode", 
-			delegate { return document.TriggerMode != (Int32) Cognex.Glyphdll.TRIGGER.SOURCE_RUNTIME_NOT_CONNECTED;});
+			delegate { return (Int32) document.TriggerMode != (Int32) Cognex.Glyphdll.TRIGGER.SOURCE_RUNTIME_NOT_CONNECTED;});
 			// This second binding on cmdAdvanced_.Enabled uses the same evaluator as the one
 			// above. It only adds PartFinder as a trigger, so the button is rechecked when either
 			// TriggerMode or PartFinder changes.
 			bc.BindOneWayWithSourceOverride(cmdAdvanced_, "Enabled", document, "PartFinder", 
-			delegate { return document.TriggerMode != (Int32) Cognex.Glyphdll.TRIGGER.SOURCE_RUNTIME_NOT_CONNECTED;});
+			delegate { return (Int32) document.TriggerMode != (Int32) Cognex.Glyphdll.TRIGGER.SOURCE_RUNTIME_NOT_CONNECTED;});
 
 			bc.BindOneWayWithSourceOverride(cmdSaveToSensorAs_, "Enabled", this, "Sensor", sensorRootConnected);
 
@@ -483,7 +478,7 @@ namespace Cognex.CheckMate
 
 			//view inputs and outputs
 			bc.BindOneWayWithSourceOverride(stkRunMyJob_, "SelectedControl", sensor, "InProductionMode", 
-				delegate () { return sensor.InProductionMode ? (Control) tblRunMyJobRunMode_ : (Control) tblRunMyJobSetupMode_; });
+				delegate () { return sensor.InProductionMode ? (Control) tblRunDisplayAndRecord_ : (Control) grpSave_; });
 			
 			bc.BindTwoWay(tblFreezeLive_, "Value", this, "RuntimeDisplayFrozen");
 			Evaluator statsAreAvailable = delegate() { return attachedSensorIsProductionOrProgram();};
@@ -492,7 +487,7 @@ namespace Cognex.CheckMate
 			delegate() {
 					// Belts mode has its own statistics panel. Every other trigger mode uses the
 					// parts panel.
-					return document.TriggerMode == (Int32) TRIGGER.SOURCE_BELTS ? (Control)stkStatisticsBeltsMode_ : (Control)stkStatisticsPartsMode_;
+					return document.TriggerMode == Cognex.VS03Shared.GadgetConfigTriggerMode.ContinuousTrigger ? (Control)tblContinuousStats_ : (Control)tblTriggerStats_;
 				});
 			bc.BindOneWayWithSourceOverride(stkStatistics_, "Visible", stkStatistics_ , "SelectedControl", 
 			delegate() {
@@ -525,7 +520,7 @@ namespace Cognex.CheckMate
 			bc.BindDelegateCall(
 				new ObjectPropertyPairs(this, "CheckMateDocument", wizard_.Wizard, "SelectedControl"), 
 				delegate() { ledOutputsEnabled_.Visible = (CheckMateDocument.Detectors.Count > 0) && (EditingContext != EditingContext.IO_TOOLS)
-					&& wizard_.Wizard.SelectedControl.Name == "runConfigWizardPageFindMyPart"; });
+					&& wizard_.Wizard.SelectedControl.Name == "pageFindMyPart_"; });
 
 			//localization
 			bc.BindDelegateCall(personality, setActiveEditingSensorInRedBox, BindingController.SkipOnCultureChange);

@@ -1,12 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-using Cognex.Windows.Forms;
-using Cognex.Cnx.Common;
-using Cognex.Utilities;
-
 namespace Cognex.CheckMate
 {
     partial class MainForm

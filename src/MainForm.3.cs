@@ -1,27 +1,8 @@
-using System;
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
-using System.ServiceProcess;
-using System.Drawing.Drawing2D;
-using System.Management;
-using System.Resources;
-using System.Text;
-using System.Security;
-using System.Security.Permissions;
 
 using Cognex.Windows.Forms;
-using Cognex.Vision;
-using Cognex.InSight;
-using Cognex.InSight.Locator;
-using Cognex.InSight.Sensor;
-using Cognex.InSight.Web;
 
-using Cognex.Mathematics;
-using Cognex.Windows.Graphics;
-using Cognex.CheckMate.Properties;
-using Cognex.Cnx.Common;
-using Cognex.InSight.Studio;
 
 namespace Cognex.CheckMate
 {

@@ -1,15 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel;
-using System.Data;
-using System.Text;
-using System.Drawing;
 using System.Windows.Forms;
-using Cognex.VisionAsAFunction;
-using Cognex.CheckMate.Common;
 using Cognex.Windows.Forms;
-using Cognex.CheckMate.BaslerIO;
 
 
 namespace Cognex.CheckMate

@@ -1,8 +1,4 @@
-using System;
-using System.Drawing;
 using System.Windows.Forms;
-using Cognex.Windows.Forms;
-using Cognex.VS03Shared;
 
 namespace Cognex.CheckMate
 {

@@ -1,28 +1,3 @@
-using System.ComponentModel;
-using System.Drawing.Imaging;
-using System.Management;
-using System.Windows.Forms;
-using WinDisplay = System.Drawing.Printing;
-using System.Windows;
-
-using Cognex.Cnx.Common;
-using Cognex.CheckMate.Utility;
-using Cognex.Common;
-using Cognex.Common.Gadgets;
-using Cognex.Displays;
-using Cognex.Displays.Overlays;
-using Cognex.Graphics;
-using Cognex.Operator;
-using Cognex.PatMax;
-using Cognex.Sensibility;
-using Cognex.Sensibility.Input;
-using Cognex.Sensibility.Output;
-using Cognex.Sensibility.SensorClient;
-using Cognex.SmartView.Displays;
-using Cognex.Utilities;
-using Cognex.VisionPro;
-using Cognex.Windows.Forms;
-
 namespace Cognex.CheckMate
 {
     partial class MainForm

@@ -1,19 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Cognex.CheckMate;
-using Cognex.CheckMate.Comm;
 using Cognex.Windows.Forms;
-using Cognex.Misc;
-using Cognex.CmPictureUtils;
-using Cognex.Win.Marque.Forms;
-using Cognex.Telvaren;
-using Cognex.CheckMate.Gadgets;
-using sensibility.configuration;
-using sensibility;
-using Cognex.Checkmate.Gadgets.Cppcore;
-using Sensibility.Util;
-using Cognex.CmDataModel;
-using Cognex.CmDataModel.Measurement;
 
 namespace Cognex.CheckMate {
 	public partial class MainForm : Cognex.Windows.Forms.FormBase, IClipboard, IMessageFilter, INotifyPropertyChanged {

@@ -1,21 +1,14 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Text;
-using System.Resources;
-using System.ComponentModel.Design;
+using System.Collections.Generic;
 using System.Diagnostics;
 using Cognex.Utilities;
 using Cognex.Windows.Forms;
 using Cognex.VS03;
 using Cognex.VS03Shared;
-using Cognex.Windows;
-using System.Xml;
 using System.Threading;
 using System.Windows.Forms;
-using Cognex.Common;
-using System.ServiceProcess;
-using System.Management;
 using Label = System.Windows.Forms.Label;
 
 
@@ -1133,5 +1126,1638 @@ namespace Cognex.CheckMate
 		private Cognex.Windows.Forms.CustomThreshometer barSpeed_;
 		private Cognex.Windows.Forms.CustomNumericUpDown updPulseWidth_;
 
+		#region Construction
+
+		/// <summary>
+		/// Makes the main window for the machine it runs on: the display and filmstrip controls of
+		/// that machine, a new job on the local checker and the bindings of every control.
+		/// </summary>
+		public MainForm(Platform platform)
+		{
+			platform_ = platform;
+			overlayBrush_ = new SolidBrush(Color.FromArgb(192, Color.Yellow));
+			displayFont_ = new Font(FontFamily.GenericSansSerif, 10F);
+			InitializeComponent();
+			UsePlatformControls();
+			undoBuffer_ = new UndoBuffer<Document>();
+			console_ = new SensorConsole();
+			components.Add(console_);
+			SetDocument(new CheckMateDocument(new Checker(), true, ResolutionEnum.ResolutionFull, null));
+			zoomController_ = new ZoomController<ToolStripButton>(this, display_, btnZoomIn_, btnZoomOut_, false);
+			ladderEditor_.Clipboard = this;
+			ladderControls_.LadderLogicWindow = ladderEditor_;
+			cboInputDelayKind_.Items.AddRange(new object[] {
+				getLocalizableResourceString("CheckMate.MainForm.DelayKindTime"),
+				getLocalizableResourceString("CheckMate.MainForm.DelayKindEncoder") });
+			AcquireMode = DisplayController.Mode.EDIT;
+			ListCheckers();
+			wizard_.Wizard.SelectedControl = pageGetConnected_;
+			bindingController_ = new BindingController();
+			CreateBindings(bindingController_);
+			Application.AddMessageFilter(this);
+			Disposed += delegate
+			{
+				Application.RemoveMessageFilter(this);
+				bindingController_.Dispose();
+			};
+		}
+
+		/// <summary>
+		/// Points the generic display and filmstrip fields at the controls of this machine: the
+		/// panel PC's ("SV2") set on the panel PC, the PC set elsewhere.
+		/// </summary>
+		private void UsePlatformControls()
+		{
+			bool panel = platform_.RunnerPlatform == RunnerPlatform.InlineHawk;
+			display_ = panel ? displaySV2_ : displayPC_;
+			tblDisplay_ = panel ? tblSV2Display_ : tblPCDisplay_;
+			filmstripSelector_ = panel ? filmstripSelectorSV2_ : filmstripSelectorPC_;
+			picInfo_ = panel ? picInfoSV2_ : picInfoPC_;
+			chkPlay_ = panel ? chkPlaySV2_ : chkPlayPC_;
+			cmdForwardObject_ = panel ? cmdForwardObjectSV2_ : cmdForwardObjectPC_;
+			cmdBackObject_ = panel ? cmdBackObjectSV2_ : cmdBackObjectPC_;
+			cmdForwardFrame_ = panel ? cmdForwardFrameSV2_ : cmdForwardFramePC_;
+			cmdBackFrame_ = panel ? cmdBackFrameSV2_ : cmdBackFramePC_;
+			stkSnapRecord_ = panel ? stkSnapRecordSV2_ : stkSnapRecordPC_;
+			cmdSnap_ = panel ? cmdSnapSV2_ : cmdSnapPC_;
+			chkRecord_ = panel ? chkRecordSV2_ : chkRecordPC_;
+			cmdClearFilmstrip_ = panel ? cmdClearFilmstripSV2_ : cmdClearFilmstripPC_;
+			cmdSaveFilmstrip_ = panel ? cmdSaveFilmstripSV2_ : cmdSaveFilmstripPC_;
+			cmdOpenFilmstrip_ = panel ? cmdOpenFilmstripSV2_ : cmdOpenFilmstripPC_;
+			filmstripScrollBar_ = panel ? filmStripScrollBarSV2_ : filmStripScrollBarPC_;
+			filmstrip_ = panel ? filmstripSV2_ : filmstripPC_;
+			stkDisplayAndLadder_.SelectedControl = tblDisplay_;
+		}
+
+		#endregion
+
+		#region Types
+
+		/// <summary>How images are taken: live from the checker, a still image to edit on, or for the ladder editor.</summary>
+		public enum AcquireModeEnum
+		{
+			RUNTIME = DisplayController.Mode.RUNTIME,
+			EDIT = DisplayController.Mode.EDIT,
+			LADDER = DisplayController.Mode.LADDER,
+		}
+
+		#endregion
+
+		#region Properties
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		private void OnPropertyChanged(string propertyName)
+		{
+			PropertyChangedEventHandler handler = PropertyChanged;
+			if (handler != null)
+				handler(this, new PropertyChangedEventArgs(propertyName));
+		}
+
+		/// <summary>The checker connected, or the job's local emulated checker while none is.</summary>
+		public Sensor Sensor
+		{
+			get { return sensor_ ?? (document_ == null ? null : document_.LocalSensor); }
+			private set
+			{
+				sensor_ = value;
+				OnPropertyChanged("Sensor");
+			}
+		}
+
+		/// <summary>The job being edited.</summary>
+		public Document Document
+		{
+			get { return document_; }
+		}
+
+		/// <summary>The job being edited, as the program's own document.</summary>
+		public CheckMateDocument CheckMateDocument
+		{
+			get { return document_ as CheckMateDocument; }
+		}
+
+		/// <summary>The display the images are shown on.</summary>
+		public Display Display
+		{
+			get { return display_; }
+		}
+
+		/// <summary>The undo and redo history of the job.</summary>
+		public UndoBuffer<Document> UndoBuffer
+		{
+			get { return undoBuffer_; }
+		}
+
+		/// <summary>How images are taken now.</summary>
+		public DisplayController.Mode AcquireMode
+		{
+			get { return (DisplayController.Mode) acquireMode_.GetValueOrDefault(AcquireModeEnum.EDIT); }
+			set
+			{
+				acquireMode_ = (AcquireModeEnum) value;
+				OnPropertyChanged("AcquireMode");
+			}
+		}
+
+		/// <summary>Whether the filmstrip records the images that come in.</summary>
+		public bool Recording
+		{
+			get { return recording_; }
+			set
+			{
+				if (value != recording_)
+				{
+					recording_ = value;
+					OnPropertyChanged("Recording");
+				}
+			}
+		}
+
+		/// <summary>Whether the filmstrip is played back.</summary>
+		public bool Playing
+		{
+			get { return playing_; }
+			set
+			{
+				if (value != playing_)
+				{
+					playing_ = value;
+					OnPropertyChanged("Playing");
+				}
+			}
+		}
+
+		/// <summary>Whether the run-time display holds its image.</summary>
+		public bool RuntimeDisplayFrozen
+		{
+			get { return runTimeDisplayFrozen_; }
+			set
+			{
+				if (value != runTimeDisplayFrozen_)
+				{
+					runTimeDisplayFrozen_ = value;
+					OnPropertyChanged("RuntimeDisplayFrozen");
+				}
+			}
+		}
+
+		/// <summary>Whether the job being edited is the one saved on the checker.</summary>
+		public bool SavedToSensor
+		{
+			get { return savedToSensor_; }
+			private set
+			{
+				savedToSensor_ = value;
+				OnPropertyChanged("SavedToSensor");
+			}
+		}
+
+		/// <summary>The file the job was opened from or saved to; null for a job never saved on the PC.</summary>
+		public string JobPath
+		{
+			get { return jobPath_; }
+			private set
+			{
+				jobPath_ = value;
+				OnPropertyChanged("JobPath");
+			}
+		}
+
+		/// <summary>What the display is edited for.</summary>
+		public EditingContext EditingContext
+		{
+			get { return editingContext_; }
+			private set
+			{
+				editingContext_ = value;
+				OnPropertyChanged("EditingContext");
+			}
+		}
+
+		/// <summary>The number of filmstrip frames that can be saved.</summary>
+		public int? FilmStripFramesToSave
+		{
+			get { return filmstrip_.ListCount; }
+		}
+
+		/// <summary>Whether the ladder editor is shown (the logic page).</summary>
+		public bool MainFormInLadderEditor
+		{
+			get { return wizard_.Wizard.SelectedControl == pageLogic_; }
+		}
+
+		/// <summary>What was cut or copied last (IClipboard); kept apart from the system clipboard.</summary>
+		public object ClipboardData
+		{
+			get { return clipboardData_; }
+			set
+			{
+				clipboardData_ = value;
+				OnPropertyChanged("ClipboardData");
+			}
+		}
+
+		/// <summary>True while no checker is connected.</summary>
+		private bool? NoSensor
+		{
+			get { return __sensorRoot.Count == 0; }
+		}
+
+		/// <summary>The checkers connected.</summary>
+		private SensorCollection<Checker> __sensorRoot
+		{
+			get { return SensorCollection<Checker>.Only; }
+		}
+
+		/// <summary>The checkers connected; null while none is.</summary>
+		private Sensor[] sensorRoot
+		{
+			get
+			{
+				if (__sensorRoot.Count == 0)
+					return null;
+				Sensor[] sensors = new Sensor[__sensorRoot.Count];
+				__sensorRoot.CopyTo(sensors, 0);
+				return sensors;
+			}
+		}
+
+		/// <summary>The checker whose job is edited; null while none is connected.</summary>
+		private Sensor __activeEditingSensor
+		{
+			get { return sensor_; }
+		}
+
+		/// <summary>The page after the find-my-part page.</summary>
+		private RunConfigWizard.PageNext FindMyPartPageNext
+		{
+			set { wizard_.SetPageNext(pageFindMyPart_, value == RunConfigWizard.PageNext.InspectMyPart ? (Control) pageInspectAreas_ : pageSetupCamera_); }
+		}
+
+		/// <summary>The page before the output setup page.</summary>
+		private Control SetupOutputsPagePrevious
+		{
+			set { wizard_.SetPagePrevious(pageSetupOutputs_, value); }
+		}
+
+		/// <summary>The type of the job document; its name is the property that holds the job.</summary>
+		private static readonly Type DocumentType = typeof(CheckMateDocument);
+
+		/// <summary>Where data collection leaves its results.</summary>
+		internal static readonly string TestResultDirectory = System.IO.Path.GetTempPath();
+
+		/// <summary>Divides the speed bar's position (10350 to 20000) down to the bar's range.</summary>
+		private const uint SpeedTrackBarScale = 200;
+
+		/// <summary>Models whose part finder can be retrained on the image shown.</summary>
+		private static readonly List<string> __retrainableParts = new List<string>();
+
+		/// <summary>When set, the sensor tabs stay disabled until the job has a detector.</summary>
+		private bool __updateModeThrottle;
+
+		private EditingContext editingContext_;
+
+		/// <summary>The checkers found on the network, in the order of the checker list.</summary>
+		private readonly List<CogNamerDevice> knownCheckers_ = new List<CogNamerDevice>();
+
+		/// <summary>The job as it was after its last change, kept for the undo history.</summary>
+		private Document lastSnapshot_;
+
+		/// <summary>Set while a job is put back from the undo history, so that it is not recorded again.</summary>
+		private bool restoring_;
+
+		#endregion
+
+		#region IMessageFilter
+
+		private const int WM_KEYDOWN = 0x100;
+
+		/// <summary>
+		/// Gives the keys of the Edit menu (Ctrl+Z, Ctrl+Y, Ctrl+X, Ctrl+C, Ctrl+V) to its items while
+		/// this window is active; a key whose item is disabled is left to the control.
+		/// </summary>
+		public bool PreFilterMessage(ref Message m)
+		{
+			if (m.Msg != WM_KEYDOWN || Form.ActiveForm != this || (Control.ModifierKeys & Keys.Control) == 0)
+				return false;
+			ToolStripMenuItem item;
+			switch ((Keys) (m.WParam.ToInt32() & 0xFFFF))
+			{
+			case Keys.Z: item = menuUndo_; break;
+			case Keys.Y: item = menuRedo_; break;
+			case Keys.X: item = menuCut_; break;
+			case Keys.C: item = menuCopy_; break;
+			case Keys.V: item = menuPaste_; break;
+			default: return false;
+			}
+			if (!item.Enabled)
+				return false;
+			item.PerformClick();
+			return true;
+		}
+
+		#endregion
+
+		#region Drawing
+
+		/// <summary>
+		/// Draws the state of the job over a display: the name of each detector at its region, green
+		/// when it passed and in the overlay colour when not.
+		/// </summary>
+		internal void DrawState(Display display, Graphics graphics)
+		{
+			CheckMateDocument document = CheckMateDocument;
+			if (document == null)
+				return;
+			foreach (Detector detector in document.Detectors)
+			{
+				RectangleF region = detector.Region;
+				PointF at = new PointF(region.X * display.Width + padPixels_, region.Y * display.Height + padPixels_);
+				graphics.DrawString(detector.Name, displayFont_, detector.Pass ? Brushes.LimeGreen : overlayBrush_, at);
+			}
+		}
+
+		#endregion
+
+		#region Binding helpers
+
+		/// <summary>The localized string of a key; the key itself when no resource has it.</summary>
+		private string getLocalizableResourceString(string key)
+		{
+			return Utilities.ResourceManager.GetString(key) ?? key;
+		}
+
+		private string getWizardTitleKey(string pageName)
+		{
+			return "CheckMate.Wizard." + pageName + ".Title";
+		}
+
+		private string getWizardInfoKey(string pageName)
+		{
+			return "CheckMate.Wizard." + pageName + ".Info";
+		}
+
+		/// <summary>The localized text of a status LED's coil: a built-in coil's name, or the user coil's own name.</summary>
+		private string Localize(string statusID)
+		{
+			return Utilities.ResourceManager.GetString("CheckMate.LedStatus." + statusID) ?? statusID;
+		}
+
+		/// <summary>What the filmstrip keeps: the most frames for the image size of the checker.</summary>
+		private string GetFilmstripModeText()
+		{
+			int width = sensor_ != null ? sensor_.ImageSize.Width : Document.LocalSensor.ImageSize.Width;
+			int frames = width >= 1024 ? Properties.Settings.Default.MaxFilmstripFramesHighRes
+				: width > 640 ? Properties.Settings.Default.MaxFilmstripFramesMediumRes : Properties.Settings.Default.MaxFilmstripFrames;
+			return string.Format(getLocalizableResourceString("CheckMate.MainForm.FilmstripMode"), frames, Document.FrameRate);
+		}
+
+		/// <summary>The page before the output setup: the logic, which needs a connected checker, or the inspection areas.</summary>
+		private Control GetPageSetupInputsPrevious()
+		{
+			return __sensorRoot.Count > 0 && __sensorRoot[0].PersonalityIsPresent ? (Control) pageLogic_ : pageInspectAreas_;
+		}
+
+		/// <summary>The window title: the program, the job's file (with * while there are changes) and the checker.</summary>
+		private string updateMainFormTitle()
+		{
+			string title = getLocalizableResourceString("CheckMate.MainForm.Title");
+			string job = string.IsNullOrEmpty(jobPath_) ? getLocalizableResourceString("CheckMate.MainForm.Untitled") : System.IO.Path.GetFileName(jobPath_);
+			title += " - " + job + (undoBuffer_.CanUndo ? "*" : string.Empty);
+			if (sensor_ != null)
+				title += " - " + sensor_.Name;
+			return title;
+		}
+
+		/// <summary>Whether a checker is connected and runs its job, so that it counts parts.</summary>
+		private bool attachedSensorIsProductionOrProgram()
+		{
+			return sensor_ != null && sensor_.InProductionMode;
+		}
+
+		/// <summary>Puts the brightness thumb at the job's brightness.</summary>
+		private bool updateBrightnessThumbPosition()
+		{
+			trackBarBrightness_.Value = (float) Document.SliderPosition;
+			return true;
+		}
+
+		/// <summary>Lets the connect button work only on a checker of the list that is not the one connected.</summary>
+		private void feedConnectionsListToUI()
+		{
+			int index = listSensors_.SelectedIndex;
+			cmdConnect_.Enabled = index >= 0 && index < knownCheckers_.Count
+				&& (sensor_ == null || knownCheckers_[index].Device != sensor_.CogNamerDevice.Device);
+		}
+
+		/// <summary>Offers the resolutions the checker's imager has: a half and quarter size need the larger imager.</summary>
+		private void updateSensorResFovLineSpeedLists()
+		{
+			Size imager = sensor_ != null ? sensor_.ImageSize : Document.LocalSensor.ImageSize;
+			bool large = imager.Width > Sensor.KodakImagerSize.Width;
+			rbHalfResolution_.Enabled = large;
+			rbQuarterResolution_.Enabled = large;
+		}
+
+		/// <summary>The light sensor option and the pulse width follow the external strobe.</summary>
+		private void enableDisableExtLightSensorWhenStrobeChecked()
+		{
+			updPulseWidth_.Enabled = Document.useExternalIllumination;
+		}
+
+		/// <summary>Shows the resolution choice or the digital zoom choice, as the window mode says.</summary>
+		private void updateWindowMode()
+		{
+			bool zoom = rblResolutionDigitalZoomSelector_.Value;
+			rblResolution_.Enabled = !zoom;
+		}
+
+		/// <summary>The PF4000 part finders have a fixed camera: their camera settings cannot be changed.</summary>
+		private void disableSettingsWidgetsOnPF4000s()
+		{
+			bool fixedCamera = sensor_ != null && sensor_.ModelName.StartsWith("PF4", StringComparison.Ordinal);
+			tblResolutionZoom_.Enabled = !fixedCamera;
+			grpAcquireMode_.Enabled = !fixedCamera;
+		}
+
+		/// <summary>The delay kind follows the job: counts for an encoder delay, milliseconds otherwise.</summary>
+		private void hidePersonalityConfigWidgets()
+		{
+			cboInputDelayKind_.SelectedIndex = CheckMateDocument.InputDelayIsEncoder ? 1 : 0;
+		}
+
+		/// <summary>The trigger settings follow the trigger mode: the machine direction matters only with a part finder or an external trigger.</summary>
+		private void updateTriggeringSettings()
+		{
+			tblMachineDirection_.Enabled = Document.PartFinderEnabled || Document.TriggerMode == GadgetConfigTriggerMode.ExternalTrigger;
+		}
+
+		/// <summary>Lists the job's tools in the tool execution time list.</summary>
+		private void updateToolExecutionTimeDisplay()
+		{
+			lwExecTime_.Items.Clear();
+			foreach (Detector detector in CheckMateDocument.Detectors)
+				lwExecTime_.Items.Add(detector.Name);
+		}
+
+		/// <summary>The tool buttons work only on checkers whose personality has the tools (or with no checker).</summary>
+		private void updateToolShortcutButtonStates()
+		{
+			bool tools = sensor_ == null || sensor_.PersonalityIsPresent;
+			tblPresenceSensors_.Enabled = tblMeasurementSensors_.Enabled = tblPositionSensor_.Enabled = tools;
+			tblPartFinderSensors_.Enabled = tools;
+		}
+
+		/// <summary>The monitor tab's name tells whether the checker runs or is set up.</summary>
+		private void updateTabText()
+		{
+			ComponentResourceManager resources = new ComponentResourceManager(typeof(MainForm));
+			string mode = sensor_ != null && sensor_.InProductionMode ? "CheckMate.Mode.Run" : "CheckMate.Mode.Setup";
+			tabControl_.SetTabName(tabMonitor_, resources.GetString("tabMonitor_.TabName") + " (" + getLocalizableResourceString(mode) + ")");
+		}
+
+		/// <summary>The trigger page tells whether parts are found by the part finder or by the trigger.</summary>
+		private void updateTriggerStrategyAndPartFinderText()
+		{
+			radioAutoDetection_.Checked = Document.TriggerMode != GadgetConfigTriggerMode.ExternalTrigger;
+			radioExternalDetection_.Checked = Document.TriggerMode == GadgetConfigTriggerMode.ExternalTrigger;
+		}
+
+		/// <summary>Marks the checker whose job is edited in the checker list.</summary>
+		private void setActiveEditingSensorInRedBox()
+		{
+			for (int i = 0; i < knownCheckers_.Count; i++)
+				if (sensor_ != null && knownCheckers_[i].Device == sensor_.CogNamerDevice.Device)
+					listSensors_.SelectedIndex = i;
+		}
+
+		/// <summary>Remembers the checker connected, for connecting to it again at the next start.</summary>
+		private void saveCurrentStation()
+		{
+			if (sensor_ != null)
+				deviceToReconnect_ = new IPConfig { IPAddr = System.Net.IPAddress.Parse(sensor_.CogNamerDevice.IPAddress) };
+		}
+
+		/// <summary>The display shows the tools of the job being edited.</summary>
+		private void updateToolList()
+		{
+			display_.Document = CheckMateDocument;
+		}
+
+		/// <summary>The wizard's step buttons follow the checker: the logic and run steps need one connected.</summary>
+		private void updateWizardPages()
+		{
+			wizard_.SetPagePrevious(pageSetupOutputs_, GetPageSetupInputsPrevious());
+		}
+
+		/// <summary>The output tabs offer the discrete output lines the checker has in its IO mode.</summary>
+		private void updateIOControls()
+		{
+			int discrete = (sensor_ ?? Document.LocalSensor).GetDetailedNumOutputLines()[1];
+			TableLayoutPanel[] tabs = { tblOutputs01_, tblOutputs23_, tblOutputs45_, tblOutputs67_ };
+			for (int i = 0; i < tabs.Length; i++)
+				tabs[i].Enabled = 2 * i < discrete;
+		}
+
+		/// <summary>Shows whether a factory floor protocol is on.</summary>
+		private void updateFactoryFloorProtocolIndicator()
+		{
+			bool on = sensor_ != null && sensor_.FactoryFloorProtocolEnabled;
+			tblVirtualOutputs07_.Enabled = on;
+			tblVirtualOutputs815_.Enabled = on;
+			tblVirtualOutputs1623_.Enabled = on;
+		}
+
+		/// <summary>In run mode the monitor tab is shown instead of the configuration.</summary>
+		private void switchConfigToDiagTab()
+		{
+			if (sensor_ != null && sensor_.InProductionMode)
+				tabControl_.SelectedControl = tabMonitor_;
+		}
+
+		/// <summary>The ladder editor shows the job's ladder when its page is shown.</summary>
+		private void updateLadderEditorOnTabChange()
+		{
+			if (MainFormInLadderEditor)
+				ladderEditor_.Document = CheckMateDocument;
+		}
+
+		/// <summary>The darker and lighter texts of the brightness work only while a checker takes images.</summary>
+		private void enableDisableOffsetText()
+		{
+			lblDarker_.Enabled = lblLighter_.Enabled = sensor_ != null;
+		}
+
+		/// <summary>Reset zoom works only while the display is zoomed or panned.</summary>
+		private void enableDisableResetZoomButton()
+		{
+			btnResetZoomLevel_.Enabled = __activeEditingSensor != null && (display_.Zoom != 1.0 || display_.Pan != Point.Empty);
+		}
+
+		#endregion
+
+		#region Job document
+
+		/// <summary>Makes a job the one edited, with no undo history and no changes to save.</summary>
+		private void SetDocument(Document document)
+		{
+			ReplaceDocument(document);
+			undoBuffer_.Clear();
+			saveRequired_ = false;
+		}
+
+		/// <summary>Makes a job the one edited; its changes are recorded for undo from now on.</summary>
+		private void ReplaceDocument(Document document)
+		{
+			if (document_ != null)
+				document_.DocumentChanged -= OnDocumentChanged;
+			document_ = document;
+			document_.DocumentChanged += OnDocumentChanged;
+			lastSnapshot_ = Snapshot(document_);
+			if (ladderLogicForm_ != null && !ladderLogicForm_.IsDisposed)
+				ladderLogicForm_.Document = CheckMateDocument;
+			OnPropertyChanged("Document");
+			OnPropertyChanged("CheckMateDocument");
+			if (sensor_ == null)
+				OnPropertyChanged("Sensor");
+		}
+
+		/// <summary>A copy of a job: a document read from a checker of its own that holds the job's XML.</summary>
+		private static Document Snapshot(Document document)
+		{
+			Checker copy = new Checker();
+			copy.DownloadJob(document.LocalSensor.UploadJob());
+			return new CheckMateDocument(copy, false, document.Resolution, null);
+		}
+
+		/// <summary>Records the job as it was before each change, for undo.</summary>
+		private void OnDocumentChanged(object sender, EventArgs e)
+		{
+			saveRequired_ = true;
+			if (savedToSensor_)
+				SavedToSensor = false;
+			undoBuffer_.Push(lastSnapshot_);
+			lastSnapshot_ = Snapshot(document_);
+		}
+
+		/// <summary>
+		/// Makes an earlier job the one edited: its XML goes to the connected checker (or the local
+		/// one) and the document is read back from there, so both checkers follow.
+		/// </summary>
+		private void Restore(Document snapshot)
+		{
+			Sensor target = sensor_ ?? document_.LocalSensor;
+			target.DownloadJob(snapshot.LocalSensor.UploadJob());
+			ReplaceDocument(new CheckMateDocument(target, false, snapshot.Resolution, null));
+			saveRequired_ = true;
+		}
+
+		/// <summary>Asks whether to save a changed job first; false when the user cancels (or the save fails).</summary>
+		private bool AskToSave()
+		{
+			if (!saveRequired_)
+				return true;
+			switch (MessageBox.Show(this, getLocalizableResourceString("CheckMate.MainForm.SaveChanges"), Text, MessageBoxButtons.YesNoCancel))
+			{
+			case DialogResult.Yes: return SaveJob(false);
+			case DialogResult.No: return true;
+			default: return false;
+			}
+		}
+
+		/// <summary>Saves the job to the connected checker's active slot, or to the PC file (asked for when there is none or when asked to).</summary>
+		private bool SaveJob(bool askForPath)
+		{
+			string path = jobPath_;
+			if (askForPath || string.IsNullOrEmpty(path))
+			{
+				using (SaveFileDialog dialog = new SaveFileDialog())
+				{
+					dialog.Filter = getLocalizableResourceString("CheckMate.MainForm.JobFileFilter");
+					dialog.InitialDirectory = platform_.OpenFileInitDir;
+					if (dialog.ShowDialog(this) != DialogResult.OK)
+						return false;
+					path = dialog.FileName;
+				}
+			}
+			return SaveJobFile(path);
+		}
+
+		/// <summary>Writes the job's XML, as the local checker holds it, to a file on the PC.</summary>
+		internal bool SaveJobFile(string path)
+		{
+			document_.DownloadToLocalSensor();
+			try
+			{
+				System.IO.File.WriteAllText(path, document_.LocalSensor.UploadJob());
+			}
+			catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
+			{
+				Utility.ShowMessageBox(this, string.Format(getLocalizableResourceString("CheckMate.MainForm.CannotSaveJob"), path, ex.Message));
+				return false;
+			}
+			platform_.OpenFileInitDir = System.IO.Path.GetDirectoryName(path);
+			saveRequired_ = false;
+			JobPath = path;
+			return true;
+		}
+
+		/// <summary>
+		/// Opens a job file of the PC: its XML goes to the connected checker, or to the local one, and
+		/// the document is read from there.
+		/// </summary>
+		internal bool OpenJobFile(string path)
+		{
+			string job;
+			try
+			{
+				job = System.IO.File.ReadAllText(path);
+				System.Xml.XmlDocument xml = new System.Xml.XmlDocument();
+				xml.LoadXml(job);
+				if (xml.DocumentElement.Name != "CheckMateDocument")
+					throw new System.Xml.XmlException(getLocalizableResourceString("CheckMate.MainForm.NotAJob"));
+			}
+			catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException || ex is System.Xml.XmlException)
+			{
+				Utility.ShowMessageBox(this, string.Format(getLocalizableResourceString("CheckMate.MainForm.CannotOpenJob"), path, ex.Message));
+				return false;
+			}
+			Sensor target = sensor_ ?? document_.LocalSensor;
+			target.DownloadJob(job);
+			SetDocument(new CheckMateDocument(target, false, document_.Resolution, null));
+			platform_.OpenFileInitDir = System.IO.Path.GetDirectoryName(path);
+			JobPath = path;
+			SavedToSensor = false;
+			return true;
+		}
+
+		/// <summary>
+		/// Saves the job to a job slot of the connected checker under a file name, both asked for; the
+		/// slot's job becomes the checker's active job.
+		/// </summary>
+		private bool SaveJobToChecker(bool askForSlot)
+		{
+			if (sensor_ == null)
+				return false;
+			string[] slots = sensor_.JobSlots;
+			int slot = Array.IndexOf(slots, sensor_.ActiveJob);
+			string name = sensor_.ActiveJob;
+			if (askForSlot || slot < 0 || name.Length == 0)
+			{
+				ComboBox slotList = new ComboBox();
+				slotList.DropDownStyle = ComboBoxStyle.DropDownList;
+				for (int i = 0; i < slots.Length; i++)
+					slotList.Items.Add(string.Format(getLocalizableResourceString("CheckMate.MainForm.JobSlot"), i + 1, slots[i]));
+				slotList.SelectedIndex = Math.Max(0, slot);
+				TextBox nameBox = new TextBox();
+				nameBox.Text = name.Length > 0 ? name : string.IsNullOrEmpty(jobPath_) ? "Job.job" : System.IO.Path.GetFileName(jobPath_);
+				if (!Prompt(getLocalizableResourceString("CheckMate.MainForm.SaveToCheckerAs"), slotList, nameBox) || nameBox.Text.Trim().Length == 0)
+					return false;
+				slot = slotList.SelectedIndex;
+				name = nameBox.Text.Trim();
+			}
+			document_.DownloadToLocalSensor();
+			sensor_.DownloadJob(document_.LocalSensor.UploadJob());
+			sensor_.SaveJobToSlot(slot, name);
+			saveRequired_ = string.IsNullOrEmpty(jobPath_) ? false : saveRequired_;
+			SavedToSensor = true;
+			return true;
+		}
+
+		/// <summary>Shows a small modal dialog with the given inputs and OK / Cancel; true for OK.</summary>
+		private bool Prompt(string caption, params Control[] inputs)
+		{
+			using (Form form = new Form())
+			{
+				form.Text = caption;
+				form.FormBorderStyle = FormBorderStyle.FixedDialog;
+				form.StartPosition = FormStartPosition.CenterParent;
+				form.MinimizeBox = form.MaximizeBox = false;
+				form.ClientSize = new Size(320, 40 + 30 * inputs.Length);
+				for (int i = 0; i < inputs.Length; i++)
+				{
+					inputs[i].SetBounds(10, 10 + 30 * i, 300, 24);
+					form.Controls.Add(inputs[i]);
+				}
+				Button ok = new Button();
+				ok.Text = getLocalizableResourceString("CheckMate.MainForm.OK");
+				ok.DialogResult = DialogResult.OK;
+				ok.SetBounds(150, 10 + 30 * inputs.Length, 75, 24);
+				Button cancel = new Button();
+				cancel.Text = getLocalizableResourceString("CheckMate.MainForm.Cancel");
+				cancel.DialogResult = DialogResult.Cancel;
+				cancel.SetBounds(235, 10 + 30 * inputs.Length, 75, 24);
+				form.Controls.Add(ok);
+				form.Controls.Add(cancel);
+				form.AcceptButton = ok;
+				form.CancelButton = cancel;
+				return form.ShowDialog(this) == DialogResult.OK;
+			}
+		}
+
+		/// <summary>Asks whether to save a changed job when the window closes.</summary>
+		protected override void OnFormClosing(FormClosingEventArgs e)
+		{
+			if (!e.Cancel && !AskToSave())
+				e.Cancel = true;
+			base.OnFormClosing(e);
+		}
+
+		#endregion
+
+		#region J2 Find, add, connect to and disconnect from a checker
+
+		/// <summary>Lists the checkers found on the network: the simulated checkers named in the settings.</summary>
+		private void ListCheckers()
+		{
+			foreach (KeyValuePair<string, string> checker in Properties.Settings.Default.SimulatedCheckerList)
+				SimulatedNetwork.Attach(checker.Key, checker.Value);
+			knownCheckers_.Clear();
+			knownCheckers_.AddRange(SimulatedNetwork.Browse());
+			ShowCheckers();
+		}
+
+		private void ShowCheckers()
+		{
+			listSensors_.Items.Clear();
+			foreach (CogNamerDevice checker in knownCheckers_)
+				listSensors_.Items.Add(checker.Name + " (" + checker.IPAddress + ")");
+			setActiveEditingSensorInRedBox();
+			feedConnectionsListToUI();
+		}
+
+		private void OnRefreshClick(object sender, EventArgs e)
+		{
+			ListCheckers();
+		}
+
+		/// <summary>Adds the checker that answers at an address the user gives, or says that none answers there.</summary>
+		private void OnAddCheckerClick(object sender, EventArgs e)
+		{
+			TextBox address = new TextBox();
+			if (!Prompt(getLocalizableResourceString("CheckMate.MainForm.AddChecker"), address))
+				return;
+			CogNamerDevice found = SimulatedNetwork.Find(address.Text);
+			if (found == null)
+			{
+				Utility.ShowMessageBox(this, string.Format(getLocalizableResourceString("CheckMate.MainForm.NoCheckerAt"), address.Text.Trim()));
+				return;
+			}
+			int index = knownCheckers_.FindIndex(c => c.Device == found.Device);
+			if (index < 0)
+			{
+				knownCheckers_.Add(found);
+				ShowCheckers();
+				index = knownCheckers_.Count - 1;
+			}
+			listSensors_.SelectedIndex = index;
+		}
+
+		/// <summary>Connects to the checker chosen in the list; the job it holds becomes the one edited.</summary>
+		private void OnConnectClick(object sender, EventArgs e)
+		{
+			int index = listSensors_.SelectedIndex;
+			if (index < 0 || index >= knownCheckers_.Count || !AskToSave())
+				return;
+			if (sensor_ != null)
+				Disconnect();
+			Checker checker = __sensorRoot.Connect(knownCheckers_[index]);
+			Sensor = checker;
+			SetDocument(new CheckMateDocument(checker, false, document_.Resolution, null));
+			JobPath = null;
+			SavedToSensor = checker.ActiveJob.Length > 0;
+		}
+
+		/// <summary>Disconnects from the checker; the job stays, on the local checker.</summary>
+		private void OnDisconnectClick(object sender, EventArgs e)
+		{
+			if (sensor_ != null)
+				Disconnect();
+		}
+
+		private void Disconnect()
+		{
+			Document job = document_;
+			__sensorRoot.Disconnect((Checker) sensor_);
+			Sensor = null;
+			ReplaceDocument(new CheckMateDocument(job.LocalSensor, false, job.Resolution, null));
+			SavedToSensor = false;
+		}
+
+		#endregion
+
+		#region J3 New job, open and save a job file on the PC, exit
+
+		private void OnFileNewClick(object sender, EventArgs e)
+		{
+			if (!AskToSave())
+				return;
+			SetDocument(new CheckMateDocument(sensor_ ?? new Checker(), true, ResolutionEnum.ResolutionFull, null));
+			JobPath = null;
+			SavedToSensor = false;
+		}
+
+		private void OnFileOpenClick(object sender, EventArgs e)
+		{
+			if (!AskToSave())
+				return;
+			using (OpenFileDialog dialog = new OpenFileDialog())
+			{
+				dialog.Filter = getLocalizableResourceString("CheckMate.MainForm.JobFileFilter");
+				dialog.InitialDirectory = platform_.OpenFileInitDir;
+				if (dialog.ShowDialog(this) == DialogResult.OK)
+					OpenJobFile(dialog.FileName);
+			}
+		}
+
+		/// <summary>Saves the job to the connected checker's active job, or else to its file on the PC.</summary>
+		private void OnFileSaveClick(object sender, EventArgs e)
+		{
+			if (sensor_ != null)
+				SaveJobToChecker(false);
+			else
+				SaveJob(false);
+		}
+
+		private void OnFileSaveAsClick(object sender, EventArgs e)
+		{
+			SaveJob(true);
+		}
+
+		private void OnSaveJobClicked(object sender, EventArgs e)
+		{
+			OnFileSaveClick(sender, e);
+		}
+
+		private void OnSaveJobAsClicked(object sender, EventArgs e)
+		{
+			SaveJob(true);
+		}
+
+		private void OnFileExitClick(object sender, EventArgs e)
+		{
+			Close();
+		}
+
+		#endregion
+
+		#region J4 Open the job from the checker, save to the checker (as a job slot)
+
+		/// <summary>Makes the job the connected checker holds the one edited.</summary>
+		private void OnFileOpenFromSensorClick(object sender, EventArgs e)
+		{
+			if (sensor_ == null || !AskToSave())
+				return;
+			SetDocument(new CheckMateDocument(sensor_, false, document_.Resolution, null));
+			JobPath = null;
+			SavedToSensor = sensor_.ActiveJob.Length > 0;
+		}
+
+		private void OnFileSaveToCheckerAsClick(object sender, EventArgs e)
+		{
+			SaveJobToChecker(true);
+		}
+
+		private void OnSaveJobToCheckerAsClicked(object sender, EventArgs e)
+		{
+			SaveJobToChecker(true);
+		}
+
+		#endregion
+
+		#region J5 Undo and redo
+
+		private void OnEditUndoClick(object sender, EventArgs e)
+		{
+			if (undoBuffer_.CanUndo)
+				Restore(undoBuffer_.Undo(lastSnapshot_));
+		}
+
+		private void OnEditRedoClick(object sender, EventArgs e)
+		{
+			if (undoBuffer_.CanRedo)
+				Restore(undoBuffer_.Redo(lastSnapshot_));
+		}
+
+		#endregion
+
+		#region J6 Ladder logic: edit, cut, copy, paste, big window, print
+
+		/// <summary>Leaves the default logic: the ladder editing controls are shown.</summary>
+		private void OnEditLadderClick(object sender, EventArgs e)
+		{
+			stkLadderChoice_.SelectedControl = ladderControls_;
+		}
+
+		/// <summary>Shows the ladder in a big window of its own, owned by this one.</summary>
+		private void OnBigLadderWindowClick(object sender, EventArgs e)
+		{
+			if (ladderLogicForm_ == null || ladderLogicForm_.IsDisposed)
+			{
+				ladderLogicForm_ = new LadderLogicForm();
+				ladderLogicForm_.LadderLogicWindow.Clipboard = this;
+				ladderLogicForm_.Document = CheckMateDocument;
+				ladderLogicForm_.Show(this);
+			}
+			ladderLogicForm_.Activate();
+		}
+
+		private void OnEditCutClick(object sender, EventArgs e)
+		{
+			ladderEditor_.Cut();
+		}
+
+		private void OnEditCopyClick(object sender, EventArgs e)
+		{
+			ladderEditor_.Copy();
+		}
+
+		private void OnEditPasteClick(object sender, EventArgs e)
+		{
+			ladderEditor_.Paste();
+		}
+
+		/// <summary>Prints the ladder; without a printer (as under Mono with none set up) the program says so.</summary>
+		private void OnPrintLadderClick(object sender, EventArgs e)
+		{
+			try
+			{
+				if (System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count == 0)
+				{
+					Utility.ShowMessageBox(this, getLocalizableResourceString("CheckMate.MainForm.NoPrinter"));
+					return;
+				}
+				ladderEditor_.Print();
+			}
+			catch (Exception ex) when (ex is NotImplementedException || ex is System.Drawing.Printing.InvalidPrinterException)
+			{
+				Utility.ShowMessageBox(this, getLocalizableResourceString("CheckMate.MainForm.NoPrinter"));
+			}
+		}
+
+		#endregion
+
+		#region J7 Setup wizard
+
+		/// <summary>
+		/// On a page change: the ladder editor is shown in place of the display on the logic page,
+		/// where images are taken for the ladder; leaving it, the image mode from before comes back.
+		/// </summary>
+		private void OnWizardSelectedPageChanged(object sender, EventArgs e)
+		{
+			bool ladder = wizard_.Wizard.SelectedControl == pageLogic_;
+			if (ladder && AcquireMode != DisplayController.Mode.LADDER)
+			{
+				suspendedAcquireMode_ = (AcquireModeEnum) AcquireMode;
+				AcquireMode = DisplayController.Mode.LADDER;
+			}
+			else if (!ladder && AcquireMode == DisplayController.Mode.LADDER)
+				AcquireMode = (DisplayController.Mode) suspendedAcquireMode_;
+			stkDisplayAndLadder_.SelectedControl = ladder ? (Control) tblLadderEditor : tblDisplay_;
+			EditingContext = Document.MachineDirectionHorizontal ? EditingContext.LANDSCAPE : EditingContext.PORTRAIT;
+		}
+
+		/// <summary>The logic page offers to edit the ladder while it holds only the built-in rungs, and the editing controls otherwise.</summary>
+		private void OnLogicVisibleChanged(object sender, EventArgs e)
+		{
+			if (!pageLogic_.Visible)
+				return;
+			bool builtInOnly = true;
+			foreach (Rung rung in CheckMateDocument.Ladder.Rungs)
+				builtInOnly &= rung.ReadOnly;
+			stkLadderChoice_.SelectedControl = builtInOnly ? (Control) tblMaybeEditLadder_ : ladderControls_;
+		}
+
+		/// <summary>The output tabs offer the lines the checker has.</summary>
+		private void OnPageSetupOutputsVisibleChanged(object sender, EventArgs e)
+		{
+			if (!pageSetupOutputs_.Visible)
+				return;
+			updateIOControls();
+			updateFactoryFloorProtocolIndicator();
+		}
+
+		/// <summary>The coil lists offer the ladder's coils, each showing the coil the job uses.</summary>
+		private void OnDisplayAndRecordVisibleChanged(object sender, EventArgs e)
+		{
+			if (!tblDisplayAndRecord_.Visible)
+				return;
+			CheckMateDocument document = CheckMateDocument;
+			FillCoilList(cboRunTimeDisplay_, document.RuntimeDisplayCoil);
+			FillCoilList(cboFreezeOn_, document.RuntimeFreezeOnCoil);
+			FillCoilList(cboRunTimeRecordCoil_, document.RuntimeRecordCoil);
+			FillCoilList(cboFTPTransfer_, document.RunTimeFTPTransferCoil);
+			FillCoilList(cboLed1_, document.Led1Coil);
+			FillCoilList(cboLed2_, document.Led2Coil);
+			cboRunTimeRecordType_.SelectedIndex = document.RunTimeRecordMode == RunTimeRecordMode.None ? -1 : (int) document.RunTimeRecordMode;
+		}
+
+		/// <summary>Fills a coil list: its first item (no coil), then each coil of the ladder; selects the coil given.</summary>
+		private void FillCoilList(ComboBox list, Coil selected)
+		{
+			object none = list.Items[0];
+			list.Items.Clear();
+			list.Items.Add(none);
+			foreach (Rung rung in CheckMateDocument.Ladder.Rungs)
+				if (rung.Coil != null)
+					list.Items.Add(rung.Coil);
+			list.SelectedItem = (object) selected ?? none;
+		}
+
+		#endregion
+
+		#region J8 Camera
+
+		private void OnResolutionOrDigitalZoomChanged(object sender, CancelEventArgs e)
+		{
+			// Issue 6: camera.
+		}
+
+		private void OnToggledResolutionDigitalZoom(object sender, CancelEventArgs e)
+		{
+			// Issue 6: camera.
+		}
+
+		private void OnExternalIlluminationValueChanged(object sender, EventArgs e)
+		{
+			// Issue 6: camera.
+		}
+
+		private void OnTrackBarBrightnessMouseDown(object sender, MouseEventArgs e)
+		{
+			// Issue 6: camera.
+		}
+
+		private void OnTrackBarBrightnessMouseUp(object sender, MouseEventArgs e)
+		{
+			// Issue 6: camera.
+		}
+
+		private void OnSetGainOffsetClick(object sender, EventArgs e)
+		{
+			// Issue 6: camera.
+		}
+
+		#endregion
+
+		#region J9 Trigger
+
+		// Issue 6: trigger (the trigger page has bindings only, see CreateBindings).
+
+		#endregion
+
+		#region J10 Outputs
+
+		private void OnOutputSignalNameSelectionChangeCommitted(object sender, EventArgs e)
+		{
+			// Issue 6: outputs.
+		}
+
+		private void OnOutputDelayChanged(object sender, EventArgs e)
+		{
+			// Issue 6: outputs.
+		}
+
+		private void OnOutputDelayKindChanged(object sender, EventArgs e)
+		{
+			// Issue 6: outputs.
+		}
+
+		private void OnOutputDurationChanged(object sender, EventArgs e)
+		{
+			// Issue 6: outputs.
+		}
+
+		private void OnOutputDurationKindChanged(object sender, EventArgs e)
+		{
+			// Issue 6: outputs.
+		}
+
+		private void OnTestOutputsClickValueChanged(object sender, EventArgs e)
+		{
+			// Issue 6: outputs.
+		}
+
+		private void OnAdvancedClick(object sender, EventArgs e)
+		{
+			// Issue 6: outputs.
+		}
+
+		private void OnSensorTableClick(object sender, EventArgs e)
+		{
+			// Issue 6: outputs.
+		}
+
+		#endregion
+
+		#region J11 Display and record
+
+		private void OnRunTimeDisplaySelectedIndexChanged(object sender, EventArgs e)
+		{
+			// Issue 6: display and record.
+		}
+
+		private void OnRunTimeDisplay2SelectionChangeCommitted(object sender, EventArgs e)
+		{
+			// Issue 6: display and record.
+		}
+
+		private void OnFreezeOnSelectedIndexChanged(object sender, EventArgs e)
+		{
+			// Issue 6: display and record.
+		}
+
+		private void OnFreezeOn2SelectionChangeCommitted(object sender, EventArgs e)
+		{
+			// Issue 6: display and record.
+		}
+
+		private void OnRunTimeRecordCoilSelectedIndexChanged(object sender, EventArgs e)
+		{
+			// Issue 6: display and record.
+		}
+
+		private void OnRunTimeRecordCoil2SelectionChangeCommitted(object sender, EventArgs e)
+		{
+			// Issue 6: display and record.
+		}
+
+		private void OnRecordModeSelectedIndexChanged(object sender, EventArgs e)
+		{
+			// Issue 6: display and record.
+		}
+
+		private void OnRecordMode2SelectionChangeCommitted(object sender, EventArgs e)
+		{
+			// Issue 6: display and record.
+		}
+
+		private void OnFTPTransferIndexChanged(object sender, EventArgs e)
+		{
+			// Issue 6: display and record.
+		}
+
+		private void OnFTPSettingsClicked(object sender, EventArgs e)
+		{
+			// Issue 6: display and record.
+		}
+
+		private void OnLed1SelectedIndexChanged(object sender, EventArgs e)
+		{
+			// Issue 6: display and record.
+		}
+
+		private void OnLed2SelectedIndexChanged(object sender, EventArgs e)
+		{
+			// Issue 6: display and record.
+		}
+
+		#endregion
+
+		#region J12 Run
+
+		private void OnRunModeClickValueChanging(object sender, CancelEventArgs e)
+		{
+			// Issue 6: run.
+		}
+
+		private void OnRunModeClickValueChanged(object sender, EventArgs e)
+		{
+			// Issue 6: run.
+		}
+
+		private void OnFreezeLiveClickValueChanged(object sender, EventArgs e)
+		{
+			// Issue 6: run.
+		}
+
+		private void OnResetStatisticsClick(object sender, EventArgs e)
+		{
+			// Issue 6: run.
+		}
+
+		private void OnResetEncoderCountClicked(object sender, EventArgs e)
+		{
+			// Issue 6: run.
+		}
+
+		#endregion
+
+		#region J13 Filmstrip
+
+		private void OnSnapClick(object sender, EventArgs e)
+		{
+			// Issue 6: filmstrip.
+		}
+
+		private void OnChkRecordCheckedChanged(object sender, EventArgs e)
+		{
+			// Issue 6: filmstrip.
+		}
+
+		private void OnPlaybackTimerTick(object sender, EventArgs e)
+		{
+			// Issue 6: filmstrip.
+		}
+
+		private void OnBackFrameClick(object sender, EventArgs e)
+		{
+			// Issue 6: filmstrip.
+		}
+
+		private void OnForwardFrameClick(object sender, EventArgs e)
+		{
+			// Issue 6: filmstrip.
+		}
+
+		private void OnBackObjectClicked(object sender, EventArgs e)
+		{
+			// Issue 6: filmstrip.
+		}
+
+		private void OnForwardObjectClicked(object sender, EventArgs e)
+		{
+			// Issue 6: filmstrip.
+		}
+
+		private void OnFilmStripScrollBarValueChanged(object sender, EventArgs e)
+		{
+			// Issue 6: filmstrip.
+		}
+
+		private void OnFilmstripSelectedIndexChanged(object sender, EventArgs e)
+		{
+			// Issue 6: filmstrip.
+		}
+
+		private void OnClearFilmstripClicked(object sender, EventArgs e)
+		{
+			// Issue 6: filmstrip.
+		}
+
+		private void OnSaveFilmstripClick(object sender, EventArgs e)
+		{
+			// Issue 6: filmstrip.
+		}
+
+		private void OnLoadFilmstripClick(object sender, EventArgs e)
+		{
+			// Issue 6: filmstrip.
+		}
+
+		private void OnFileSaveFilmstripClick(object sender, EventArgs e)
+		{
+			// Issue 6: filmstrip.
+		}
+
+		private void OnFileLoadFilmstripClick(object sender, EventArgs e)
+		{
+			// Issue 6: filmstrip.
+		}
+
+		private void OnInfoEnter(object sender, EventArgs e)
+		{
+			// Issue 6: filmstrip.
+		}
+
+		#endregion
+
+		#region J14 View the image
+
+		private void OnViewOutputMetersClick(object sender, EventArgs e)
+		{
+			// Issue 6: view.
+		}
+
+		private void OnViewValuesChanged(object sender, EventArgs e)
+		{
+			// Issue 6: view.
+		}
+
+		private void OnViewBoxChanged(object sender, EventArgs e)
+		{
+			// Issue 6: view.
+		}
+
+		private void OnPanZoomMenuClicked(object sender, EventArgs e)
+		{
+			// Issue 6: view.
+		}
+
+		private void OnPanZoomButtonClicked(object sender, EventArgs e)
+		{
+			// Issue 6: view.
+		}
+
+		private void OnResetZoomClicked(object sender, EventArgs e)
+		{
+			// Issue 6: view.
+		}
+
+		private void OnZoomInClicked(object sender, EventArgs e)
+		{
+			// Issue 6: view.
+		}
+
+		private void OnZoomOutClicked(object sender, EventArgs e)
+		{
+			// Issue 6: view.
+		}
+
+		private void OnPanUpClicked(object sender, EventArgs e)
+		{
+			// Issue 6: view.
+		}
+
+		private void OnPanUpDown(object sender, EventArgs e)
+		{
+			// Issue 6: view.
+		}
+
+		private void OnPanUpLeft(object sender, EventArgs e)
+		{
+			// Issue 6: view.
+		}
+
+		private void OnPanUpRight(object sender, EventArgs e)
+		{
+			// Issue 6: view.
+		}
+
+		private void OnFullscreenClick(object sender, EventArgs e)
+		{
+			// Issue 6: view.
+		}
+
+		#endregion
+
+		#region J15 Monitor tabs
+
+		private void OnPauseToolTimeUpdateClick(object sender, EventArgs e)
+		{
+			// Issue 6: monitor tabs.
+		}
+
+		private void OnTimeTabRowClicked(object sender, MouseEventArgs e)
+		{
+			// Issue 6: monitor tabs.
+		}
+
+		#endregion
+
+		#region J16 Checker menu
+
+		private void OnmenuConfigureCheckerClick(object sender, EventArgs e)
+		{
+			// Issue 7: checker menu.
+		}
+
+		private void menuFTPServerSettings__Click(object sender, EventArgs e)
+		{
+			// Issue 7: checker menu.
+		}
+
+		private void OnCheckerManageJobsClick(object sender, EventArgs e)
+		{
+			// Issue 7: checker menu.
+		}
+
+		private void OnCheckerRenameCheckerClick(object sender, EventArgs e)
+		{
+			// Issue 7: checker menu.
+		}
+
+		private void OnUploadFirmwareClick(object sender, EventArgs e)
+		{
+			// Issue 7: checker menu.
+		}
+
+		private void OnRetrainClicked(object sender, EventArgs e)
+		{
+			// Issue 7: checker menu.
+		}
+
+		private void OnRebootClicked(object sender, EventArgs e)
+		{
+			// Issue 7: checker menu.
+		}
+
+		#endregion
+
+		#region J17 Panel-PC menu
+
+		private void OnNetworkSettingsClicked(object sender, EventArgs e)
+		{
+			// Issue 7: panel-PC menu.
+		}
+
+		private void OnChangeDateAndTimeClicked(object sender, EventArgs e)
+		{
+			// Issue 7: panel-PC menu.
+		}
+
+		private void OnTouchScreenClicked(object sender, EventArgs e)
+		{
+			// Issue 7: panel-PC menu.
+		}
+
+		private void OnUpgradeClicked(object sender, EventArgs e)
+		{
+			// Issue 7: panel-PC menu.
+		}
+
+		private void OnRestartClicked(object sender, EventArgs e)
+		{
+			// Issue 7: panel-PC menu.
+		}
+
+		private void OnLanguageBeforePopup(object sender, EventArgs e)
+		{
+			// Issue 7: panel-PC menu.
+		}
+
+		#endregion
+
+		#region J18 Settings
+
+		private void OnSettingsClick(object sender, EventArgs e)
+		{
+			// Issue 7: settings.
+		}
+
+		#endregion
+
+		#region J19 Help
+
+		private void OnHelpContentsClick(object sender, EventArgs e)
+		{
+			// Issue 7: help.
+		}
+
+		private void OnHelpAboutClick(object sender, EventArgs e)
+		{
+			// Issue 7: help.
+		}
+
+		#endregion
+
+		#region J20 Summary document
+
+		private void OnSummaryDocumentClick(object sender, EventArgs e)
+		{
+			// Issue 7: summary document.
+		}
+
+		#endregion
+
+		#region J21 Developer menu
+
+		private void OnEnableDebugCheckedChanged(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		private void OnFrameRateClick(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		private void OnLengthDetectorPrefs(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		private void OnSensorDebug(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		private void OnUploadToFlashClick(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		private void OnVerifyFlashToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		private void OnProgramChecker(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		private void OnProgramCheckerEnet(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		private void resetConfigurationToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		private void OnSetFactoryDefaultsClick(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		private void OnStartCommandLineClicked(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		private void menuCognexExplorer__Click(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		private void OnApplicationExitClicked(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		private void OnDisableWatchdogClicked(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		private void OnEnableWatchdogClicked(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		private void OnInfiniteLoopClicked(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		private void OnSendExternalTriggerClick(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		private void miGreyBmpAsBayer_Click(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		private void showEmbeddedLDRVersionToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		private void OnDeveloperColorBalance(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		private void matteLineTestToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			// Issue 7: developer menu.
+		}
+
+		#endregion
 	}
 }

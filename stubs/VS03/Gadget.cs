@@ -100,11 +100,14 @@ namespace Cognex.VS03
 
 	/// <summary>A tool that checks one feature of the part.</summary>
 	[Serializable]
-	public class Detector : Gadget
+	public class Detector : Gadget, Cognex.Windows.Forms.IShape
 	{
 		public Detector(string name) : base(name)
 		{
 		}
+
+		/// <summary>The area the detector inspects, as fractions of the image.</summary>
+		public RectangleF Region { get; set; }
 	}
 
 	/// <summary>A tool that measures a round feature.</summary>
