@@ -2044,14 +2044,37 @@ namespace Cognex.CheckMate
 
 		#region J4 Open the job from the checker, save to the checker (as a job slot)
 
-		/// <summary>Makes the job the connected checker holds the one edited.</summary>
+		/// <summary>
+		/// Makes a job of the connected checker the one edited: the job it runs or, chosen when it
+		/// has saved jobs, the job of one of its slots, which it then runs.
+		/// </summary>
 		private void OnFileOpenFromSensorClick(object sender, EventArgs e)
 		{
 			if (sensor_ == null || !AskToSave())
 				return;
+			string[] slots = sensor_.JobSlots;
+			List<string> names = new List<string>();
+			ComboBox jobs = new ComboBox();
+			jobs.DropDownStyle = ComboBoxStyle.DropDownList;
+			names.Add(null);
+			jobs.Items.Add(getLocalizableResourceString("CheckMate.MainForm.RunningJob"));
+			for (int i = 0; i < slots.Length; i++)
+			{
+				if (slots[i].Length > 0)
+				{
+					names.Add(slots[i]);
+					jobs.Items.Add(string.Format(getLocalizableResourceString("CheckMate.MainForm.JobSlot"), i + 1, slots[i]));
+				}
+			}
+			jobs.SelectedIndex = 0;
+			if (names.Count > 1 && !Prompt(getLocalizableResourceString("CheckMate.MainForm.OpenFromChecker"), jobs))
+				return;
+			string name = names[jobs.SelectedIndex];
+			if (name != null)
+				sensor_.DownloadJob(sensor_.Rpc.FlashLoad(name).FileContents);
 			SetDocument(new CheckMateDocument(sensor_, false, document_.Resolution, null));
 			JobPath = null;
-			SavedToSensor = sensor_.ActiveJob.Length > 0;
+			SavedToSensor = name != null || sensor_.ActiveJob.Length > 0;
 		}
 
 		private void OnFileSaveToCheckerAsClick(object sender, EventArgs e)

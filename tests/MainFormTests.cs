@@ -1,0 +1,214 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Cognex.VS03;
+using Cognex.Windows.Forms;
+using Xunit;
+
+namespace Cognex.CheckMate.Tests
+{
+    /// <summary>The jobs of the main window, as the program makes it.</summary>
+    public class MainFormTests
+    {
+        /// <summary>While it lives, answers each dialog with this caption (and each message box, kept) from a timer.</summary>
+        sealed class Dialogs : IDisposable
+        {
+            readonly Timer timer_ = new Timer { Interval = 20 };
+            public readonly List<string> Messages = new List<string>();
+
+            public Dialogs(string caption = null, Action<Form> answer = null)
+            {
+                timer_.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (f.GetType().Name == "MessageBoxForm")
+                        {
+                            Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                            f.Close();
+                        }
+                        else if (f.Text == caption && f.Modal)
+                        {
+                            answer(f);
+                            f.DialogResult = DialogResult.OK;
+                        }
+                    }
+                };
+                timer_.Start();
+            }
+
+            public void Dispose() { timer_.Dispose(); }
+        }
+
+        static MainForm Open()
+        {
+            MainForm form = new MainForm(new Platform(RunnerPlatform.PC));
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        static T Get<T>(MainForm form, string field)
+        {
+            return (T)typeof(MainForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static void Click(MainForm form, string item)
+        {
+            Get<ToolStripItem>(form, item).PerformClick();
+            Application.DoEvents();
+        }
+
+        static void Connect(MainForm form)
+        {
+            Get<ListBox>(form, "listSensors_").SelectedIndex = 0;
+            Get<Button>(form, "cmdConnect_").PerformClick();
+        }
+
+        [Fact]
+        public void OpensOnTheFirstWizardPageWithLiveBindings()
+        {
+            using (MainForm form = Open())
+            {
+                CustomWizard wizard = Get<CustomWizard>(form, "wizard_");
+                Assert.Equal("pageGetConnected_", wizard.Wizard.SelectedControl.Name);
+                Assert.Equal("Get connected", wizard.Title);
+                Assert.Equal("Emulator", Get<Control>(form, "lblStatusCheckerName_").Text);
+                Assert.False(Get<Control>(form, "cmdOpenFromSensor_").Enabled);
+                Assert.StartsWith("CheckMate - Untitled", form.Text);
+            }
+        }
+
+        [Fact]
+        public void ConnectsAndDisconnectsAndReportsAnAddressWhereNoneAnswers()
+        {
+            using (MainForm form = Open())
+            {
+                Connect(form);
+                Assert.Equal("Checker1 (127.0.0.1)", Get<Control>(form, "lblStatusCheckerName_").Text);
+                Assert.True(Get<Control>(form, "cmdOpenFromSensor_").Enabled);
+                Get<Button>(form, "cmdDisconnect_").PerformClick();
+                Assert.Equal("Emulator", Get<Control>(form, "lblStatusCheckerName_").Text);
+                using (Dialogs dialogs = new Dialogs("Address of the checker", f => f.Controls.OfType<TextBox>().Single().Text = "127.0.0.9"))
+                {
+                    Get<Button>(form, "cmdAddChecker_").PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal(new[] { "No checker answers at 127.0.0.9." }, dialogs.Messages);
+                }
+            }
+        }
+
+        [Fact]
+        public void SavesAJobToAFileAndOpensItAgain()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "MainFormTests.job");
+            using (MainForm form = Open())
+            {
+                form.Document.FieldOfView = 5;
+                Assert.True(form.SaveJobFile(path));
+                Click(form, "menuNew_");
+                Assert.Equal(2, form.Document.FieldOfView);
+                Assert.True(form.OpenJobFile(path));
+                Assert.Equal(5, form.Document.FieldOfView);
+                Assert.Equal(5, form.Document.LocalSensor.Invoke<double>("GetFieldOfView"));
+                Assert.StartsWith("CheckMate - MainFormTests.job", form.Text);
+            }
+        }
+
+        [Fact]
+        public void SavesToACheckerSlotAndOpensItFromTheChecker()
+        {
+            using (MainForm form = Open())
+            {
+                Connect(form);
+                form.Document.FieldOfView = 5;
+                using (new Dialogs("Save to checker as", f =>
+                {
+                    f.Controls.OfType<ComboBox>().Single().SelectedIndex = 2;
+                    f.Controls.OfType<TextBox>().Single().Text = "Slot3.job";
+                }))
+                    Click(form, "menuSaveToCheckerAs_");
+                Assert.Equal("Slot3.job", form.Sensor.JobSlots[2]);
+                Assert.Equal("YES", Get<Control>(form, "lblStatusSavedYesNo_").Text);
+                Click(form, "menuNew_");
+                Assert.Equal(2, form.Sensor.Invoke<double>("GetFieldOfView"));
+                using (new Dialogs("Open from checker", f => f.Controls.OfType<ComboBox>().Single().SelectedIndex = 1))
+                    Click(form, "menuOpenFromChecker_");
+                Assert.Equal(5, form.Document.FieldOfView);
+                Assert.Equal(5, form.Sensor.Invoke<double>("GetFieldOfView"));
+                Get<Button>(form, "cmdDisconnect_").PerformClick();
+            }
+        }
+
+        [Fact]
+        public void UndoesAndRedoesAnEditOnBothCheckers()
+        {
+            using (MainForm form = Open())
+            {
+                Connect(form);
+                form.Document.FieldOfView = 5;
+                form.Document.FieldOfView = 6;
+                Click(form, "menuUndo_");
+                Assert.Equal(5, form.Document.FieldOfView);
+                Assert.Equal(5, form.Sensor.Invoke<double>("GetFieldOfView"));
+                Assert.Equal(5, form.Document.LocalSensor.Invoke<double>("GetFieldOfView"));
+                Click(form, "menuRedo_");
+                Assert.Equal(6, form.Document.FieldOfView);
+                Assert.False(Get<ToolStripItem>(form, "menuRedo_").Enabled);
+                Get<Button>(form, "cmdDisconnect_").PerformClick();
+            }
+        }
+
+        [Fact]
+        public void CopiesAndPastesARungThroughTheEditMenu()
+        {
+            using (MainForm form = Open())
+            {
+                CheckMateDocument doc = form.CheckMateDocument;
+                Detector detector = new Detector("Width");
+                doc.Detectors.Add(detector);
+                Rung rung = new Rung(doc.Ladder.CreateUniqueCoilName());
+                doc.Ladder.Rungs.Add(rung);
+                form.Display.SelectedShapes.Add(detector);
+                form.Display.Image = new ImageWrapper(new Bitmap(64, 48));
+                Get<CustomWizard>(form, "wizard_").Wizard.SelectedControl = Get<Control>(form, "pageLogic_");
+                LadderLogicWindow editor = Get<LadderLogicWindow>(form, "ladderEditor_");
+                editor.SelectedItem = rung;
+                int rungs = doc.Ladder.Rungs.Count;
+                Click(form, "menuCopy_");
+                Assert.IsType<Rung>(form.ClipboardData);
+                Assert.True(Get<ToolStripItem>(form, "menuPaste_").Enabled);
+                Click(form, "menuPaste_");
+                Assert.Equal(rungs + 1, form.CheckMateDocument.Ladder.Rungs.Count);
+            }
+        }
+
+        [Fact]
+        public void WalksTheWizardForwardAndBack()
+        {
+            using (MainForm form = Open())
+            {
+                CustomWizard wizard = Get<CustomWizard>(form, "wizard_");
+                Button next = wizard.Controls.OfType<TableLayoutPanel>().Single().Controls.OfType<Button>().Last();
+                Button previous = wizard.Controls.OfType<TableLayoutPanel>().Single().Controls.OfType<Button>().First();
+                next.PerformClick();
+                Assert.Equal("pageSetupCamera_", wizard.Wizard.SelectedControl.Name);
+                Assert.Equal("Set up image", wizard.Title);
+                Assert.True(Get<RadioButton>(form, "radioSetupCamera_").Checked);
+                previous.PerformClick();
+                Assert.Equal("Get connected", wizard.Title);
+                Get<RadioButton>(form, "radioSetupOutputs_").PerformClick();
+                Assert.Equal("pageSetupOutputs_", wizard.Wizard.SelectedControl.Name);
+                previous.PerformClick();
+                Assert.Equal("pageInspectAreas_", wizard.Wizard.SelectedControl.Name);
+                next.PerformClick();
+                Assert.Equal(DisplayController.Mode.LADDER, form.AcquireMode);
+                Assert.Equal("Set up logic", wizard.Title);
+            }
+        }
+    }
+}
