@@ -1389,10 +1389,14 @@ namespace Cognex.CheckMate
 			get { return sensor_; }
 		}
 
-		/// <summary>The page after the find-my-part page.</summary>
+		/// <summary>
+		/// The page after the find-my-part page. The lighting setup has no page of its own in this
+		/// window (the lighting is set on the camera page), so for it the wizard goes on to the page
+		/// that follows the inspection areas.
+		/// </summary>
 		private RunConfigWizard.PageNext FindMyPartPageNext
 		{
-			set { wizard_.SetPageNext(pageFindMyPart_, value == RunConfigWizard.PageNext.InspectMyPart ? (Control) pageInspectAreas_ : pageSetupCamera_); }
+			set { wizard_.SetPageNext(pageFindMyPart_, value == RunConfigWizard.PageNext.InspectMyPart ? (Control) pageInspectAreas_ : pageLogic_); }
 		}
 
 		/// <summary>The page before the output setup page.</summary>
