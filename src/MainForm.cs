@@ -1864,7 +1864,9 @@ namespace Cognex.CheckMate
 			document_.DownloadToLocalSensor();
 			sensor_.DownloadJob(document_.LocalSensor.UploadJob());
 			sensor_.SaveJobToSlot(slot, name);
-			saveRequired_ = string.IsNullOrEmpty(jobPath_) ? false : saveRequired_;
+			// A job with no file on the PC has nothing left to save; a file on the PC still differs.
+			if (string.IsNullOrEmpty(jobPath_))
+				saveRequired_ = false;
 			SavedToSensor = true;
 			return true;
 		}
