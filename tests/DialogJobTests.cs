@@ -49,11 +49,11 @@ namespace Cognex.CheckMate.Tests
 		public void FtpTemplateIsParsedPreviewedAndRegeneratedWithTheIdRange()
 		{
 			FtpFilenameConfig config = new FtpFilenameConfig { format = ":n*Line*:j.bmp" };
-			FTPFileTemplatePart.SetSensor(new Checker());
+			FTPFileTemplatePart.SetSensor(new Checker(new SimulatedChecker("Cam", "127.0.0.1")));
 			using (FTPFileTemplateDialog form = new FTPFileTemplateDialog(config, new FTPFileTemplate(config)))
 			{
 				form.Show();
-				Assert.Equal("Local_Line_[Job name].bmp", Find<CustomLcd>(form, "lcdFilename_").Text);
+				Assert.Equal("Cam_Line_[Job name].bmp", Find<CustomLcd>(form, "lcdFilename_").Text);
 				ListBox available = Find<ListBox>(form, "lbAvailableFields_");
 				available.SelectedItem = available.Items.OfType<IDTemplatePart>().Single();
 				Answer<FTPIDDialog>(id =>
@@ -64,7 +64,7 @@ namespace Cognex.CheckMate.Tests
 					Find<Button>(id, "btnOK_").PerformClick();
 				});
 				Find<Button>(form, "btnAdd_").PerformClick();
-				Assert.Equal("Local_Line_[Job name]_5.bmp", Find<CustomLcd>(form, "lcdFilename_").Text);
+				Assert.Equal("Cam_Line_[Job name]_5.bmp", Find<CustomLcd>(form, "lcdFilename_").Text);
 				Find<Button>(form, "btnOK_").PerformClick();
 			}
 			Assert.Equal(":n*Line*:j*:i.bmp", config.format);

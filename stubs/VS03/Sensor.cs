@@ -40,7 +40,7 @@ namespace Cognex.VS03
 		protected Sensor(ISensor device)
 		{
 			transport_ = device == null ? Transport.Embedded : Transport.Ethernet;
-			device_ = device ?? new SimulatedChecker("Local", null);
+			device_ = device ?? new SimulatedChecker(string.Empty, null);
 		}
 
 		public virtual string PreferredFirmwareName
