@@ -1283,6 +1283,7 @@ namespace Cognex.CheckMate
 				if (value != playing_)
 				{
 					playing_ = value;
+					playbackTimer_.Enabled = value;
 					OnPropertyChanged("Playing");
 				}
 			}
@@ -2386,108 +2387,376 @@ namespace Cognex.CheckMate
 
 		#region J12 Run
 
+		/// <summary>
+		/// Run needs a connected checker that holds the job: a job not saved to it since its last
+		/// change is saved to it first, when the user agrees; otherwise the checker stays in setup.
+		/// </summary>
 		private void OnRunModeClickValueChanging(object sender, CancelEventArgs e)
 		{
-			// Issue 6: run.
+			if (sensor_ == null)
+				e.Cancel = true;
+			else if (!tblRun_.Value && !savedToSensor_)
+				e.Cancel = MessageBox.Show(this, getLocalizableResourceString("CheckMate.MainForm.RunNeedsSave"), Text, MessageBoxButtons.YesNo) != DialogResult.Yes
+					|| !SaveJobToChecker(false);
 		}
 
+		/// <summary>Puts the checker in the mode chosen; in run mode the window polls it for its frames and counts.</summary>
 		private void OnRunModeClickValueChanged(object sender, EventArgs e)
 		{
-			// Issue 6: run.
+			bool run = tblRun_.Value;
+			Recording = false;
+			Playing = false;
+			sensor_.SetRunMode(run);
+			AcquireMode = run ? DisplayController.Mode.RUNTIME : MainFormInLadderEditor ? DisplayController.Mode.LADDER : DisplayController.Mode.EDIT;
+			StartOrStopRunTimer();
+			UpdateRunStatus(sensor_);
 		}
 
+		/// <summary>A frozen run-time display keeps its image; live, it shows each frame the checker takes.</summary>
 		private void OnFreezeLiveClickValueChanged(object sender, EventArgs e)
 		{
-			// Issue 6: run.
+			RuntimeDisplayFrozen = tblFreezeLive_.Value;
 		}
 
 		private void OnResetStatisticsClick(object sender, EventArgs e)
 		{
-			// Issue 6: run.
+			Sensor.ResetStatistics();
+			UpdateRunStatus(Sensor);
 		}
 
 		private void OnResetEncoderCountClicked(object sender, EventArgs e)
 		{
-			// Issue 6: run.
+			Sensor.ResetEncoderCount();
+			UpdateRunStatus(Sensor);
+		}
+
+		/// <summary>Polls the checker for frames while it runs or while the filmstrip records.</summary>
+		private System.Windows.Forms.Timer runTimer_;
+
+		private void StartOrStopRunTimer()
+		{
+			if (runTimer_ == null)
+			{
+				runTimer_ = new System.Windows.Forms.Timer(components);
+				runTimer_.Tick += OnRunTimerTick;
+			}
+			int rate = Math.Max(1, Math.Min(Document.FrameRate, Properties.Settings.Default.CheckRecordingMaxImagesPerSecond));
+			runTimer_.Interval = Math.Max(50, 1000 / rate);
+			runTimer_.Enabled = Recording || Sensor.InProductionMode;
+		}
+
+		private void OnRunTimerTick(object sender, EventArgs e)
+		{
+			if (Recording || Sensor.InProductionMode)
+				TakeFrame(Sensor, Recording);
+			else
+				runTimer_.Stop();
+		}
+
+		/// <summary>
+		/// Has the checker take and inspect a frame: the detectors take its results (the ladder
+		/// repaints), the tool times and counts are shown, the image too unless the run-time display
+		/// is frozen, and it is kept in the filmstrip when asked.
+		/// </summary>
+		private void TakeFrame(Sensor checker, bool keep)
+		{
+			checker.Inspect();
+			Image image = checker.AcquireImage();
+			Document.Inspected(checker.DetectorNames, checker.DetectorResults, Document.LastUserInputState);
+			ToolTimes.Add(checker.DetectorNames, checker.DetectorTimes);
+			if (!RuntimeDisplayFrozen || AcquireMode != DisplayController.Mode.RUNTIME)
+				ShowImage(image);
+			if (keep)
+				AddFrame(checker, image);
+			UpdateRunStatus(checker);
+		}
+
+		/// <summary>
+		/// Shows the checker's counts: per row (pass, fail, then each detector) how often it was on and
+		/// how often it changed; frames, parts and the encoder; and the status LEDs of the last frame.
+		/// </summary>
+		private void UpdateRunStatus(Sensor checker)
+		{
+			if (countsLcds_ == null)
+			{
+				countsLcds_ = new[] { lcdCount0_, lcdCount1_, lcdCount2_, lcdCount3_, lcdCount4_, lcdCount5_, lcdCount6_, lcdCount7_, lcdCount8_, lcdCount9_, lcdCount10_, lcdCount11_ };
+				transitionsLcds_ = new[] { lcdTransitions0_, lcdTransitions1_, lcdTransitions2_, lcdTransitions3_, lcdTransitions4_, lcdTransitions5_,
+					lcdTransitions6_, lcdTransitions7_, lcdTransitions8_, lcdTransitions9_, lcdTransitions10_, lcdTransitions11_ };
+			}
+			CustomLcd[] rows = { lcdOutputs0_, lcdOutputs1_, lcdOutputs2_, lcdOutputs3_, lcdOutputs4_, lcdOutputs5_, lcdOutputs6_, lcdOutputs7_, lcdOutputs8_, lcdOutputs9_, lcdOutputs10_, lcdOutputs11_ };
+			List<string> names = new List<string> { Properties.Resources.PassCoilName, Properties.Resources.FailCoilName };
+			names.AddRange(checker.DetectorNames);
+			int[] counts = checker.StatisticsCounts, transitions = checker.StatisticsTransitions;
+			for (int i = 0; i < rows.Length; i++)
+			{
+				bool shown = i < names.Count && i < counts.Length;
+				rows[i].Text = i < names.Count ? names[i] : string.Empty;
+				countsLcds_[i].Text = shown ? counts[i].ToString() : string.Empty;
+				transitionsLcds_[i].Text = shown ? transitions[i].ToString() : string.Empty;
+			}
+			int frames = checker.StatisticsFrames, parts = checker.StatisticsParts;
+			lcdTotalSamples_.Text = frames.ToString();
+			lcdPartsDetected_.Text = parts.ToString();
+			lcdFramesPerPart_.Text = parts > 0 ? ((double) frames / parts).ToString("0.0") : string.Empty;
+			lcdEncoderCount_.Text = checker.EncoderCount.ToString();
+			bool allPass = Array.TrueForAll(checker.DetectorResults, pass => pass);
+			led1_.Value = LedOn(Document.Led1StatusID, allPass, checker.PartDetected);
+			led2_.Value = LedOn(Document.Led2StatusID, allPass, checker.PartDetected);
+		}
+
+		/// <summary>Whether a status LED showing a built-in coil is on; a user coil is not worked out here.</summary>
+		private static bool LedOn(string statusID, bool allPass, bool partDetected)
+		{
+			return statusID == "AllPass" ? allPass : statusID == "AnyFail" ? !allPass : statusID == "PartDetect" && partDetected;
 		}
 
 		#endregion
 
 		#region J13 Filmstrip
 
+		/// <summary>Takes one frame from the checker into the filmstrip.</summary>
 		private void OnSnapClick(object sender, EventArgs e)
 		{
-			// Issue 6: filmstrip.
+			TakeFrame(Sensor, true);
 		}
 
+		/// <summary>Records the checker's frames into the filmstrip, polled at the frame rate, up to the frame limit.</summary>
 		private void OnChkRecordCheckedChanged(object sender, EventArgs e)
 		{
-			// Issue 6: filmstrip.
+			if (sender != chkRecord_)
+				return;
+			Recording = chkRecord_.Checked;
+			StartOrStopRunTimer();
 		}
 
+		/// <summary>Plays the filmstrip: each tick selects the next frame, round to the first after the last.</summary>
 		private void OnPlaybackTimerTick(object sender, EventArgs e)
 		{
-			// Issue 6: filmstrip.
+			if (!Playing || filmstrip_.ListCount == 0)
+				playbackTimer_.Stop();
+			else
+				filmstrip_.SelectedIndex = (filmstrip_.SelectedIndex + 1) % filmstrip_.ListCount;
 		}
 
 		private void OnBackFrameClick(object sender, EventArgs e)
 		{
-			// Issue 6: filmstrip.
+			StepFrames(-1, false);
 		}
 
 		private void OnForwardFrameClick(object sender, EventArgs e)
 		{
-			// Issue 6: filmstrip.
+			StepFrames(1, false);
 		}
 
 		private void OnBackObjectClicked(object sender, EventArgs e)
 		{
-			// Issue 6: filmstrip.
+			StepFrames(-1, true);
 		}
 
 		private void OnForwardObjectClicked(object sender, EventArgs e)
 		{
-			// Issue 6: filmstrip.
+			StepFrames(1, true);
 		}
 
 		private void OnFilmStripScrollBarValueChanged(object sender, EventArgs e)
 		{
-			// Issue 6: filmstrip.
+			if (sender == filmstripScrollBar_ && filmstripScrollBar_.Value < filmstrip_.ListCount)
+				filmstrip_.SelectedIndex = filmstripScrollBar_.Value;
 		}
 
+		/// <summary>Shows the selected frame on the display and keeps the scroll bar at it.</summary>
 		private void OnFilmstripSelectedIndexChanged(object sender, EventArgs e)
 		{
-			// Issue 6: filmstrip.
+			int index = filmstrip_.SelectedIndex;
+			if (sender != filmstrip_ || index < 0)
+				return;
+			ShowImage(filmstrip_.GetImage(index));
+			if (index <= filmstripScrollBar_.Maximum)
+				filmstripScrollBar_.Value = index;
 		}
 
 		private void OnClearFilmstripClicked(object sender, EventArgs e)
 		{
-			// Issue 6: filmstrip.
+			filmstrip_.Clear();
+			FilmstripChanged();
 		}
 
 		private void OnSaveFilmstripClick(object sender, EventArgs e)
 		{
-			// Issue 6: filmstrip.
+			using (SaveFileDialog dialog = new SaveFileDialog())
+			{
+				dialog.Title = Properties.Resources.SaveFilmstrip;
+				dialog.Filter = Properties.Resources.FilmstripFiles;
+				dialog.InitialDirectory = platform_.OpenFileInitDir;
+				if (dialog.ShowDialog(this) == DialogResult.OK)
+					SaveFilmstrip(dialog.FileName);
+			}
 		}
 
 		private void OnLoadFilmstripClick(object sender, EventArgs e)
 		{
-			// Issue 6: filmstrip.
+			using (OpenFileDialog dialog = new OpenFileDialog())
+			{
+				dialog.Title = Properties.Resources.LoadFilmstrip;
+				dialog.Filter = Properties.Resources.FilmstripFiles;
+				dialog.InitialDirectory = platform_.OpenFileInitDir;
+				if (dialog.ShowDialog(this) == DialogResult.OK)
+					LoadFilmstrip(dialog.FileName);
+			}
 		}
 
 		private void OnFileSaveFilmstripClick(object sender, EventArgs e)
 		{
-			// Issue 6: filmstrip.
+			OnSaveFilmstripClick(sender, e);
 		}
 
 		private void OnFileLoadFilmstripClick(object sender, EventArgs e)
 		{
-			// Issue 6: filmstrip.
+			OnLoadFilmstripClick(sender, e);
 		}
 
+		/// <summary>The frame information of the selected frame, as its tool tip.</summary>
 		private void OnInfoEnter(object sender, EventArgs e)
 		{
-			// Issue 6: filmstrip.
+			if (infoTip_ == null)
+				infoTip_ = new ToolTip(components);
+			int index = filmstrip_.SelectedIndex;
+			object metadata = index < 0 ? null : filmstrip_.GetMetadata(index);
+			infoTip_.SetToolTip((Control) sender, metadata == null ? null : metadata.ToString());
+		}
+
+		/// <summary>Moves the selection by a frame, or to the first frame of the part before or after.</summary>
+		private void StepFrames(int step, bool toPart)
+		{
+			for (int i = filmstrip_.SelectedIndex + step; i >= 0 && i < filmstrip_.ListCount; i += step)
+			{
+				CheckerPCFrameMetadata metadata = filmstrip_.GetMetadata(i) as CheckerPCFrameMetadata;
+				if (!toPart || metadata == null || metadata.IsPartEpisodeStart)
+				{
+					filmstrip_.SelectedIndex = i;
+					return;
+				}
+			}
+		}
+
+		/// <summary>Shows an image on the display, and full screen when that is open.</summary>
+		private void ShowImage(Image image)
+		{
+			display_.Image = new ImageWrapper(image);
+			if (fullScreenDisplayForm_ != null && !fullScreenDisplayForm_.IsDisposed)
+				fullScreenDisplayForm_.SetImage(display_.Image);
+		}
+
+		/// <summary>Adds a frame of the checker, with its metadata, as the newest; at the frame limit the oldest goes.</summary>
+		private void AddFrame(Sensor checker, Image image)
+		{
+			int width = checker.ImageSize.Width;
+			maxFrames_ = width >= 1024 ? Properties.Settings.Default.MaxFilmstripFramesHighRes
+				: width > 640 ? Properties.Settings.Default.MaxFilmstripFramesMediumRes : Properties.Settings.Default.MaxFilmstripFrames;
+			if (filmstrip_.ListCount >= maxFrames_)
+			{
+				List<KeyValuePair<Image, object>> kept = new List<KeyValuePair<Image, object>>();
+				for (int i = filmstrip_.ListCount - maxFrames_ + 1; i < filmstrip_.ListCount; i++)
+					kept.Add(new KeyValuePair<Image, object>(filmstrip_.GetImage(i), filmstrip_.GetMetadata(i)));
+				filmstrip_.Clear();
+				foreach (KeyValuePair<Image, object> frame in kept)
+					filmstrip_.Add(frame.Key, frame.Value);
+			}
+			string job = checker.ActiveJob;
+			CheckerPCFrameMetadata metadata = new CheckerPCFrameMetadata(DateTime.UtcNow, checker.EncoderCount, (uint) checker.FrameNumber,
+				Document.LastUserInputState, AcquiredImageType.Gray, checker.PartDetected, job.Length > 0 ? Array.IndexOf(checker.JobSlots, job) : -1, -1,
+				RunTimeRecordMode.None, checker.Name, job, Recording ? 1000 / runTimer_.Interval : 0, CheckMateDocument, null,
+				Document.WindowMode == 0 ? WindowModeType.Normal : WindowModeType.DigitalZoom);
+			filmstrip_.Add(image, metadata);
+			FilmstripChanged();
+			filmstrip_.SelectedIndex = filmstrip_.ListCount - 1;
+		}
+
+		/// <summary>The scroll bar spans the frames, and the bindings learn their number.</summary>
+		private void FilmstripChanged()
+		{
+			filmstripScrollBar_.LargeChange = 1;
+			filmstripScrollBar_.Maximum = Math.Max(0, filmstrip_.ListCount - 1);
+			OnPropertyChanged("FilmStripFramesToSave");
+		}
+
+		/// <summary>Writes the filmstrip to a file: XML with, per frame, its metadata and its image as base64 PNG.</summary>
+		internal bool SaveFilmstrip(string path)
+		{
+			try
+			{
+				System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+				settings.Indent = true;
+				using (System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(path, settings))
+				{
+					writer.WriteStartElement("filmstrip");
+					for (int i = 0; i < filmstrip_.ListCount; i++)
+					{
+						writer.WriteStartElement("frame");
+						System.Xml.Serialization.IXmlSerializable metadata = filmstrip_.GetMetadata(i) as System.Xml.Serialization.IXmlSerializable;
+						if (metadata != null)
+						{
+							writer.WriteStartElement("metadata");
+							metadata.WriteXml(writer);
+							writer.WriteEndElement();
+						}
+						using (System.IO.MemoryStream png = new System.IO.MemoryStream())
+						{
+							filmstrip_.GetImage(i).Save(png, System.Drawing.Imaging.ImageFormat.Png);
+							writer.WriteElementString("image", Convert.ToBase64String(png.ToArray()));
+						}
+						writer.WriteEndElement();
+					}
+					writer.WriteEndElement();
+				}
+			}
+			catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
+			{
+				Utility.ShowMessageBox(this, Properties.Resources.UnableToSave + " " + ex.Message);
+				return false;
+			}
+			platform_.OpenFileInitDir = System.IO.Path.GetDirectoryName(path);
+			return true;
+		}
+
+		/// <summary>Replaces the filmstrip by the frames of a file SaveFilmstrip wrote; the first frame is selected.</summary>
+		internal bool LoadFilmstrip(string path)
+		{
+			List<KeyValuePair<Image, object>> frames = new List<KeyValuePair<Image, object>>();
+			try
+			{
+				System.Xml.XmlDocument xml = new System.Xml.XmlDocument();
+				xml.Load(path);
+				if (xml.DocumentElement.Name != "filmstrip")
+					throw new System.Xml.XmlException(xml.DocumentElement.Name);
+				foreach (System.Xml.XmlElement frame in xml.DocumentElement.SelectNodes("frame"))
+				{
+					CheckerPCFrameMetadata metadata = null;
+					if (frame["metadata"] != null)
+					{
+						metadata = new CheckerPCFrameMetadata();
+						System.Xml.XmlReader reader = new System.Xml.XmlNodeReader(frame["metadata"]);
+						reader.MoveToContent();
+						metadata.ReadXml(reader);
+					}
+					System.Xml.XmlElement image = frame["image"] ?? throw new System.Xml.XmlException("image");
+					frames.Add(new KeyValuePair<Image, object>(Image.FromStream(new System.IO.MemoryStream(Convert.FromBase64String(image.InnerText))), metadata));
+				}
+			}
+			catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException || ex is System.Xml.XmlException
+				|| ex is FormatException || ex is ArgumentException || ex is InvalidCastException)
+			{
+				Utility.ShowMessageBox(this, Properties.Resources.FilmstripNotLoaded + " " + ex.Message);
+				return false;
+			}
+			filmstrip_.Clear();
+			foreach (KeyValuePair<Image, object> frame in frames)
+				filmstrip_.Add(frame.Key, frame.Value);
+			FilmstripChanged();
+			if (frames.Count > 0)
+				filmstrip_.SelectedIndex = 0;
+			platform_.OpenFileInitDir = System.IO.Path.GetDirectoryName(path);
+			return true;
 		}
 
 		#endregion
@@ -2496,81 +2765,115 @@ namespace Cognex.CheckMate
 
 		private void OnViewOutputMetersClick(object sender, EventArgs e)
 		{
-			// Issue 6: view.
+			UpdateRenderOptions(sender == btnViewSensorMeters_ ? btnViewSensorMeters_.Checked : menuViewSensorMeters_.Checked);
 		}
 
 		private void OnViewValuesChanged(object sender, EventArgs e)
 		{
-			// Issue 6: view.
+			UpdateRenderOptions(menuViewSensorMeters_.Checked);
 		}
 
 		private void OnViewBoxChanged(object sender, EventArgs e)
 		{
-			// Issue 6: view.
+			UpdateRenderOptions(menuViewSensorMeters_.Checked);
+		}
+
+		/// <summary>The display draws the tools' sensor meters, values and boxes as the View menu says.</summary>
+		private void UpdateRenderOptions(bool meters)
+		{
+			display_.RenderOptions = new GadgetRenderOptions(meters, menuViewValues_.Checked, menuViewBox_.Checked, true);
 		}
 
 		private void OnPanZoomMenuClicked(object sender, EventArgs e)
 		{
-			// Issue 6: view.
+			zoomController_.PanAndZoomModeWithMouse = menuPanZoomMode_.Checked;
 		}
 
 		private void OnPanZoomButtonClicked(object sender, EventArgs e)
 		{
-			// Issue 6: view.
+			zoomController_.PanAndZoomModeWithMouse = btnPanZoomMode_.Checked;
 		}
 
 		private void OnResetZoomClicked(object sender, EventArgs e)
 		{
-			// Issue 6: view.
+			zoomController_.ResetPanAndZoom(display_.Image != null ? display_.Image.Size : Sensor.ImageSize);
+			enableDisableResetZoomButton();
 		}
 
 		private void OnZoomInClicked(object sender, EventArgs e)
 		{
-			// Issue 6: view.
+			zoomController_.ZoomIn();
+			enableDisableResetZoomButton();
 		}
 
 		private void OnZoomOutClicked(object sender, EventArgs e)
 		{
-			// Issue 6: view.
+			zoomController_.ZoomOut();
+			enableDisableResetZoomButton();
 		}
 
 		private void OnPanUpClicked(object sender, EventArgs e)
 		{
-			// Issue 6: view.
+			zoomController_.PanUp();
+			enableDisableResetZoomButton();
 		}
 
 		private void OnPanUpDown(object sender, EventArgs e)
 		{
-			// Issue 6: view.
+			zoomController_.PanDown();
+			enableDisableResetZoomButton();
 		}
 
 		private void OnPanUpLeft(object sender, EventArgs e)
 		{
-			// Issue 6: view.
+			zoomController_.PanLeft();
+			enableDisableResetZoomButton();
 		}
 
 		private void OnPanUpRight(object sender, EventArgs e)
 		{
-			// Issue 6: view.
+			zoomController_.PanRight();
+			enableDisableResetZoomButton();
 		}
 
+		/// <summary>Shows the display's image full screen; the full-screen window's own button comes back.</summary>
 		private void OnFullscreenClick(object sender, EventArgs e)
 		{
-			// Issue 6: view.
+			if (fullScreenDisplayForm_ != null && !fullScreenDisplayForm_.IsDisposed)
+				return;
+			fullScreenDisplayForm_ = new FullscreenDisplayForm(this, display_, zoomController_, Sensor.ImageSize, Sensor.IsSimulator, false,
+				btnZoomIn_, btnZoomOut_, platform_, Playing);
+			fullScreenDisplayForm_.Show();
+			fullScreenDisplayForm_.SwitchToFullscreen();
+			Properties.Settings.Default.FullScreenMode = true;
 		}
 
 		#endregion
 
 		#region J15 Monitor tabs
 
+		/// <summary>Stops or resumes taking new tool execution times into the list.</summary>
 		private void OnPauseToolTimeUpdateClick(object sender, EventArgs e)
 		{
-			// Issue 6: monitor tabs.
+			ToolTimes.Paused = !ToolTimes.Paused;
+			btnPauseToolTimeUpdate_.Text = getLocalizableResourceString(ToolTimes.Paused ? "CheckMate.MainForm.ResumeToolTimes" : "CheckMate.MainForm.PauseToolTimes");
 		}
 
+		/// <summary>Selects on the display the tool of the row clicked.</summary>
 		private void OnTimeTabRowClicked(object sender, MouseEventArgs e)
 		{
-			// Issue 6: monitor tabs.
+			ListViewItem row = lwExecTime_.GetItemAt(e.X, e.Y);
+			Detector detector = row == null ? null : Document.FindDetectorByName(row.Text);
+			if (detector == null)
+				return;
+			display_.SelectedShapes.Clear();
+			display_.SelectedShapes.Add(detector);
+		}
+
+		/// <summary>Keeps the tools' execution times for the list of the execution time tab.</summary>
+		private ToolExecTimeController ToolTimes
+		{
+			get { return toolExecTimeController_ ?? (toolExecTimeController_ = new ToolExecTimeController(lwExecTime_)); }
 		}
 
 		#endregion

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace Cognex.Windows.Forms
 {
 	/// <summary>Works out and shows how long each tool of a job takes to run.</summary>
-	public class ToolExecTimeController
+	public partial class ToolExecTimeController
 	{
 	}
 
