@@ -1604,6 +1604,7 @@ namespace Cognex.CheckMate
 			lwExecTime_.Items.Clear();
 			foreach (Detector detector in CheckMateDocument.Detectors)
 				lwExecTime_.Items.Add(detector.Name);
+			ToolTimes.Show();
 		}
 
 		/// <summary>The tool buttons work only on checkers whose personality has the tools (or with no checker).</summary>
@@ -2460,6 +2461,9 @@ namespace Cognex.CheckMate
 		/// </summary>
 		private void TakeFrame(Sensor checker, bool keep)
 		{
+			// The emulated checker inspects with the job as it is being edited.
+			if (checker == Document.LocalSensor)
+				Document.DownloadToLocalSensor();
 			checker.Inspect();
 			Image image = checker.AcquireImage();
 			Document.Inspected(checker.DetectorNames, checker.DetectorResults, Document.LastUserInputState);

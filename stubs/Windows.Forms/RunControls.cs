@@ -25,12 +25,10 @@ namespace Cognex.Windows.Forms
 
         public bool Paused { get; set; }
 
-        /// <summary>Takes the times (ms) of the tools of one inspection.</summary>
+        /// <summary>Takes the times (ms) of the tools of one inspection, unless paused, and shows them.</summary>
         public void Add(string[] tools, double[] times)
         {
-            if (Paused)
-                return;
-            for (int i = 0; i < tools.Length; i++)
+            for (int i = 0; i < tools.Length && !Paused; i++)
             {
                 double[] s;
                 if (!stats_.TryGetValue(tools[i], out s))
@@ -40,15 +38,26 @@ namespace Cognex.Windows.Forms
                 s[2] = Math.Min(s[2], times[i]);
                 s[3] += times[i];
                 s[4] = Math.Max(s[4], times[i]);
-                ListViewItem row = list_.Items.Count > i && list_.Items[i].Text == tools[i] ? list_.Items[i] : null;
-                if (row == null)
-                {
-                    foreach (ListViewItem item in list_.Items)
-                        if (item.Text == tools[i])
-                            row = item;
-                }
-                if (row == null)
-                    row = list_.Items.Add(tools[i]);
+            }
+            foreach (string tool in tools)
+            {
+                bool listed = false;
+                foreach (ListViewItem item in list_.Items)
+                    listed |= item.Text == tool;
+                if (!listed && stats_.ContainsKey(tool))
+                    list_.Items.Add(tool);
+            }
+            Show();
+        }
+
+        /// <summary>Writes the times kept of each tool into the row that names it.</summary>
+        public void Show()
+        {
+            foreach (ListViewItem row in list_.Items)
+            {
+                double[] s;
+                if (!stats_.TryGetValue(row.Text, out s))
+                    continue;
                 while (row.SubItems.Count < 6)
                     row.SubItems.Add(string.Empty);
                 row.SubItems[1].Text = s[0].ToString(CultureInfo.CurrentCulture);

@@ -1,0 +1,195 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Cognex.VS03;
+using Cognex.Windows.Forms;
+using Xunit;
+using Timer = System.Windows.Forms.Timer;
+
+namespace Cognex.CheckMate.Tests
+{
+    /// <summary>Run, filmstrip, view and monitor jobs of the main window, as the program makes it.</summary>
+    public class MainFormRunTests
+    {
+        /// <summary>While it lives, answers each dialog with this caption (and each message box, kept) from a timer.</summary>
+        sealed class Dialogs : IDisposable
+        {
+            readonly Timer timer_ = new Timer { Interval = 20 };
+            public readonly List<string> Messages = new List<string>();
+
+            public Dialogs(string caption = null, Action<Form> answer = null)
+            {
+                timer_.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (f.GetType().Name == "MessageBoxForm")
+                        {
+                            Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                            f.Close();
+                        }
+                        else if (f.Text == caption && f.Modal)
+                        {
+                            answer(f);
+                            f.DialogResult = DialogResult.OK;
+                        }
+                    }
+                };
+                timer_.Start();
+            }
+
+            public void Dispose() { timer_.Dispose(); }
+        }
+
+        static MainForm Open()
+        {
+            MainForm form = new MainForm(new Platform(RunnerPlatform.PC));
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        static T Get<T>(MainForm form, string field)
+        {
+            return (T)typeof(MainForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static void Connect(MainForm form)
+        {
+            Get<ListBox>(form, "listSensors_").SelectedIndex = 0;
+            Get<Button>(form, "cmdConnect_").PerformClick();
+        }
+
+        /// <summary>Lets the window work until the condition holds (or about four seconds pass).</summary>
+        static void Pump(Func<bool> done)
+        {
+            for (int i = 0; i < 200 && !done(); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        static int Number(MainForm form, string lcd)
+        {
+            return int.Parse(Get<Control>(form, lcd).Text);
+        }
+
+        [Fact]
+        public void RunsTheCheckerOnlyWithTheJobSavedToItAndCountsItsFrames()
+        {
+            using (MainForm form = Open())
+            {
+                Connect(form);
+                form.CheckMateDocument.Detectors.Add(new Detector("Width"));
+                form.Document.FieldOfView = 4;
+                Get<RadioButton>(form, "radioRunMyJob_").PerformClick();
+                RadioButton run = Get<RadioButton>(form, "radioRun_");
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    run.PerformClick();
+                    Assert.Equal(new[] { "The job must be saved to the checker before it runs. Save it to the checker now?" }, dialogs.Messages);
+                }
+                Assert.False(form.Sensor.InProductionMode);
+                using (new Dialogs("Save to checker as", f => f.Controls.OfType<TextBox>().Single().Text = "Run.job"))
+                    Get<ToolStripItem>(form, "menuSaveToCheckerAs_").PerformClick();
+                run.PerformClick();
+                try
+                {
+                    Assert.True(form.Sensor.InProductionMode);
+                    Assert.Equal("Run", Get<Control>(form, "lblStatusModeText_").Text);
+                    Pump(() => Number(form, "lcdTotalSamples_") >= 8);
+                    Assert.Equal("Width", Get<Control>(form, "lcdOutputs2_").Text);
+                    Assert.Equal(Number(form, "lcdTotalSamples_"), Number(form, "lcdCount0_") + Number(form, "lcdCount1_"));
+                    Assert.True(Number(form, "lcdCount1_") > 0);
+                    Assert.Equal(Number(form, "lcdCount1_"), form.Sensor.StatisticsCounts[1]);
+                    Get<CustomTabControl>(form, "tabControl_").SelectedControl = Get<Control>(form, "tabRunStatistics_");
+                    Get<Button>(form, "cmdResetStatistics_").PerformClick();
+                    Assert.Equal(0, form.Sensor.StatisticsFrames);
+                }
+                finally
+                {
+                    Get<RadioButton>(form, "radioSetup_").PerformClick();
+                }
+                Assert.False(form.Sensor.InProductionMode);
+                Get<Button>(form, "cmdDisconnect_").PerformClick();
+            }
+        }
+
+        [Fact]
+        public void SavesARecordedFilmstripWithItsFrameInformationAndLoadsIt()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "MainFormRunTests.fs4");
+            using (MainForm form = Open())
+            {
+                form.AcquireMode = DisplayController.Mode.RUNTIME;
+                CheckBox record = Get<CheckBox>(form, "chkRecordPC_");
+                Filmstrip strip = Get<Filmstrip>(form, "filmstripPC_");
+                record.Checked = true;
+                Pump(() => strip.ListCount >= 3);
+                record.Checked = false;
+                int frames = strip.ListCount;
+                string info = strip.GetMetadata(1).ToString();
+                Assert.Contains("Checker: Local", info);
+                Assert.Contains("Recording speed:", info);
+                Assert.True(form.SaveFilmstrip(path));
+                Get<Button>(form, "cmdClearFilmstripPC_").PerformClick();
+                Assert.Equal(0, strip.ListCount);
+                Assert.True(form.LoadFilmstrip(path));
+                Assert.Equal(frames, strip.ListCount);
+                Assert.Equal(info, strip.GetMetadata(1).ToString());
+                Assert.Equal(new System.Drawing.Size(640, 480), strip.GetImage(1).Size);
+                Get<Button>(form, "cmdForwardFramePC_").PerformClick();
+                Assert.Equal(1, strip.SelectedIndex);
+                Assert.Same(strip.GetImage(1), form.Display.Image.Image);
+                PictureBox picInfo = Get<PictureBox>(form, "picInfoPC_");
+                typeof(Control).GetMethod("OnMouseEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(picInfo, new object[] { EventArgs.Empty });
+                Assert.Equal(info, Get<ToolTip>(form, "infoTip_").GetToolTip(picInfo));
+            }
+        }
+
+        [Fact]
+        public void ZoomsInAndResetsToTheFittedImage()
+        {
+            using (MainForm form = Open())
+            {
+                Connect(form);
+                double fitted = form.Display.Zoom;
+                Get<ToolStripItem>(form, "btnZoomIn_").PerformClick();
+                Assert.Equal(2 * fitted, form.Display.Zoom, 6);
+                Get<ToolStripItem>(form, "btnResetZoomLevel_").PerformClick();
+                Assert.Equal(fitted, form.Display.Zoom, 6);
+                Get<Button>(form, "cmdDisconnect_").PerformClick();
+            }
+        }
+
+        [Fact]
+        public void PausesTheToolExecutionTimes()
+        {
+            // The times are the emulated checker's: no checker may be connected (left by other tests).
+            foreach (Checker checker in SensorCollection<Checker>.Only.ToList())
+                SensorCollection<Checker>.Only.Disconnect(checker);
+            using (MainForm form = Open())
+            {
+                form.CheckMateDocument.Detectors.Add(new Detector("Height"));
+                Button snap = Get<Button>(form, "cmdSnapPC_");
+                ListView times = Get<ListView>(form, "lwExecTime_");
+                snap.PerformClick();
+                Assert.Equal("1", times.Items[0].SubItems[1].Text);
+                Get<CustomTabControl>(form, "tabControl_").SelectedControl = Get<Control>(form, "tabToolExecutionTime_");
+                Button pause = Get<Button>(form, "btnPauseToolTimeUpdate_");
+                pause.PerformClick();
+                snap.PerformClick();
+                Assert.Equal("1", times.Items[0].SubItems[1].Text);
+                Assert.Equal("Resume", pause.Text);
+                pause.PerformClick();
+                snap.PerformClick();
+                Assert.Equal("2", times.Items[0].SubItems[1].Text);
+            }
+        }
+    }
+}
