@@ -459,8 +459,8 @@ namespace Cognex.CheckMate
 			bc.BindOneWayWithSourceOverride(radioTestOutputsOn_, "Enabled", this, "Sensor", sensorRootConnected);
 			bc.BindOneWayWithSourceOverride(radioTestOutputsOff_, "Enabled", this, "Sensor", sensorRootConnected);
 
-			//test buttons
-			bc.BindOneWayWithSourceOverride(tblTestOutputs_, "Value", sensor, "InProductionMode", delegate() { return sensor.InProductionMode ? (int) TableContents.Column0Buttons : (int) TableContents.AllText; });
+			//test buttons: on while the checker holds forced outputs
+			bc.BindOneWayWithSourceOverride(tblTestOutputs_, "Value", sensor, "InProductionMode", delegate() { return sensor_ != null && sensor_.ForcedOutputs != null; });
 
 			// Advanced IO
 			bc.BindOneWayWithSourceOverride(cmdAdvanced_, "Enabled", document, "TriggerMode", 

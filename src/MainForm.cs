@@ -1154,6 +1154,7 @@ namespace Cognex.CheckMate
 			wizard_.Wizard.SelectedControl = pageGetConnected_;
 			bindingController_ = new BindingController();
 			CreateBindings(bindingController_);
+			tblRunDisplayAndRecord_.VisibleChanged += OnRunDisplayAndRecordVisibleChanged;
 			Application.AddMessageFilter(this);
 			Disposed += delegate
 			{
@@ -2205,6 +2206,7 @@ namespace Cognex.CheckMate
 				return;
 			updateIOControls();
 			updateFactoryFloorProtocolIndicator();
+			ShowOutputs();
 		}
 
 		/// <summary>The coil lists offer the ladder's coils, each showing the coil the job uses.</summary>
@@ -2238,85 +2240,274 @@ namespace Cognex.CheckMate
 
 		#region J8 Camera
 
+		/// <summary>A resolution is chosen: once confirmed, the job takes it as soon as the list holds it.</summary>
 		private void OnResolutionOrDigitalZoomChanged(object sender, CancelEventArgs e)
 		{
-			// Issue 6: camera.
+			e.Cancel = !ConfirmImageSizeChange();
+			rblResolution_.ClickValueChanged -= OnResolutionClicked;
+			if (!e.Cancel)
+				rblResolution_.ClickValueChanged += OnResolutionClicked;
 		}
 
+		private void OnResolutionClicked(object sender, EventArgs e)
+		{
+			rblResolution_.ClickValueChanged -= OnResolutionClicked;
+			ChangeImageSize(rblResolution_.Value, Document.WindowMode != 0);
+		}
+
+		/// <summary>Switches between the resolution and the digital zoom window, once confirmed.</summary>
 		private void OnToggledResolutionDigitalZoom(object sender, CancelEventArgs e)
 		{
-			// Issue 6: camera.
+			e.Cancel = !ConfirmImageSizeChange();
+			if (!e.Cancel)
+				ChangeImageSize(Document.Resolution, !rblResolutionDigitalZoomSelector_.Value);
 		}
 
+		/// <summary>The pulse width of the external strobe can be set while the strobe is on.</summary>
 		private void OnExternalIlluminationValueChanged(object sender, EventArgs e)
 		{
-			// Issue 6: camera.
+			labelPulseWidth_.Enabled = updPulseWidth_.Enabled = labelMicroSeconds_.Enabled = tblExternalIllumination_.Value;
 		}
 
+		/// <summary>A drag of the brightness starts: its steps are recorded for undo as one step when it ends.</summary>
 		private void OnTrackBarBrightnessMouseDown(object sender, MouseEventArgs e)
 		{
-			// Issue 6: camera.
+			if (draggedDocument_ != null)
+				return;
+			draggedDocument_ = document_;
+			oldSliderPosition_ = document_.SliderPosition;
+			document_.DocumentChanged -= OnDocumentChanged;
 		}
 
 		private void OnTrackBarBrightnessMouseUp(object sender, MouseEventArgs e)
 		{
-			// Issue 6: camera.
+			Document dragged = draggedDocument_;
+			draggedDocument_ = null;
+			if (dragged == null || dragged != document_)
+				return;
+			dragged.DocumentChanged += OnDocumentChanged;
+			if (dragged.SliderPosition != oldSliderPosition_)
+				OnDocumentChanged(dragged, EventArgs.Empty);
 		}
 
+		/// <summary>The checker chooses the brightness for the scene it sees.</summary>
 		private void OnSetGainOffsetClick(object sender, EventArgs e)
 		{
-			// Issue 6: camera.
+			CheckMateDocument.AutoSetGainOffset();
 		}
+
+		/// <summary>Whether the job has a part finder or sensors, which were set up on images of its size.</summary>
+		private bool JobHasTools
+		{
+			get { return Document.Detectors.Count > 0 || Document.PartFinderEnabled; }
+		}
+
+		/// <summary>A job with tools needs a new job for another image size: the user agrees to that first.</summary>
+		private bool ConfirmImageSizeChange()
+		{
+			return !JobHasTools || MessageBox.Show(this, getLocalizableResourceString("CheckMate.MainForm.ImageSizeNewJob"), Text, MessageBoxButtons.YesNo) == DialogResult.Yes;
+		}
+
+		/// <summary>
+		/// Gives the job another image size: a job without tools takes it (one undo step); a job with
+		/// tools is made again, new, at that size.
+		/// </summary>
+		private void ChangeImageSize(ResolutionEnum resolution, bool digitalZoom)
+		{
+			if (JobHasTools)
+			{
+				SetDocument(new CheckMateDocument(sensor_ ?? new Checker(), true, resolution, digitalZoom));
+				JobPath = null;
+				SavedToSensor = false;
+				return;
+			}
+			Document.Resolution = resolution;
+			Document.WindowMode = digitalZoom ? (uint) Cognex.Glyphdll.WINDOW.WINDOW_VGA : 0u;
+		}
+
+		/// <summary>The job whose brightness is dragged; its changes are recorded for undo when the drag ends.</summary>
+		private Document draggedDocument_;
 
 		#endregion
 
 		#region J9 Trigger
 
-		// Issue 6: trigger (the trigger page has bindings only, see CreateBindings).
+		// The trigger page has bindings only (CreateBindings): trigger mode, machine direction, field
+		// of view, line speed, and the input delay in ms or encoder counts with its kind.
 
 		#endregion
 
 		#region J10 Outputs
 
+		/// <summary>An output's signal is chosen: a coil of the ladder, or the list's first item (no coil).</summary>
 		private void OnOutputSignalNameSelectionChangeCommitted(object sender, EventArgs e)
 		{
-			// Issue 6: outputs.
+			ComboBox list = (ComboBox) sender;
+			int output = OutputNumber(list);
+			if (output < 0 || showingOutputs_ || list.SelectedIndex < 0)
+				return;
+			Coil coil = list.SelectedItem as Coil;
+			if (coil != null)
+				CheckMateDocument.SetOutputPulseCoil(output, coil);
+			else
+				CheckMateDocument.SetOutputSignal(output, OutputSignalType.StrobeOnImageGrab);
 		}
 
+		/// <summary>An output's delay, in the kind the output's delay has.</summary>
 		private void OnOutputDelayChanged(object sender, EventArgs e)
 		{
-			// Issue 6: outputs.
+			int output = outputDelayNumberUpDowns_ == null ? -1 : Array.IndexOf(outputDelayNumberUpDowns_, sender);
+			if (output < 0 || showingOutputs_)
+				return;
+			int delay = (int) outputDelayNumberUpDowns_[output].Value;
+			if (CheckMateDocument.GetOutputDelayIsEncoder(output))
+				CheckMateDocument.SetOutputDelayEncoderCounts(output, delay);
+			else
+				CheckMateDocument.SetOutputDelayMilliseconds(output, delay);
 		}
 
+		/// <summary>An output's delay is in milliseconds (first item) or encoder counts; the delay of that kind is shown.</summary>
 		private void OnOutputDelayKindChanged(object sender, EventArgs e)
 		{
-			// Issue 6: outputs.
+			int output = outputDelayCombos_ == null ? -1 : Array.IndexOf(outputDelayCombos_, sender);
+			if (output < 0 || showingOutputs_ || outputDelayCombos_[output].SelectedIndex < 0)
+				return;
+			CheckMateDocument.SetOutputDelayIsEncoder(output, outputDelayCombos_[output].SelectedIndex == 1);
+			ShowOutputTiming(output);
 		}
 
+		/// <summary>An output's duration, in the kind the output's duration has.</summary>
 		private void OnOutputDurationChanged(object sender, EventArgs e)
 		{
-			// Issue 6: outputs.
+			int output = outputDurationNumberUpDowns_ == null ? -1 : Array.IndexOf(outputDurationNumberUpDowns_, sender);
+			if (output < 0 || showingOutputs_)
+				return;
+			int duration = (int) outputDurationNumberUpDowns_[output].Value;
+			if (CheckMateDocument.GetOutputDurationIsEncoder(output))
+				CheckMateDocument.SetOutputDurationEncoderCounts(output, duration);
+			else
+				CheckMateDocument.SetOutputDurationMilliseconds(output, duration);
 		}
 
+		/// <summary>An output's duration is in milliseconds (first item) or encoder counts; the duration of that kind is shown.</summary>
 		private void OnOutputDurationKindChanged(object sender, EventArgs e)
 		{
-			// Issue 6: outputs.
+			int output = outputDurationCombos_ == null ? -1 : Array.IndexOf(outputDurationCombos_, sender);
+			if (output < 0 || showingOutputs_ || outputDurationCombos_[output].SelectedIndex < 0)
+				return;
+			CheckMateDocument.SetOutputDurationIsEncoder(output, outputDurationCombos_[output].SelectedIndex == 1);
+			ShowOutputTiming(output);
 		}
 
+		/// <summary>Test outputs on forces every output line of the connected checker on; off lets them follow the job.</summary>
 		private void OnTestOutputsClickValueChanged(object sender, EventArgs e)
 		{
-			// Issue 6: outputs.
+			if (sensor_ == null)
+				return;
+			bool[] states = null;
+			if (tblTestOutputs_.Value)
+			{
+				states = new bool[sensor_.GetDetailedNumOutputLines()[0]];
+				for (int i = 0; i < states.Length; i++)
+					states[i] = true;
+			}
+			sensor_.ForceOutputs(states);
 		}
 
 		private void OnAdvancedClick(object sender, EventArgs e)
 		{
-			// Issue 6: outputs.
+			using (PartFinderFailureOverrideForm f = new PartFinderFailureOverrideForm(CheckMateDocument, CheckMateDocument.Sensor))
+				f.ShowDialog(this);
 		}
 
 		private void OnSensorTableClick(object sender, EventArgs e)
 		{
-			// Issue 6: outputs.
+			using (ReportSensorMeterValuesForm f = new ReportSensorMeterValuesForm(CheckMateDocument, CheckMateDocument.Detectors))
+				f.ShowDialog(this);
 		}
+
+		/// <summary>
+		/// Fills the output page for the lines the checker has: each signal list offers the image
+		/// grab strobe (physical lines) or no signal (virtual lines) and the ladder's coils, showing
+		/// the job's signal; delays and durations show the job's values in their kinds. Virtual lines
+		/// the job has no place for are disabled.
+		/// </summary>
+		private void ShowOutputs()
+		{
+			if (outputSignalCombos_ == null)
+			{
+				outputSignalCombos_ = new AutoSizeComboBox[] { cboOutput0_, cboOutput1_, cboOutput2_, cboOutput3_, cboOutput4_, cboOutput5_, cboOutput6_, cboOutput7_ };
+				virtualOutputSignalCombos_ = new AutoSizeComboBox[] { cboVirtualOutput0_, cboVirtualOutput1_, cboVirtualOutput2_, cboVirtualOutput3_,
+					cboVirtualOutput4_, cboVirtualOutput5_, cboVirtualOutput6_, cboVirtualOutput7_, cboVirtualOutput8_, cboVirtualOutput9_,
+					cboVirtualOutput10_, cboVirtualOutput11_, cboVirtualOutput12_, cboVirtualOutput13_, cboVirtualOutput14_, cboVirtualOutput15_,
+					cboVirtualOutput16_, cboVirtualOutput17_, cboVirtualOutput18_, cboVirtualOutput19_, cboVirtualOutput20_, cboVirtualOutput21_,
+					cboVirtualOutput22_, cboVirtualOutput23_ };
+				outputDelayNumberUpDowns_ = new NumberUpDown[] { updDelay0_, updDelay1_, updDelay2_, updDelay3_, updDelay4_, updDelay5_, updDelay6_, updDelay7_ };
+				outputDurationNumberUpDowns_ = new NumberUpDown[] { updDuration0_, updDuration1_, updDuration2_, updDuration3_, updDuration4_, updDuration5_, updDuration6_, updDuration7_ };
+				outputDelayCombos_ = new CustomComboBox[] { cboDelayKind0_, cboDelayKind1_ };
+				outputDurationCombos_ = new CustomComboBox[] { cboDurationKind0_, cboDurationKind1_ };
+				foreach (CustomComboBox kind in new CustomComboBox[] { cboDelayKind0_, cboDelayKind1_, cboDurationKind0_, cboDurationKind1_ })
+					kind.Items.AddRange(new object[] {
+						getLocalizableResourceString("CheckMate.MainForm.DelayKindTime"),
+						getLocalizableResourceString("CheckMate.MainForm.DelayKindEncoder") });
+			}
+			int[] lines = (sensor_ ?? Document.LocalSensor).GetDetailedNumOutputLines();
+			showingOutputs_ = true;
+			for (int i = 0; i < Math.Min(lines[1], outputSignalCombos_.Length); i++)
+			{
+				ShowSignal(outputSignalCombos_[i], i, getLocalizableResourceString("CheckMate.MainForm.StrobeOnImageGrab"));
+				ShowOutputTiming(i);
+			}
+			for (int i = 0; i < Math.Min(lines[2], virtualOutputSignalCombos_.Length); i++)
+			{
+				int output = outputSignalCombos_.Length + i;
+				virtualOutputSignalCombos_[i].Enabled = output < CheckMateDocument.NumberOfOutputs;
+				if (virtualOutputSignalCombos_[i].Enabled)
+					ShowSignal(virtualOutputSignalCombos_[i], output, Properties.Resources.None);
+			}
+			showingOutputs_ = false;
+		}
+
+		/// <summary>Fills an output's signal list: the item for no coil, then the ladder's coils; selects the output's coil.</summary>
+		private void ShowSignal(ComboBox list, int output, string noCoil)
+		{
+			list.Items.Clear();
+			list.Items.Add(noCoil);
+			FillCoilList(list, CheckMateDocument.GetOutputPulseCoil(output));
+		}
+
+		/// <summary>Shows an output's delay and duration, each in its kind.</summary>
+		private void ShowOutputTiming(int output)
+		{
+			bool showing = showingOutputs_;
+			showingOutputs_ = true;
+			CheckMateDocument document = CheckMateDocument;
+			bool delayCounts = document.GetOutputDelayIsEncoder(output);
+			bool durationCounts = document.GetOutputDurationIsEncoder(output);
+			outputDelayNumberUpDowns_[output].Value = delayCounts ? document.GetOutputDelayEncoderCounts(output) : document.GetOutputDelayMilliseconds(output);
+			outputDurationNumberUpDowns_[output].Value = durationCounts ? document.GetOutputDurationEncoderCounts(output) : document.GetOutputDurationMilliseconds(output);
+			if (output < outputDelayCombos_.Length)
+			{
+				outputDelayCombos_[output].SelectedIndex = delayCounts ? 1 : 0;
+				outputDurationCombos_[output].SelectedIndex = durationCounts ? 1 : 0;
+			}
+			showingOutputs_ = showing;
+		}
+
+		/// <summary>The output a signal list sets: the physical outputs first, then the virtual ones; -1 for none.</summary>
+		private int OutputNumber(ComboBox list)
+		{
+			if (outputSignalCombos_ == null)
+				return -1;
+			int output = Array.IndexOf(outputSignalCombos_, list);
+			if (output >= 0)
+				return output;
+			output = Array.IndexOf(virtualOutputSignalCombos_, list);
+			return output < 0 ? -1 : outputSignalCombos_.Length + output;
+		}
+
+		/// <summary>Set while the output page shows the job, so that showing it changes nothing.</summary>
+		private bool showingOutputs_;
 
 		#endregion
 
@@ -2324,62 +2515,129 @@ namespace Cognex.CheckMate
 
 		private void OnRunTimeDisplaySelectedIndexChanged(object sender, EventArgs e)
 		{
-			// Issue 6: display and record.
+			if (cboRunTimeDisplay_.SelectedIndex >= 0)
+				CheckMateDocument.RuntimeDisplayCoil = cboRunTimeDisplay_.SelectedItem as Coil;
 		}
 
 		private void OnRunTimeDisplay2SelectionChangeCommitted(object sender, EventArgs e)
 		{
-			// Issue 6: display and record.
+			SetLive(cboRunTimeDisplay2_, (checker, count) => CheckMateDocument.SetLiveRunTimeDisplayCoil(checker, cboRunTimeDisplay2_.SelectedItem as Coil, count));
 		}
 
 		private void OnFreezeOnSelectedIndexChanged(object sender, EventArgs e)
 		{
-			// Issue 6: display and record.
+			if (cboFreezeOn_.SelectedIndex >= 0)
+				CheckMateDocument.RuntimeFreezeOnCoil = cboFreezeOn_.SelectedItem as Coil;
 		}
 
 		private void OnFreezeOn2SelectionChangeCommitted(object sender, EventArgs e)
 		{
-			// Issue 6: display and record.
+			SetLive(cboFreezeOn2_, (checker, count) => CheckMateDocument.SetLiveRunTimeFreezeOnCoil(checker, cboFreezeOn2_.SelectedItem as Coil, count));
 		}
 
 		private void OnRunTimeRecordCoilSelectedIndexChanged(object sender, EventArgs e)
 		{
-			// Issue 6: display and record.
+			if (cboRunTimeRecordCoil_.SelectedIndex >= 0)
+				CheckMateDocument.RuntimeRecordCoil = cboRunTimeRecordCoil_.SelectedItem as Coil;
 		}
 
 		private void OnRunTimeRecordCoil2SelectionChangeCommitted(object sender, EventArgs e)
 		{
-			// Issue 6: display and record.
+			SetLive(cboRunTimeRecordCoil2_, (checker, count) => CheckMateDocument.SetLiveRunTimeRecordCoil(checker, cboRunTimeRecordCoil2_.SelectedItem as Coil, count));
 		}
 
+		/// <summary>The record mode: the list's items are the modes MostRecent and MostMarginal.</summary>
 		private void OnRecordModeSelectedIndexChanged(object sender, EventArgs e)
 		{
-			// Issue 6: display and record.
+			if (cboRunTimeRecordType_.SelectedIndex >= 0)
+				CheckMateDocument.RunTimeRecordMode = (RunTimeRecordMode) cboRunTimeRecordType_.SelectedIndex;
 		}
 
 		private void OnRecordMode2SelectionChangeCommitted(object sender, EventArgs e)
 		{
-			// Issue 6: display and record.
+			SetLive(cboRunTimeRecordType2_, (checker, count) => CheckMateDocument.SetLiveRunTimeRecordMode(checker, (RunTimeRecordMode) cboRunTimeRecordType2_.SelectedIndex, count));
 		}
 
+		/// <summary>The coil that starts an FTP transfer, from the display and record page or the run page.</summary>
 		private void OnFTPTransferIndexChanged(object sender, EventArgs e)
 		{
-			// Issue 6: display and record.
+			ComboBox list = (ComboBox) sender;
+			if (list.SelectedIndex >= 0)
+				CheckMateDocument.RunTimeFTPTransferCoil = list.SelectedItem as Coil;
 		}
 
+		/// <summary>
+		/// Edits the template of the file names of FTP transfers. One template serves both
+		/// connections: it is edited on the first and, on OK, given to each and saved to the checkers.
+		/// </summary>
 		private void OnFTPSettingsClicked(object sender, EventArgs e)
 		{
-			// Issue 6: display and record.
+			CheckMateDocument document = CheckMateDocument;
+			FTPFileTemplatePart.SetSensor(Sensor);
+			FtpFilenameConfig cfg = document.FTPConfigs_[0].filename;
+			using (FTPFileTemplateDialog dialog = new FTPFileTemplateDialog(cfg, new FTPFileTemplate(cfg)))
+				if (dialog.ShowDialog(this) != DialogResult.OK)
+					return;
+			for (int i = 0; i < CheckMateDocument.numberOfFTPConnections; i++)
+			{
+				document.FTPConfigs_[i].filename = cfg;
+				document.SaveFtpConfig(i);
+			}
 		}
 
 		private void OnLed1SelectedIndexChanged(object sender, EventArgs e)
 		{
-			// Issue 6: display and record.
+			if (cboLed1_.SelectedIndex >= 0)
+				CheckMateDocument.Led1Coil = cboLed1_.SelectedItem as Coil;
 		}
 
 		private void OnLed2SelectedIndexChanged(object sender, EventArgs e)
 		{
-			// Issue 6: display and record.
+			if (cboLed2_.SelectedIndex >= 0)
+				CheckMateDocument.Led2Coil = cboLed2_.SelectedItem as Coil;
+		}
+
+		/// <summary>The run page's lists show what the running checker uses when they show.</summary>
+		private void OnRunDisplayAndRecordVisibleChanged(object sender, EventArgs e)
+		{
+			Checker checker = sensor_ as Checker;
+			if (tblRunDisplayAndRecord_.Visible && checker != null)
+				ShowLiveSettings(checker);
+		}
+
+		/// <summary>
+		/// Fills the run page's lists from the ladder, each showing the running checker's live
+		/// setting and keeping (in Tag) the job-change count it was read at; the FTP transfer is the job's.
+		/// </summary>
+		private void ShowLiveSettings(Checker checker)
+		{
+			ShowLive(cboRunTimeDisplay2_, checker.RpcChecker.GetLiveRunTimeDisplayCoil());
+			ShowLive(cboFreezeOn2_, checker.RpcChecker.GetLiveRunTimeFreezeOnCoil());
+			ShowLive(cboRunTimeRecordCoil2_, checker.RpcChecker.GetLiveRunTimeRecordCoil());
+			RecordModeAndMuffin mode = checker.RpcChecker.GetLiveRunTimeRecordMode();
+			cboRunTimeRecordType2_.SelectedIndex = mode.value == RunTimeRecordMode.None ? -1 : (int) mode.value;
+			cboRunTimeRecordType2_.Tag = mode.jobChangeIndex;
+			FillCoilList(cboFTPTransferRunTime_, CheckMateDocument.RunTimeFTPTransferCoil);
+		}
+
+		private void ShowLive(ComboBox list, CoilAndMuffin live)
+		{
+			FillCoilList(list, live.value.ToCoil(CheckMateDocument.Ladder));
+			list.Tag = live.jobChangeIndex;
+		}
+
+		/// <summary>
+		/// Gives a run page choice to the running checker with the job-change count its list was read
+		/// at. A checker whose job changed since refuses: the program says so and shows the checker's
+		/// settings again.
+		/// </summary>
+		private void SetLive(ComboBox list, Func<Checker, int, bool> set)
+		{
+			Checker checker = sensor_ as Checker;
+			if (checker == null || list.SelectedIndex < 0 || !(list.Tag is int) || set(checker, (int) list.Tag))
+				return;
+			Utility.ShowMessageBox(this, getLocalizableResourceString("CheckMate.MainForm.LiveChangeRefused"));
+			ShowLiveSettings(checker);
 		}
 
 		#endregion

@@ -1,0 +1,187 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using Cognex.VS03;
+using Cognex.Windows.Forms;
+using Xunit;
+
+namespace Cognex.CheckMate.Tests
+{
+    /// <summary>Setting up the camera, trigger, outputs, display and record through the main window.</summary>
+    public class MainFormSetupTests
+    {
+        /// <summary>While it lives, closes each message box from a timer and keeps its text.</summary>
+        sealed class MessageBoxes : IDisposable
+        {
+            readonly Timer timer_ = new Timer { Interval = 20 };
+            public readonly List<string> Messages = new List<string>();
+
+            public MessageBoxes()
+            {
+                timer_.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                        f.Close();
+                    }
+                };
+                timer_.Start();
+            }
+
+            public void Dispose() { timer_.Dispose(); }
+        }
+
+        static MainForm Open()
+        {
+            MainForm form = new MainForm(new Platform(RunnerPlatform.PC));
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        static MainForm Connect(MainForm form)
+        {
+            Get<ListBox>(form, "listSensors_").SelectedIndex = 0;
+            Get<Button>(form, "cmdConnect_").PerformClick();
+            return form;
+        }
+
+        static void Disconnect(MainForm form)
+        {
+            Get<Button>(form, "cmdDisconnect_").PerformClick();
+        }
+
+        static T Get<T>(MainForm form, string field)
+        {
+            return (T)typeof(MainForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static void Show(MainForm form, string page)
+        {
+            Get<CustomWizard>(form, "wizard_").Wizard.SelectedControl = Get<Control>(form, page);
+            Application.DoEvents();
+        }
+
+        /// <summary>A setting of a checker's job, as its job XML holds it.</summary>
+        static string Job(Sensor checker, string path)
+        {
+            XmlDocument job = new XmlDocument();
+            job.LoadXml(checker.UploadJob());
+            return job.SelectSingleNode("/CheckMateDocument/gadgetConfig/" + path).InnerText;
+        }
+
+        static void Raise(Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+        }
+
+        [Fact]
+        public void CameraSettingsReachTheJobAndBothCheckersAndABrightnessDragIsOneUndoStep()
+        {
+            using (MainForm form = Connect(Open()))
+            {
+                Show(form, "pageSetupCamera_");
+                form.AcquireMode = DisplayController.Mode.RUNTIME;
+                Control bar = Get<Control>(form, "trackBarBrightness_");
+                double before = form.Document.SliderPosition;
+                Raise(bar, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 5, 0));
+                Raise(bar, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 30, 5, 0));
+                Raise(bar, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 30, 5, 0));
+                Assert.NotEqual(before, form.Document.SliderPosition);
+                Assert.Equal(before, form.UndoBuffer.Undo(form.Document).SliderPosition);
+                Assert.False(form.UndoBuffer.CanUndo);
+                form.AcquireMode = DisplayController.Mode.EDIT;
+
+                Get<RadioButton>(form, "rbSelectDigitalZoom_").PerformClick();
+                Get<RadioButton>(form, "radioExternalStrobeOn_").PerformClick();
+                Assert.Equal(1u, form.Document.WindowMode);
+                Assert.True(Get<Control>(form, "updPulseWidth_").Enabled);
+                foreach (Sensor checker in new[] { form.Sensor, form.Document.LocalSensor })
+                {
+                    Assert.Equal("1", Job(checker, "windowMode"));
+                    Assert.Equal("true", Job(checker, "illum/externalEnabled"));
+                }
+                Disconnect(form);
+            }
+        }
+
+        [Fact]
+        public void TheInputDelayKindSwitchesToEncoderCounts()
+        {
+            using (MainForm form = Connect(Open()))
+            {
+                Show(form, "pageSelectTrigger_");
+                Get<RadioButton>(form, "radioExternalDetection_").PerformClick();
+                Get<ComboBox>(form, "cboInputDelayKind_").SelectedIndex = 1;
+                Get<NumberUpDown>(form, "updDelayCounts_").Value = 40;
+                Assert.Equal(Get<Control>(form, "pnlInputDelayCounts_"), Get<StackedControlContainer>(form, "stkInputTriggerDelay_").SelectedControl);
+                Assert.Equal("ExternalTrigger", Job(form.Sensor, "triggerMode"));
+                Assert.Equal("true", Job(form.Sensor, "trigger/encoderDelay"));
+                Assert.Equal("40", Job(form.Sensor, "trigger/delayCounts"));
+                Disconnect(form);
+            }
+        }
+
+        [Fact]
+        public void AnOutputsSignalDelayAndTestStateReachTheChecker()
+        {
+            using (MainForm form = Connect(Open()))
+            {
+                Show(form, "pageSetupOutputs_");
+                ComboBox signal = Get<ComboBox>(form, "cboOutput2_");
+                Assert.Equal("Strobe on image grab", signal.Items[0]);
+                signal.SelectedItem = form.CheckMateDocument.AllPassRung.Coil;
+                Get<ComboBox>(form, "cboDelayKind0_").SelectedIndex = 1;
+                Get<NumberUpDown>(form, "updDelay0_").Value = 25;
+                Assert.Equal("AllPass", Job(form.Sensor, "outputs/element[3]/signal/coil/type"));
+                Assert.Equal("true", Job(form.Sensor, "outputs/element[1]/encoderDelay"));
+                Assert.Equal("25", Job(form.Sensor, "outputs/element[1]/delayCounts"));
+
+                Get<RadioButton>(form, "radioTestOutputsOn_").PerformClick();
+                Assert.Equal(new[] { true, true, true, true }, form.Sensor.ForcedOutputs);
+                Get<RadioButton>(form, "radioTestOutputsOff_").PerformClick();
+                Assert.Null(form.Sensor.ForcedOutputs);
+                Disconnect(form);
+            }
+        }
+
+        [Fact]
+        public void TheRunPageSetsALiveRecordCoilAndAStaleChangeIsRefused()
+        {
+            using (MainForm form = Open())
+            {
+                SimulatedChecker device = SimulatedNetwork.Browse()[0].Device;
+                device.DownloadJob(new CheckMateDocument(new Checker(), true, Cognex.VS03Shared.ResolutionEnum.ResolutionFull, null).LocalSensor.UploadJob());
+                device.InProductionMode = true;
+                try
+                {
+                    Connect(form);
+                    Show(form, "pageRun_");
+                    Checker checker = (Checker)form.Sensor;
+                    ComboBox record = Get<ComboBox>(form, "cboRunTimeRecordCoil2_");
+                    record.SelectedItem = form.CheckMateDocument.AllPassRung.Coil;
+                    Raise(record, "OnSelectionChangeCommitted", EventArgs.Empty);
+                    Assert.Equal(Cognex.VS03Shared.OutputCoilType.AllPass, checker.RpcChecker.GetLiveRunTimeRecordCoil().value.OutputCoilType);
+
+                    device.DownloadJob(device.UploadJob());
+                    record.SelectedItem = form.CheckMateDocument.AnyFailRung.Coil;
+                    using (MessageBoxes boxes = new MessageBoxes())
+                    {
+                        Raise(record, "OnSelectionChangeCommitted", EventArgs.Empty);
+                        Assert.Single(boxes.Messages);
+                    }
+                    Assert.NotSame(form.CheckMateDocument.AnyFailRung.Coil, record.SelectedItem);
+                    Disconnect(form);
+                }
+                finally
+                {
+                    device.InProductionMode = false;
+                }
+            }
+        }
+    }
+}
