@@ -2577,39 +2577,117 @@ namespace Cognex.CheckMate
 
 		#region J16 Checker menu
 
+		/// <summary>Configures the checker: its I/O mode, boot job and factory floor protocol.</summary>
 		private void OnmenuConfigureCheckerClick(object sender, EventArgs e)
 		{
-			// Issue 7: checker menu.
+			using (checkerConfigDialog_ = new CheckerConfigurationDialog(Sensor))
+			{
+				if (checkerConfigDialog_.ShowDialog(this) == DialogResult.OK)
+					OnPropertyChanged("Sensor");
+			}
 		}
 
+		/// <summary>Sets the folder and port of the FTP server the checkers send their images to.</summary>
 		private void menuFTPServerSettings__Click(object sender, EventArgs e)
 		{
-			// Issue 7: checker menu.
+			if (ftpServer_ == null)
+				ftpServer_ = new FtpServer();
+			ftpServer_.ShowSettingsDialog(this);
 		}
 
+		/// <summary>Lists the jobs stored on the checker and deletes those the user chooses.</summary>
 		private void OnCheckerManageJobsClick(object sender, EventArgs e)
 		{
-			// Issue 7: checker menu.
+			using (ManageJobsDialog dialog = new ManageJobsDialog(Sensor))
+				dialog.ShowDialog(this);
+			if (Sensor.ActiveJob.Length == 0)
+				SavedToSensor = false;
 		}
 
+		/// <summary>Gives the checker the name the user types.</summary>
 		private void OnCheckerRenameCheckerClick(object sender, EventArgs e)
 		{
-			// Issue 7: checker menu.
+			System.Text.StringBuilder name = new System.Text.StringBuilder(Sensor.Name);
+			using (UserDefinedStringDialog dialog = new UserDefinedStringDialog(name))
+			{
+				dialog.Text = getLocalizableResourceString("CheckMate.MainForm.RenameChecker");
+				if (dialog.ShowDialog(this) != DialogResult.OK || name.ToString().Trim().Length == 0)
+					return;
+			}
+			Sensor.Rename(name.ToString().Trim());
+			ShowCheckers();
+			OnPropertyChanged("Sensor");
 		}
 
+		/// <summary>Hands a firmware file the user picks to the checker, which restarts with it.</summary>
 		private void OnUploadFirmwareClick(object sender, EventArgs e)
 		{
-			// Issue 7: checker menu.
+			string path = AskForFile(getLocalizableResourceString("CheckMate.MainForm.FirmwareFilter"));
+			if (path == null)
+				return;
+			if (firmwareResponsible_ == null)
+				firmwareResponsible_ = new FirmwareResponsible();
+			bool loaded;
+			try
+			{
+				loaded = firmwareResponsible_.Upload(Sensor, path);
+			}
+			catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
+			{
+				Utility.ShowMessageBox(this, string.Format(getLocalizableResourceString("CheckMate.MainForm.CannotReadFile"), path, ex.Message));
+				return;
+			}
+			if (!loaded)
+			{
+				Utility.ShowMessageBox(this, string.Format(getLocalizableResourceString("CheckMate.MainForm.NotFirmware"), path));
+				return;
+			}
+			ReloadJobFromChecker();
+			Utility.ShowMessageBox(this, string.Format(getLocalizableResourceString("CheckMate.MainForm.FirmwareLoaded"), Sensor.FirmwareVersion));
 		}
 
+		/// <summary>
+		/// Retrains the part finder, the one tool of a job that can be retrained, on the image the
+		/// checker has now, and says how that went.
+		/// </summary>
 		private void OnRetrainClicked(object sender, EventArgs e)
 		{
-			// Issue 7: checker menu.
+			if (retrainMessageInProgress != null)
+				return;
+			retrainMessageInProgress = getLocalizableResourceString(Sensor.RetrainPartFinder() ? "CheckMate.MainForm.Retrained" : "CheckMate.MainForm.NoPartFinder");
+			Utility.ShowMessageBox(this, retrainMessageInProgress);
+			retrainMessageInProgress = null;
 		}
 
+		/// <summary>Restarts the checker; the job it loads is then the one edited.</summary>
 		private void OnRebootClicked(object sender, EventArgs e)
 		{
-			// Issue 7: checker menu.
+			Sensor.Reboot();
+			ReloadJobFromChecker();
+		}
+
+		/// <summary>After the checker restarted, the job it loaded is the one edited, with nothing to save.</summary>
+		private void ReloadJobFromChecker()
+		{
+			SetDocument(new CheckMateDocument(Sensor, false, document_.Resolution, null));
+			if (sensor_ != null)
+				JobPath = null;
+			SavedToSensor = sensor_ != null && sensor_.ActiveJob.Length > 0;
+			OnPropertyChanged("Sensor");
+		}
+
+		/// <summary>A file the user picks, from the folder of the last one; null when cancelled.</summary>
+		private string AskForFile(string filter)
+		{
+			using (OpenFileDialog dialog = new OpenFileDialog())
+			{
+				dialog.Filter = filter;
+				dialog.InitialDirectory = platform_.OpenFileInitDir;
+				if (dialog.ShowDialog(this) != DialogResult.OK)
+					return null;
+				platform_.OpenFileInitDir = System.IO.Path.GetDirectoryName(dialog.FileName);
+				return dialog.FileName;
+			}
 		}
 
 		#endregion
@@ -2618,55 +2696,103 @@ namespace Cognex.CheckMate
 
 		private void OnNetworkSettingsClicked(object sender, EventArgs e)
 		{
-			// Issue 7: panel-PC menu.
+			using (SensorViewNetworkSettingsDialog dialog = new SensorViewNetworkSettingsDialog())
+				dialog.ShowDialog(this);
 		}
 
 		private void OnChangeDateAndTimeClicked(object sender, EventArgs e)
 		{
-			// Issue 7: panel-PC menu.
+			using (DateTimeChangerDialog dialog = new DateTimeChangerDialog())
+				dialog.ShowDialog(this);
 		}
 
 		private void OnTouchScreenClicked(object sender, EventArgs e)
 		{
-			// Issue 7: panel-PC menu.
+			SensorView890.StartTouchScreenCalibration();
 		}
 
 		private void OnUpgradeClicked(object sender, EventArgs e)
 		{
-			// Issue 7: panel-PC menu.
+			using (UpdateDialog dialog = new UpdateDialog(platform_))
+				dialog.ShowDialog(this);
 		}
 
 		private void OnRestartClicked(object sender, EventArgs e)
 		{
-			// Issue 7: panel-PC menu.
+			SensorView890.Restart();
 		}
 
+		/// <summary>Lists the languages the panel PC can be switched to above the separator, the current one checked.</summary>
 		private void OnLanguageBeforePopup(object sender, EventArgs e)
 		{
-			// Issue 7: panel-PC menu.
+			ToolStripItemCollection items = menuLanguage_.DropDownItems;
+			while (items[0] != toolStripSeparator11)
+				items.RemoveAt(0);
+			for (int i = 0; i < PanelLanguages.Length; i++)
+			{
+				System.Globalization.CultureInfo culture = new System.Globalization.CultureInfo(PanelLanguages[i]);
+				ToolStripMenuItem item = new ToolStripMenuItem(culture.NativeName);
+				item.Tag = culture.Name;
+				item.Checked = System.Globalization.CultureInfo.CurrentUICulture.Name == culture.Name;
+				item.Click += OnLanguageClick;
+				items.Insert(i, item);
+			}
 		}
+
+		/// <summary>Switches the panel PC's language to the item's; the panel PC restarts with it.</summary>
+		private void OnLanguageClick(object sender, EventArgs e)
+		{
+			new LanguageChanger().ChangeOSLanguage((string) ((ToolStripItem) sender).Tag);
+		}
+
+		/// <summary>The display languages of the panel PC (those LanguageChanger has keyboards for).</summary>
+		private static readonly string[] PanelLanguages = { "en-US", "de-DE", "es-ES", "fr-FR", "it-IT", "ja-JP", "ko-KR", "pt-PT", "pt-BR", "zh-CN", "zh-TW" };
 
 		#endregion
 
 		#region J18 Settings
 
+		/// <summary>Edits the program's settings; on OK the filmstrip limits and auto-connect take effect.</summary>
 		private void OnSettingsClick(object sender, EventArgs e)
 		{
-			// Issue 7: settings.
+			using (SettingsForm form = new SettingsForm(Sensor, platform_.RunnerPlatform))
+			{
+				if (form.ShowDialog(this) != DialogResult.OK)
+					return;
+			}
+			autoConnectionEnabled_ = Properties.Settings.Default.AutoConnectionEnabled;
+			lcdFilmstripMode_.Text = GetFilmstripModeText();
 		}
 
 		#endregion
 
 		#region J19 Help
 
+		/// <summary>Opens the help file in the help viewer, unless a viewer started here still shows it.</summary>
 		private void OnHelpContentsClick(object sender, EventArgs e)
 		{
-			// Issue 7: help.
+			helpFileName_ = System.IO.Path.Combine(Application.StartupPath, "CheckMate.chm");
+			if (!System.IO.File.Exists(helpFileName_))
+			{
+				Utility.ShowMessageBox(this, string.Format(getLocalizableResourceString("CheckMate.MainForm.HelpMissing"), helpFileName_));
+				return;
+			}
+			if (helpProcess_ != null && !helpProcess_.HasExited)
+				return;
+			try
+			{
+				helpProcess_ = Process.Start(new ProcessStartInfo("hh.exe", "\"" + helpFileName_ + "\"") { UseShellExecute = false });
+			}
+			catch (Win32Exception ex)
+			{
+				Utility.ShowMessageBox(this, Properties.Resources.OperationFailed + " " + ex.Message);
+			}
 		}
 
 		private void OnHelpAboutClick(object sender, EventArgs e)
 		{
-			// Issue 7: help.
+			using (AboutForm about = new AboutForm(platform_.RunnerPlatform == RunnerPlatform.InlineHawk))
+				about.ShowDialog(this);
 		}
 
 		#endregion
@@ -2675,116 +2801,325 @@ namespace Cognex.CheckMate
 
 		private void OnSummaryDocumentClick(object sender, EventArgs e)
 		{
-			// Issue 7: summary document.
+			using (SummaryDocumentDialog dialog = new SummaryDocumentDialog(Sensor, CheckMateDocument, ladderEditor_))
+				dialog.ShowDialog(this);
 		}
 
 		#endregion
 
 		#region J21 Developer menu
 
+		/// <summary>In debug mode every change of the main window's properties is traced to the console.</summary>
 		private void OnEnableDebugCheckedChanged(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			if (traceSource_ == null)
+			{
+				traceSource_ = new TraceSource("CheckMate");
+				traceSource_.Listeners.Add(new ConsoleTraceListener());
+			}
+			traceSource_.Switch.Level = menuEnableDebug_.Checked ? SourceLevels.All : SourceLevels.Off;
+			PropertyChanged -= TraceChange;
+			if (menuEnableDebug_.Checked)
+				PropertyChanged += TraceChange;
 		}
 
+		private void TraceChange(object sender, PropertyChangedEventArgs e)
+		{
+			traceSource_.TraceInformation("MainForm." + e.PropertyName + " changed");
+		}
+
+		/// <summary>Takes images in setup at the rate of the item clicked, from the rates of the checker's imager.</summary>
 		private void OnFrameRateClick(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			ToolStripMenuItem clicked = (ToolStripMenuItem) sender;
+			setupFramesPerSecond_ = FrameRates()[frameRateToolStripMenuItem.DropDownItems.IndexOf(clicked)];
+			foreach (ToolStripMenuItem item in frameRateToolStripMenuItem.DropDownItems)
+				item.Checked = item == clicked;
+			Document.FrameRate = setupFramesPerSecond_;
 		}
 
+		/// <summary>The six setup frame rates of the checker's imager at the job's resolution; a smaller image is read faster.</summary>
+		private int[] FrameRates()
+		{
+			if (KodakFullResolutionFrameRates == null)
+			{
+				KodakFullResolutionFrameRates = new int[] { 5, 10, 15, 20, 30, 60 };
+				MicronFullResolutionFrameRates = new int[] { 5, 10, 20, 30, 45, 60 };
+				MicronHalfResolutionFrameRates = new int[] { 10, 20, 40, 60, 90, 120 };
+				MicronQuarterResolutionFrameRates = new int[] { 20, 40, 80, 120, 180, 240 };
+			}
+			if ((sensor_ ?? Document.LocalSensor).ImageSize.Width <= Sensor.KodakImagerSize.Width)
+				return KodakFullResolutionFrameRates;
+			switch (Document.Resolution)
+			{
+			case ResolutionEnum.ResolutionHalf: return MicronHalfResolutionFrameRates;
+			case ResolutionEnum.ResolutionQuarter: return MicronQuarterResolutionFrameRates;
+			default: return MicronFullResolutionFrameRates;
+			}
+		}
+
+		/// <summary>Shows the length detector preferences; the window hides itself and is shown again.</summary>
 		private void OnLengthDetectorPrefs(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			if (lengthDetectorPrefs_ == null || lengthDetectorPrefs_.IsDisposed)
+				lengthDetectorPrefs_ = new LengthDetectorPrefs(display_);
+			lengthDetectorPrefs_.Show();
 		}
 
+		/// <summary>Shows the checker debug console on the job the checker holds now.</summary>
 		private void OnSensorDebug(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			console_.RefreshJob();
+			console_.Show();
+			console_.Activate();
 		}
 
 		private void OnUploadToFlashClick(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			string path;
+			int address;
+			if (AskForFlashFile(out path, out address))
+				UploadToFlash(path, address);
 		}
 
 		private void OnVerifyFlashToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			string path;
+			int address;
+			if (AskForFlashFile(out path, out address))
+				VerifyFlash(path, address);
 		}
 
+		/// <summary>A file the user picks and the flash address (hexadecimal) it belongs at; false when cancelled.</summary>
+		private bool AskForFlashFile(out string path, out int address)
+		{
+			address = 0;
+			path = AskForFile(getLocalizableResourceString("CheckMate.MainForm.AnyFileFilter"));
+			TextBox addressBox = new TextBox();
+			return path != null && Prompt(getLocalizableResourceString("CheckMate.MainForm.FlashAddress"), addressBox)
+				&& int.TryParse(addressBox.Text.Trim(), System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out address);
+		}
+
+		/// <summary>Writes a file into the checker's flash at an address, after erasing the segments it covers.</summary>
+		internal bool UploadToFlash(string path, int address)
+		{
+			byte[] data = ReadFlashFile(path);
+			if (data == null)
+				return false;
+			Checker checker = (Checker) Sensor;
+			for (int segment = address / FlashSegmentSize; segment * FlashSegmentSize < address + data.Length; segment++)
+				checker.EraseFlash(segment);
+			checker.WriteFlash(address, data.Length, EscapeFlash(data));
+			Utility.ShowMessageBox(this, string.Format(getLocalizableResourceString("CheckMate.MainForm.FlashWritten"), data.Length, path, address));
+			return true;
+		}
+
+		/// <summary>Compares a file with the checker's flash at an address and says where they differ.</summary>
+		internal bool VerifyFlash(string path, int address)
+		{
+			byte[] data = ReadFlashFile(path);
+			if (data == null)
+				return false;
+			// The checker sends back no erased (0xFF) bytes after the last byte written.
+			byte[] flash = UnescapeFlash(((Checker) Sensor).ReadFlash(address, data.Length));
+			int at = 0;
+			while (at < data.Length && (at < flash.Length ? flash[at] : (byte) 0xFF) == data[at])
+				at++;
+			Utility.ShowMessageBox(this, string.Format(getLocalizableResourceString(at == data.Length ? "CheckMate.MainForm.FlashMatches" : "CheckMate.MainForm.FlashDiffers"), path, address, at));
+			return at == data.Length;
+		}
+
+		private byte[] ReadFlashFile(string path)
+		{
+			try
+			{
+				return System.IO.File.ReadAllBytes(path);
+			}
+			catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
+			{
+				Utility.ShowMessageBox(this, string.Format(getLocalizableResourceString("CheckMate.MainForm.CannotReadFile"), path, ex.Message));
+				return null;
+			}
+		}
+
+		/// <summary>Flash bytes as the checker's flash calls take them: printable text, other bytes as \xHH.</summary>
+		private static string EscapeFlash(byte[] data)
+		{
+			System.Text.StringBuilder text = new System.Text.StringBuilder();
+			foreach (byte b in data)
+			{
+				if (b >= 0x20 && b < 0x7F && b != '\\')
+					text.Append((char) b);
+				else
+					text.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "\\x{0:X2}", b);
+			}
+			return text.ToString();
+		}
+
+		private static byte[] UnescapeFlash(string text)
+		{
+			List<byte> data = new List<byte>();
+			for (int i = 0; i < text.Length; i++)
+			{
+				if (text[i] == '\\' && i + 3 < text.Length && text[i + 1] == 'x')
+				{
+					data.Add(byte.Parse(text.Substring(i + 2, 2), System.Globalization.NumberStyles.HexNumber));
+					i += 3;
+				}
+				else
+					data.Add((byte) text[i]);
+			}
+			return data.ToArray();
+		}
+
+		/// <summary>Size of the segment of the checker's flash that one erase clears.</summary>
+		private const int FlashSegmentSize = 0x4000;
+
+		/// <summary>Programs the flash of the checker on the USB cable (the one the job runs on).</summary>
 		private void OnProgramChecker(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			using (ProgramChecker form = new ProgramChecker(Sensor))
+				form.ShowDialog(this);
 		}
 
+		/// <summary>Programs the flash of the connected checker over the network.</summary>
 		private void OnProgramCheckerEnet(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			if (sensor_ == null)
+			{
+				Utility.ShowMessageBox(this, getLocalizableResourceString("CheckMate.MainForm.NoCheckerConnected"));
+				return;
+			}
+			using (ProgramCheckerEnet form = new ProgramCheckerEnet(sensor_))
+				form.ShowDialog(this);
 		}
 
 		private void resetConfigurationToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			Sensor.ResetConfiguration();
+			ReloadJobFromChecker();
 		}
 
 		private void OnSetFactoryDefaultsClick(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			Sensor.SetFactoryDefaults();
+			ReloadJobFromChecker();
 		}
 
 		private void OnStartCommandLineClicked(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			StartProgram("cmd.exe");
 		}
 
 		private void menuCognexExplorer__Click(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			StartProgram("explorer.exe");
+		}
+
+		/// <summary>Starts a program of Windows; where there is none, says that the operation failed.</summary>
+		private void StartProgram(string program)
+		{
+			try
+			{
+				Process.Start(new ProcessStartInfo(program) { UseShellExecute = false });
+			}
+			catch (Win32Exception ex)
+			{
+				Utility.ShowMessageBox(this, Properties.Resources.OperationFailed + " " + ex.Message);
+			}
 		}
 
 		private void OnApplicationExitClicked(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			Application.Exit();
 		}
 
 		private void OnDisableWatchdogClicked(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			WatchdogKicker.Instance.StopKicking();
 		}
 
 		private void OnEnableWatchdogClicked(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			WatchdogKicker.Instance.StartKicking();
 		}
 
+		/// <summary>
+		/// Tests the watchdog: the UI thread must check in, and then hangs for good, so the watchdog is
+		/// no longer kicked and restarts the panel PC.
+		/// </summary>
 		private void OnInfiniteLoopClicked(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			WatchdogKicker.Instance.StartUIThreadCheckIn();
+			for (;;)
+				Thread.Sleep(1000);
 		}
 
+		/// <summary>Triggers the checker as its trigger input would: it runs one inspection now.</summary>
 		private void OnSendExternalTriggerClick(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			Document.SendExternalTrigger();
 		}
 
+		/// <summary>Shows a grey BMP the user picks as the raw image of a colour imager (an RGGB Bayer mosaic).</summary>
 		private void miGreyBmpAsBayer_Click(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			string path = AskForFile(getLocalizableResourceString("CheckMate.MainForm.BmpFilter"));
+			if (path == null)
+				return;
+			Bitmap raw;
+			try
+			{
+				raw = new Bitmap(path);
+			}
+			catch (ArgumentException ex)
+			{
+				Utility.ShowMessageBox(this, string.Format(getLocalizableResourceString("CheckMate.MainForm.CannotReadFile"), path, ex.Message));
+				return;
+			}
+			Bitmap colour = new Bitmap(raw.Width, raw.Height);
+			for (int y = 0; y + 1 < raw.Height; y += 2)
+			{
+				for (int x = 0; x + 1 < raw.Width; x += 2)
+				{
+					// Each 2x2 cell holds red, two greens and blue; all four pixels get the cell's colour.
+					Color c = Color.FromArgb(raw.GetPixel(x, y).G, (raw.GetPixel(x + 1, y).G + raw.GetPixel(x, y + 1).G) / 2, raw.GetPixel(x + 1, y + 1).G);
+					colour.SetPixel(x, y, c);
+					colour.SetPixel(x + 1, y, c);
+					colour.SetPixel(x, y + 1, c);
+					colour.SetPixel(x + 1, y + 1, c);
+				}
+			}
+			raw.Dispose();
+			display_.Image = new ImageWrapper(colour);
 		}
 
 		private void showEmbeddedLDRVersionToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			Utility.ShowMessageBox(this, string.Format(getLocalizableResourceString("CheckMate.MainForm.LdrVersion"), Sensor.FirmwareVersion));
 		}
 
+		/// <summary>Shows the colour balance of the image on the display.</summary>
 		private void OnDeveloperColorBalance(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			if (colorBalance_ != null)
+				colorBalance_.Dispose();
+			colorBalance_ = new ColorBalance_Developer(display_);
+			colorBalance_.Show(this);
 		}
 
+		/// <summary>Shows a test image of one-pixel black and white lines at the checker's image size, to see how the display draws fine lines.</summary>
 		private void matteLineTestToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			// Issue 7: developer menu.
+			Size size = Sensor.ImageSize;
+			Bitmap lines = new Bitmap(size.Width, size.Height);
+			using (Graphics graphics = Graphics.FromImage(lines))
+			{
+				graphics.Clear(Color.Black);
+				for (int y = 0; y < size.Height; y += 2)
+					graphics.DrawLine(Pens.White, 0, y, size.Width, y);
+			}
+			display_.Image = new ImageWrapper(lines);
 		}
 
 		#endregion

@@ -6,24 +6,24 @@ using System.Windows.Forms;
 namespace Cognex.VS03
 {
 	/// <summary>The checker debug console: a window on the job being edited.</summary>
-	public class SensorConsole : Form
+	public partial class SensorConsole : Form
 	{
 		/// <summary>The job the console looks at.</summary>
 		public Document Document { get; set; }
 	}
 
 	/// <summary>The dialog that configures a checker.</summary>
-	public class CheckerConfigurationDialog : Form
+	public partial class CheckerConfigurationDialog : Form
 	{
 	}
 
 	/// <summary>Downloads, uploads and shows the version of a checker's firmware.</summary>
-	public class FirmwareResponsible
+	public partial class FirmwareResponsible
 	{
 	}
 
 	/// <summary>The FTP server the checkers send their images to.</summary>
-	public class FtpServer
+	public partial class FtpServer
 	{
 	}
 

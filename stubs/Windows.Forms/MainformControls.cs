@@ -16,7 +16,7 @@ namespace Cognex.Windows.Forms
 	}
 
 	/// <summary>The developer window that balances the colours of a colour checker.</summary>
-	public class ColorBalance_Developer : Form
+	public partial class ColorBalance_Developer : Form
 	{
 	}
 
