@@ -1,0 +1,189 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Cognex.CheckMate.Properties;
+using Xunit;
+
+namespace Cognex.CheckMate.Tests
+{
+    /// <summary>The menus of the main window (J16-J21), as the program makes it.</summary>
+    public class MainFormMenuTests
+    {
+        /// <summary>While it lives, answers each modal dialog with this caption or type name (and keeps each message box's text) from a timer.</summary>
+        sealed class Dialogs : IDisposable
+        {
+            readonly Timer timer_ = new Timer { Interval = 20 };
+            public readonly List<string> Messages = new List<string>();
+
+            public Dialogs(string caption = null, Action<Form> answer = null)
+            {
+                timer_.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (f.GetType().Name == "MessageBoxForm")
+                        {
+                            Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                            f.Close();
+                        }
+                        else if (f.Modal && f.Visible && (f.Text == caption || f.GetType().Name == caption))
+                        {
+                            answer(f);
+                            f.DialogResult = DialogResult.OK;
+                        }
+                    }
+                };
+                timer_.Start();
+            }
+
+            public void Dispose() { timer_.Dispose(); }
+        }
+
+        static MainForm Open()
+        {
+            MainForm form = new MainForm(new Platform(RunnerPlatform.PC));
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        static T Get<T>(MainForm form, string field)
+        {
+            return (T)typeof(MainForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).First();
+        }
+
+        static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        static void Click(MainForm form, string item)
+        {
+            Get<ToolStripItem>(form, item).PerformClick();
+            Application.DoEvents();
+        }
+
+        static void Connect(MainForm form)
+        {
+            Get<ListBox>(form, "listSensors_").SelectedIndex = 0;
+            Get<Button>(form, "cmdConnect_").PerformClick();
+        }
+
+        [Fact]
+        public void RenamesTheCheckerAndDeletesAJobStoredOnIt()
+        {
+            using (MainForm form = Open())
+            {
+                Connect(form);
+                form.Sensor.SaveJobToSlot(2, "Slot3.job");
+                using (new Dialogs("Rename checker", f =>
+                {
+                    Find<TextBox>(f, "txtString_").Text = "Line 2";
+                    Find<Button>(f, "btnOK_").PerformClick();
+                }))
+                    Click(form, "menuRenameChecker_");
+                Assert.Equal("Line 2", form.Sensor.Name);
+                Assert.Equal("Line 2 (127.0.0.1)", Get<Control>(form, "lblStatusCheckerName_").Text);
+                using (new Dialogs("Manage Jobs", f =>
+                {
+                    Find<ListBox>(f, "lstJobs_").SelectedIndex = 2;
+                    Find<Button>(f, "btnDelete_").PerformClick();
+                }))
+                    Click(form, "menuManageJobs_");
+                Assert.Equal("", form.Sensor.JobSlots[2]);
+                Assert.Empty(form.Sensor.Rpc.FlashDirectoryAll());
+                Assert.Equal("NO", Get<Control>(form, "lblStatusSavedYesNo_").Text);
+                Get<Button>(form, "cmdDisconnect_").PerformClick();
+                Get<Button>(form, "cmdRefresh_").PerformClick();
+            }
+        }
+
+        [Fact]
+        public void PanelPcRestartEndsInTheProgramsMessage()
+        {
+            using (MainForm form = Open())
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Click(form, "menuRestart_");
+                Assert.StartsWith(Resources.OperationFailed, Assert.Single(dialogs.Messages));
+            }
+        }
+
+        [Fact]
+        public void SettingsAreSavedAndShownInTheFilmstripMode()
+        {
+            using (MainForm form = Open())
+            {
+                using (new Dialogs("Settings", f =>
+                {
+                    Find<Cognex.Windows.Forms.CustomNumericUpDown>(f, "updSizeLowRes_").Value = 177;
+                    Find<Button>(f, "cmdOK_").PerformClick();
+                }))
+                    Click(form, "menuSettings_");
+                Settings.Default.Reload();
+                Assert.Equal(177, Settings.Default.MaxFilmstripFrames);
+                Assert.StartsWith("Last 177 frames", Get<Control>(form, "lcdFilmstripMode_").Text);
+            }
+        }
+
+        [Fact]
+        public void AboutListsTheConnectedChecker()
+        {
+            using (MainForm form = Open())
+            {
+                Connect(form);
+                string[] checkers = null;
+                using (new Dialogs("About", f => checkers = Find<TreeView>(f, "connectedDevicesTreeView_").Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray()))
+                    Click(form, "menuAbout_");
+                Assert.Equal(new[] { "Checker: Checker1" }, checkers);
+                Get<Button>(form, "cmdDisconnect_").PerformClick();
+            }
+        }
+
+        [Fact]
+        public void SavesTheSummaryDocument()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "MenuSummary.html");
+            File.Delete(path);
+            using (MainForm form = Open())
+            using (new Dialogs(Resources.SaveSummaryDocument, f =>
+            {
+                All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+            }))
+            using (new Dialogs("Summary Document", f => Find<Button>(f, "btnSave_").PerformClick()))
+                Click(form, "menuSummaryDocument_");
+            Assert.Contains("<b>Name: </b>", File.ReadAllText(path));
+        }
+
+        [Fact]
+        public void ProgramsAFlashBlockAndVerifiesIt()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "MenuFlash.bin");
+            File.WriteAllText(path, "SN42");
+            using (MainForm form = Open())
+            {
+                using (new Dialogs("ProgramChecker", f =>
+                {
+                    Find<TextBox>(f, "tbSerialNumber").Text = "SN42";
+                    Find<Button>(f, "cbUpdateFlash").PerformClick();
+                }))
+                    Click(form, "programFlashToolStripMenuItem");
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    Assert.True(form.VerifyFlash(path, 0x1FC000));
+                    Assert.False(form.VerifyFlash(path, 0x1FC001));
+                    Assert.Equal("The flash at 0x1FC001 differs from " + path + " at byte 0.", dialogs.Messages.Last());
+                }
+            }
+        }
+    }
+}
