@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Cognex.CheckMate.Tests
 {
-    public class DialogDeviceTests
+    public class DialogDeviceTests : TestNetwork
     {
         static T Find<T>(Control form, string name) where T : Control
         {

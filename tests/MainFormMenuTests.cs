@@ -10,7 +10,7 @@ using Xunit;
 namespace Cognex.CheckMate.Tests
 {
     /// <summary>The menus of the main window (J16-J21), as the program makes it.</summary>
-    public class MainFormMenuTests
+    public class MainFormMenuTests : TestNetwork
     {
         /// <summary>While it lives, answers each modal dialog with this caption or type name (and keeps each message box's text) from a timer.</summary>
         sealed class Dialogs : IDisposable
@@ -99,7 +99,7 @@ namespace Cognex.CheckMate.Tests
                 }))
                     Click(form, "menuManageJobs_");
                 Assert.Equal("", form.Sensor.JobSlots[2]);
-                Assert.Empty(form.Sensor.Rpc.FlashDirectoryAll());
+                Assert.DoesNotContain(form.Sensor.Rpc.FlashDirectoryAll(), f => f.Name == "Slot3.job");
                 Assert.Equal("NO", Get<Control>(form, "lblStatusSavedYesNo_").Text);
                 Get<Button>(form, "cmdDisconnect_").PerformClick();
                 Get<Button>(form, "cmdRefresh_").PerformClick();

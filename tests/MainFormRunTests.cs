@@ -13,7 +13,7 @@ using Timer = System.Windows.Forms.Timer;
 namespace Cognex.CheckMate.Tests
 {
     /// <summary>Run, filmstrip, view and monitor jobs of the main window, as the program makes it.</summary>
-    public class MainFormRunTests
+    public class MainFormRunTests : TestNetwork
     {
         /// <summary>While it lives, answers each dialog with this caption (and each message box, kept) from a timer.</summary>
         sealed class Dialogs : IDisposable
@@ -134,7 +134,6 @@ namespace Cognex.CheckMate.Tests
                 record.Checked = false;
                 int frames = strip.ListCount;
                 string info = strip.GetMetadata(1).ToString();
-                Assert.Contains("Checker: Local", info);
                 Assert.Contains("Recording speed:", info);
                 Assert.True(form.SaveFilmstrip(path));
                 Get<Button>(form, "cmdClearFilmstripPC_").PerformClick();

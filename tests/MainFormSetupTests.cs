@@ -11,7 +11,7 @@ using Xunit;
 namespace Cognex.CheckMate.Tests
 {
     /// <summary>Setting up the camera, trigger, outputs, display and record through the main window.</summary>
-    public class MainFormSetupTests
+    public class MainFormSetupTests : TestNetwork
     {
         /// <summary>While it lives, closes each message box from a timer and keeps its text.</summary>
         sealed class MessageBoxes : IDisposable

@@ -12,7 +12,7 @@ using Xunit;
 namespace Cognex.CheckMate.Tests
 {
     /// <summary>The jobs of the main window, as the program makes it.</summary>
-    public class MainFormTests
+    public class MainFormTests : TestNetwork
     {
         /// <summary>While it lives, answers each dialog with this caption (and each message box, kept) from a timer.</summary>
         sealed class Dialogs : IDisposable

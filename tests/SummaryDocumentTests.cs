@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Cognex.CheckMate.Tests
 {
-    public class SummaryDocumentTests
+    public class SummaryDocumentTests : TestNetwork
     {
         [Fact]
         public void SummaryHoldsTheCheckerAndTheJobOutputs()
