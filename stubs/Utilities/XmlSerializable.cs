@@ -93,6 +93,11 @@ namespace Cognex.Utilities
 		{
 			if (typeof(IXmlSerializable).IsAssignableFrom(type))
 			{
+				if (reader.IsEmptyElement)
+				{
+					reader.Read();
+					return CreateEmpty(type);
+				}
 				IXmlSerializable xs = (IXmlSerializable) Activator.CreateInstance(type, true);
 				xs.ReadXml(reader);
 				return xs;

@@ -55,18 +55,15 @@ namespace Cognex.VS03
 	public static class SimulatedNetwork
 	{
 		/// <summary>
-		/// Puts a checker of this name at an address, or renames the one there, which keeps its
-		/// state.
+		/// Puts a checker of this name at an address, unless one is there already: that one keeps its
+		/// state and its own name.
 		/// </summary>
 		public static void Attach(string name, string address)
 		{
 			System.Net.IPAddress.Parse(address);
 			lock (devices_)
 			{
-				SimulatedChecker device;
-				if (devices_.TryGetValue(address, out device))
-					device.Name = name;
-				else
+				if (!devices_.ContainsKey(address))
 					devices_.Add(address, new SimulatedChecker(name, address));
 			}
 		}

@@ -88,7 +88,7 @@ namespace Cognex.VS03
 					XmlElement node = Find(jobPath);
 					current = node == null ? string.Empty : node.InnerXml;
 				}
-				return "<value><jobChangeIndex>" + jobChangeCount_ + "</jobChangeIndex><value>" + current + "</value></value>";
+				return "<value><jobChangeIndex>" + jobChangeCount_ + "</jobChangeIndex>" + Element("value", current) + "</value>";
 			}
 			if (set)
 			{
@@ -97,7 +97,13 @@ namespace Cognex.VS03
 				return null;
 			}
 			XmlElement found = Find(path);
-			return found == null ? null : "<value>" + found.InnerXml + "</value>";
+			return found == null ? null : Element("value", found.InnerXml);
+		}
+
+		/// <summary>An element holding some XML; empty when there is nothing, so the reader gives the empty value.</summary>
+		private static string Element(string name, string innerXml)
+		{
+			return innerXml.Length == 0 ? "<" + name + " />" : "<" + name + ">" + innerXml + "</" + name + ">";
 		}
 
 		/// <summary>Reacts to a setting the way the checker does.</summary>
