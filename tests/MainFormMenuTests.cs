@@ -10,51 +10,8 @@ using Xunit;
 namespace Cognex.CheckMate.Tests
 {
     /// <summary>The menus of the main window (J16-J21), as the program makes it.</summary>
-    public class MainFormMenuTests : TestNetwork
+    public class MainFormMenuTests : MainFormDriver
     {
-        /// <summary>While it lives, answers each modal dialog with this caption or type name (and keeps each message box's text) from a timer.</summary>
-        sealed class Dialogs : IDisposable
-        {
-            readonly Timer timer_ = new Timer { Interval = 20 };
-            public readonly List<string> Messages = new List<string>();
-
-            public Dialogs(string caption = null, Action<Form> answer = null)
-            {
-                timer_.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (f.GetType().Name == "MessageBoxForm")
-                        {
-                            Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                            f.Close();
-                        }
-                        else if (f.Modal && f.Visible && (f.Text == caption || f.GetType().Name == caption))
-                        {
-                            answer(f);
-                            f.DialogResult = DialogResult.OK;
-                        }
-                    }
-                };
-                timer_.Start();
-            }
-
-            public void Dispose() { timer_.Dispose(); }
-        }
-
-        static MainForm Open()
-        {
-            MainForm form = new MainForm(new Platform(RunnerPlatform.PC));
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        static T Get<T>(MainForm form, string field)
-        {
-            return (T)typeof(MainForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).First();
@@ -63,18 +20,6 @@ namespace Cognex.CheckMate.Tests
         static IEnumerable<Control> All(Control parent)
         {
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-        }
-
-        static void Click(MainForm form, string item)
-        {
-            Get<ToolStripItem>(form, item).PerformClick();
-            Application.DoEvents();
-        }
-
-        static void Connect(MainForm form)
-        {
-            Get<ListBox>(form, "listSensors_").SelectedIndex = 0;
-            Get<Button>(form, "cmdConnect_").PerformClick();
         }
 
         [Fact]

@@ -11,53 +11,11 @@ using Xunit;
 namespace Cognex.CheckMate.Tests
 {
     /// <summary>Setting up the camera, trigger, outputs, display and record through the main window.</summary>
-    public class MainFormSetupTests : TestNetwork
+    public class MainFormSetupTests : MainFormDriver
     {
-        /// <summary>While it lives, closes each message box from a timer and keeps its text.</summary>
-        sealed class MessageBoxes : IDisposable
-        {
-            readonly Timer timer_ = new Timer { Interval = 20 };
-            public readonly List<string> Messages = new List<string>();
-
-            public MessageBoxes()
-            {
-                timer_.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                        f.Close();
-                    }
-                };
-                timer_.Start();
-            }
-
-            public void Dispose() { timer_.Dispose(); }
-        }
-
-        static MainForm Open()
-        {
-            MainForm form = new MainForm(new Platform(RunnerPlatform.PC));
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        static MainForm Connect(MainForm form)
-        {
-            Get<ListBox>(form, "listSensors_").SelectedIndex = 0;
-            Get<Button>(form, "cmdConnect_").PerformClick();
-            return form;
-        }
-
         static void Disconnect(MainForm form)
         {
             Get<Button>(form, "cmdDisconnect_").PerformClick();
-        }
-
-        static T Get<T>(MainForm form, string field)
-        {
-            return (T)typeof(MainForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         static void Show(MainForm form, string page)
@@ -169,7 +127,7 @@ namespace Cognex.CheckMate.Tests
 
                     device.DownloadJob(device.UploadJob());
                     record.SelectedItem = form.CheckMateDocument.AnyFailRung.Coil;
-                    using (MessageBoxes boxes = new MessageBoxes())
+                    using (Dialogs boxes = new Dialogs())
                     {
                         Raise(record, "OnSelectionChangeCommitted", EventArgs.Empty);
                         Assert.Single(boxes.Messages);

@@ -12,63 +12,8 @@ using Xunit;
 namespace Cognex.CheckMate.Tests
 {
     /// <summary>The jobs of the main window, as the program makes it.</summary>
-    public class MainFormTests : TestNetwork
+    public class MainFormTests : MainFormDriver
     {
-        /// <summary>While it lives, answers each dialog with this caption (and each message box, kept) from a timer.</summary>
-        sealed class Dialogs : IDisposable
-        {
-            readonly Timer timer_ = new Timer { Interval = 20 };
-            public readonly List<string> Messages = new List<string>();
-
-            public Dialogs(string caption = null, Action<Form> answer = null)
-            {
-                timer_.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (f.GetType().Name == "MessageBoxForm")
-                        {
-                            Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                            f.Close();
-                        }
-                        else if (f.Text == caption && f.Modal)
-                        {
-                            answer(f);
-                            f.DialogResult = DialogResult.OK;
-                        }
-                    }
-                };
-                timer_.Start();
-            }
-
-            public void Dispose() { timer_.Dispose(); }
-        }
-
-        static MainForm Open()
-        {
-            MainForm form = new MainForm(new Platform(RunnerPlatform.PC));
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        static T Get<T>(MainForm form, string field)
-        {
-            return (T)typeof(MainForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static void Click(MainForm form, string item)
-        {
-            Get<ToolStripItem>(form, item).PerformClick();
-            Application.DoEvents();
-        }
-
-        static void Connect(MainForm form)
-        {
-            Get<ListBox>(form, "listSensors_").SelectedIndex = 0;
-            Get<Button>(form, "cmdConnect_").PerformClick();
-        }
-
         [Fact]
         public void OpensOnTheFirstWizardPageWithLiveBindings()
         {
