@@ -381,6 +381,8 @@ namespace Cognex.CheckMate
         private void OnCoilNameValidating(object sender, CancelEventArgs e)
         {
             Coil coil = ladderLogicWindow_.SelectedItem as Coil;
+            if (coil == null || !txtCoilName_.Visible)
+                return;
             if (!LadderLogicWindow.CoilNameOk(this, ladderLogicWindow_.Document.Ladder, coil, txtCoilName_.Text))
             {
                 e.Cancel = true;
@@ -402,7 +404,7 @@ namespace Cognex.CheckMate
                 return;
             }
 
-            if (e.KeyChar == 27)
+            if (e.KeyChar == 27 && ladderLogicWindow_.SelectedItem is Coil)
             {
                 txtCoilName_.Text = (ladderLogicWindow_.SelectedItem as Coil).Name;
                 e.Handled = true;

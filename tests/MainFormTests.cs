@@ -133,6 +133,18 @@ namespace Cognex.CheckMate.Tests
         }
 
         [Fact]
+        public void ExitClosesTheMainWindow()
+        {
+            MainForm form = Open();
+            using (Dialogs boxes = new Dialogs())
+            {
+                Click(form, "menuItem75");
+                Assert.Empty(boxes.Messages);
+            }
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
         public void WalksTheWizardForwardAndBack()
         {
             using (MainForm form = Open())
