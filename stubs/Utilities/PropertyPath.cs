@@ -189,13 +189,14 @@ namespace Cognex.Utilities
 
         #region Reflection helpers
 
-        private static PropertyInfo FindProperty(Type type, string name)
+        private static PropertyInfo FindProperty(Type type, string name, bool write)
         {
-            // The most derived declaration wins, so a property hidden with "new" is not ambiguous.
+            // The most derived declaration that can read (or write) wins, so a property hidden with
+            // "new" is not ambiguous, and an override with only a setter reads through its base.
             for (Type t = type; t != null; t = t.BaseType)
             {
                 foreach (PropertyInfo p in t.GetProperties(kMembers | BindingFlags.DeclaredOnly))
-                    if (p.Name == name && p.GetIndexParameters().Length == 0)
+                    if (p.Name == name && p.GetIndexParameters().Length == 0 && (write ? p.CanWrite : p.CanRead))
                         return p;
             }
             return null;
@@ -214,7 +215,7 @@ namespace Cognex.Utilities
 
         internal static Type MemberType(Type type, string name)
         {
-            PropertyInfo p = FindProperty(type, name);
+            PropertyInfo p = FindProperty(type, name, false);
             if (p != null)
                 return p.PropertyType;
             FieldInfo f = FindField(type, name);
@@ -224,7 +225,7 @@ namespace Cognex.Utilities
         /// <summary>Reads a property or field; null when the object has no such member.</summary>
         internal static object GetMember(object target, string name)
         {
-            PropertyInfo p = FindProperty(target.GetType(), name);
+            PropertyInfo p = FindProperty(target.GetType(), name, false);
             if (p != null)
                 return p.CanRead ? Unwrap(delegate { return p.GetValue(target, null); }) : null;
             FieldInfo f = FindField(target.GetType(), name);
@@ -234,7 +235,7 @@ namespace Cognex.Utilities
         /// <summary>Writes a property or field, converting the value to its type.</summary>
         internal static void SetMember(object target, string name, object value)
         {
-            PropertyInfo p = FindProperty(target.GetType(), name);
+            PropertyInfo p = FindProperty(target.GetType(), name, true);
             if (p != null && p.CanWrite)
             {
                 object converted = Convert(value, p.PropertyType);
