@@ -63,6 +63,10 @@ namespace Cognex.CheckMate.Tests
                     Assert.Equal("1", Job(checker, "windowMode"));
                     Assert.Equal("true", Job(checker, "illum/externalEnabled"));
                 }
+                // Turning the strobe on is one undo step.
+                Click(form, "menuUndo_");
+                Assert.False(form.Document.useExternalIllumination);
+                Assert.Equal(1u, form.Document.WindowMode);
                 Disconnect(form);
             }
         }

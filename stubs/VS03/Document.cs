@@ -128,7 +128,8 @@ namespace Cognex.VS03
 		public virtual bool useExternalIllumination
 		{
 			get { return useExternalIllumination_; }
-			set { Set(ref useExternalIllumination_, value, "UseExternalIllumination", "useExternalIllumination"); }
+			// The job document's override raises the change once output 0 is read back.
+			set { Set(ref useExternalIllumination_, value, "UseExternalIllumination", "useExternalIllumination", false); }
 		}
 
 		public bool useInternalIllumination
@@ -184,7 +185,8 @@ namespace Cognex.VS03
 		public virtual GadgetConfigTriggerMode TriggerMode
 		{
 			get { return triggerMode_; }
-			set { Set(ref triggerMode_, value, "TriggerMode"); }
+			// The job document's override raises the change once the ladder follows the new mode.
+			set { Set(ref triggerMode_, value, "TriggerMode", null, false); }
 		}
 
 		/// <summary>Image brightness, 0 to 1.</summary>
@@ -328,13 +330,14 @@ namespace Cognex.VS03
 			}
 		}
 
-		private void Set<T>(ref T field, T value, string setting, string propertyName = null)
+		private void Set<T>(ref T field, T value, string setting, string propertyName = null, bool documentChanged = true)
 		{
 			if (EqualityComparer<T>.Default.Equals(field, value))
 				return;
 			field = value;
 			Send(Sensors, setting, value);
-			OnDocumentChanged(DocumentRunMode.BothModes);
+			if (documentChanged)
+				OnDocumentChanged(DocumentRunMode.BothModes);
 			OnPropertyChanged(propertyName ?? setting);
 		}
 
