@@ -89,6 +89,29 @@ namespace Cognex.CheckMate.Tests
         }
 
         [Fact]
+        public void TheTriggerPageShowsTheJobAndUndoKeepsTheUnitsAndTakesATriggerChangeInOneStep()
+        {
+            using (MainForm form = Open())
+            {
+                Show(form, "pageSelectTrigger_");
+                double fieldOfView = form.Document.FieldOfView + 1.5;
+                Get<RadioButton>(form, "radioExternalDetection_").PerformClick();
+                Assert.True(Get<Control>(form, "cboInputDelayKind_").Enabled);
+                form.Document.FieldOfViewUnits = LengthEditor.LengthUnit.Millimeters;
+                form.Document.FieldOfView = fieldOfView;
+                Assert.Equal(fieldOfView, Get<LengthEditor>(form, "fovEditor_").Value);
+                Click(form, "menuUndo_");
+                Assert.Equal(LengthEditor.LengthUnit.Millimeters, Get<LengthEditor>(form, "fovEditor_").LengthUnitType);
+                Click(form, "menuUndo_");
+                Click(form, "menuUndo_");
+                Assert.False(Get<ToolStripItem>(form, "menuUndo_").Enabled);
+                Assert.True(Get<RadioButton>(form, "radioAutoDetection_").Checked);
+                Assert.False(Get<Control>(form, "cboInputDelayKind_").Enabled);
+                Assert.Null(form.CheckMateDocument.Ladder.MasterControlRelay);
+            }
+        }
+
+        [Fact]
         public void AnOutputsSignalDelayAndTestStateReachTheChecker()
         {
             using (MainForm form = Connect(Open()))

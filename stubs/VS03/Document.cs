@@ -234,6 +234,8 @@ namespace Cognex.VS03
 			Send(local, "HDREnabled", hdrEnabled_);
 			Send(local, "WindowMode", windowMode_);
 			Send(local, "FieldOfView", fieldOfView_);
+			Send(local, "FieldOfViewUnits", fieldOfViewUnits_);
+			Send(local, "FrameRate", frameRate_);
 			Send(local, "LineSpeedUnits", lineSpeedUnits_);
 			Send(local, "LineSpeed", lineSpeed_);
 			Send(local, "MachineDirectionHorizontal", machineDirectionHorizontal_);
@@ -256,6 +258,8 @@ namespace Cognex.VS03
 			hdrEnabled_ = localSensor_.Invoke<bool>("GetHDREnabled");
 			windowMode_ = localSensor_.Invoke<uint>("GetWindowMode");
 			fieldOfView_ = localSensor_.Invoke<double>("GetFieldOfView");
+			fieldOfViewUnits_ = localSensor_.Invoke<Cognex.Windows.Forms.LengthEditor.LengthUnit>("GetFieldOfViewUnits");
+			frameRate_ = localSensor_.Invoke<int>("GetFrameRate");
 			lineSpeedUnits_ = localSensor_.Invoke<SpeedUnitType>("GetLineSpeedUnits");
 			lineSpeed_ = localSensor_.Invoke<double>("GetLineSpeed");
 			machineDirectionHorizontal_ = localSensor_.Invoke<bool>("GetMachineDirectionHorizontal");
