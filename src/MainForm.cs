@@ -1530,7 +1530,7 @@ namespace Cognex.CheckMate
 		{
 			string title = getLocalizableResourceString("CheckMate.MainForm.Title");
 			string job = string.IsNullOrEmpty(jobPath_) ? getLocalizableResourceString("CheckMate.MainForm.Untitled") : System.IO.Path.GetFileName(jobPath_);
-			title += " - " + job + (undoBuffer_.CanUndo ? "*" : string.Empty);
+			title += " - " + job + (saveRequired_ ? "*" : string.Empty);
 			if (sensor_ != null)
 				title += " - " + sensor_.Name;
 			return title;
@@ -1746,6 +1746,7 @@ namespace Cognex.CheckMate
 				SavedToSensor = false;
 			undoBuffer_.Push(lastSnapshot_);
 			lastSnapshot_ = Snapshot(document_);
+			Text = updateMainFormTitle();
 		}
 
 		/// <summary>
@@ -1758,6 +1759,7 @@ namespace Cognex.CheckMate
 			target.DownloadJob(snapshot.LocalSensor.UploadJob());
 			ReplaceDocument(new CheckMateDocument(target, false, snapshot.Resolution, null));
 			saveRequired_ = true;
+			Text = updateMainFormTitle();
 		}
 
 		/// <summary>Asks whether to save a changed job first; false when the user cancels (or the save fails).</summary>
@@ -1871,6 +1873,7 @@ namespace Cognex.CheckMate
 			if (string.IsNullOrEmpty(jobPath_))
 				saveRequired_ = false;
 			SavedToSensor = true;
+			Text = updateMainFormTitle();
 			return true;
 		}
 

@@ -55,6 +55,7 @@ namespace Cognex.CheckMate.Tests
             {
                 form.Document.FieldOfView = 5;
                 Assert.True(form.SaveJobFile(path));
+                Assert.Equal("CheckMate - MainFormTests.job", form.Text);
                 Click(form, "menuNew_");
                 Assert.Equal(2, form.Document.FieldOfView);
                 Assert.True(form.OpenJobFile(path));
