@@ -2083,10 +2083,13 @@ namespace Cognex.CheckMate
 				return;
 			string name = names[jobs.SelectedIndex];
 			if (name != null)
+			{
 				sensor_.DownloadJob(sensor_.Rpc.FlashLoad(name).FileContents);
+				sensor_.SaveJobToSlot(Array.IndexOf(slots, name), name);
+			}
 			SetDocument(new CheckMateDocument(sensor_, false, document_.Resolution, null));
 			JobPath = null;
-			SavedToSensor = name != null || sensor_.ActiveJob.Length > 0;
+			SavedToSensor = sensor_.Rpc.FlashLoad(sensor_.ActiveJob).FileContents == sensor_.UploadJob();
 		}
 
 		private void OnFileSaveToCheckerAsClick(object sender, EventArgs e)

@@ -82,10 +82,13 @@ namespace Cognex.CheckMate.Tests
                 Assert.Equal("YES", Get<Control>(form, "lblStatusSavedYesNo_").Text);
                 Click(form, "menuNew_");
                 Assert.Equal(2, form.Sensor.Invoke<double>("GetFieldOfView"));
+                form.Sensor.SaveJobToSlot(3, "Slot4.job");
                 using (new Dialogs("Open from checker", f => f.Controls.OfType<ComboBox>().Single().SelectedIndex = 1))
                     Click(form, "menuOpenFromChecker_");
                 Assert.Equal(5, form.Document.FieldOfView);
                 Assert.Equal(5, form.Sensor.Invoke<double>("GetFieldOfView"));
+                // The slot opened is the checker's active job, which a plain Save writes.
+                Assert.Equal("Slot3.job", form.Sensor.ActiveJob);
                 Get<Button>(form, "cmdDisconnect_").PerformClick();
             }
         }
