@@ -1398,13 +1398,22 @@ namespace Cognex.CheckMate
 		/// </summary>
 		private RunConfigWizard.PageNext FindMyPartPageNext
 		{
-			set { wizard_.SetPageNext(pageFindMyPart_, value == RunConfigWizard.PageNext.InspectMyPart ? (Control) pageInspectAreas_ : pageLogic_); }
+			set
+			{
+				Control next = value == RunConfigWizard.PageNext.InspectMyPart ? (Control) pageInspectAreas_ : pageLogic_;
+				wizard_.SetPageNext(pageFindMyPart_, next);
+				wizard_.SetPagePrevious(next, pageFindMyPart_);
+			}
 		}
 
-		/// <summary>The page before the output setup page.</summary>
+		/// <summary>The page before the output setup page, whose next page is the output setup.</summary>
 		private Control SetupOutputsPagePrevious
 		{
-			set { wizard_.SetPagePrevious(pageSetupOutputs_, value); }
+			set
+			{
+				wizard_.SetPagePrevious(pageSetupOutputs_, value);
+				wizard_.SetPageNext(value, pageSetupOutputs_);
+			}
 		}
 
 		/// <summary>The type of the job document; its name is the property that holds the job.</summary>
@@ -1655,7 +1664,7 @@ namespace Cognex.CheckMate
 		/// <summary>The wizard's step buttons follow the checker: the logic and run steps need one connected.</summary>
 		private void updateWizardPages()
 		{
-			wizard_.SetPagePrevious(pageSetupOutputs_, GetPageSetupInputsPrevious());
+			SetupOutputsPagePrevious = GetPageSetupInputsPrevious();
 		}
 
 		/// <summary>The output tabs offer the discrete output lines the checker has in its IO mode.</summary>

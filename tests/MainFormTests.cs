@@ -167,8 +167,16 @@ namespace Cognex.CheckMate.Tests
                 previous.PerformClick();
                 Assert.Equal("pageInspectAreas_", wizard.Wizard.SelectedControl.Name);
                 next.PerformClick();
+                Assert.Equal("pageSetupOutputs_", wizard.Wizard.SelectedControl.Name);
+                // With a checker, find-my-part and the logic page follow each other both ways.
+                Get<RadioButton>(form, "radioGetConnected_").PerformClick();
+                Connect(form);
+                Get<RadioButton>(form, "radioFindMyPart_").PerformClick();
+                next.PerformClick();
                 Assert.Equal(DisplayController.Mode.LADDER, form.AcquireMode);
                 Assert.Equal("Set up logic", wizard.Title);
+                previous.PerformClick();
+                Assert.Equal("pageFindMyPart_", wizard.Wizard.SelectedControl.Name);
             }
         }
     }
