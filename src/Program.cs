@@ -20,7 +20,7 @@ namespace Cognex.CheckMate
 			using (SplashScreen splash = new SplashScreen())
 			{
 				splash.Show();
-				splash.Update();
+				Application.DoEvents();
 				mainForm = new MainForm(new Platform(RunnerPlatform.PC));
 			}
 			Application.Run(mainForm);
