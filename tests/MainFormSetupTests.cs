@@ -140,7 +140,6 @@ namespace Cognex.CheckMate.Tests
             using (MainForm form = Open())
             {
                 SimulatedChecker device = SimulatedNetwork.Browse()[0].Device;
-                device.DownloadJob(new CheckMateDocument(new Checker(), true, Cognex.VS03Shared.ResolutionEnum.ResolutionFull, null).LocalSensor.UploadJob());
                 device.InProductionMode = true;
                 try
                 {

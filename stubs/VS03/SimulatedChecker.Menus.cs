@@ -95,7 +95,7 @@ namespace Cognex.VS03
 			Reboot("Configuration reset");
 		}
 
-		/// <summary>Deletes every stored job and file, empties the job held and resets the configuration.</summary>
+		/// <summary>Deletes every stored job and file, puts back the default job and resets the configuration.</summary>
 		public void SetFactoryDefaults()
 		{
 			foreach (string name in FileNames)

@@ -14,7 +14,7 @@ namespace Cognex.VS03
 	[Serializable]
 	public partial class SimulatedChecker : ISensor
 	{
-		/// <summary>Makes a checker with an empty job.</summary>
+		/// <summary>Makes a checker that holds the default job.</summary>
 		/// <param name="name">The checker's name.</param>
 		/// <param name="address">Its network address, <c>null</c> for a local emulated checker.</param>
 		public SimulatedChecker(string name, string address)
@@ -46,10 +46,14 @@ namespace Cognex.VS03
 			return job_.OuterXml;
 		}
 
+		/// <summary>Replaces the job held; with none, the checker holds its default job (DefaultJob.xml).</summary>
 		public void DownloadJob(string jobXml)
 		{
 			XmlDocument job = new XmlDocument();
-			job.LoadXml(string.IsNullOrEmpty(jobXml) ? "<CheckMateDocument><gadgetConfig/></CheckMateDocument>" : jobXml);
+			if (string.IsNullOrEmpty(jobXml))
+				job.Load(XmlReader.Create(typeof(SimulatedChecker).Assembly.GetManifestResourceStream("DefaultJob.xml"), new XmlReaderSettings { IgnoreComments = true }));
+			else
+				job.LoadXml(jobXml);
 			job_ = job;
 			live_.Clear();
 			jobChangeCount_++;
