@@ -1398,13 +1398,22 @@ namespace Cognex.CheckMate
 		/// </summary>
 		private RunConfigWizard.PageNext FindMyPartPageNext
 		{
-			set { wizard_.SetPageNext(pageFindMyPart_, value == RunConfigWizard.PageNext.InspectMyPart ? (Control) pageInspectAreas_ : pageLogic_); }
+			set
+			{
+				Control next = value == RunConfigWizard.PageNext.InspectMyPart ? (Control) pageInspectAreas_ : pageLogic_;
+				wizard_.SetPageNext(pageFindMyPart_, next);
+				wizard_.SetPagePrevious(next, pageFindMyPart_);
+			}
 		}
 
-		/// <summary>The page before the output setup page.</summary>
+		/// <summary>The page before the output setup page, whose next page is the output setup.</summary>
 		private Control SetupOutputsPagePrevious
 		{
-			set { wizard_.SetPagePrevious(pageSetupOutputs_, value); }
+			set
+			{
+				wizard_.SetPagePrevious(pageSetupOutputs_, value);
+				wizard_.SetPageNext(value, pageSetupOutputs_);
+			}
 		}
 
 		/// <summary>The type of the job document; its name is the property that holds the job.</summary>
@@ -1530,7 +1539,7 @@ namespace Cognex.CheckMate
 		{
 			string title = getLocalizableResourceString("CheckMate.MainForm.Title");
 			string job = string.IsNullOrEmpty(jobPath_) ? getLocalizableResourceString("CheckMate.MainForm.Untitled") : System.IO.Path.GetFileName(jobPath_);
-			title += " - " + job + (undoBuffer_.CanUndo ? "*" : string.Empty);
+			title += " - " + job + (saveRequired_ ? "*" : string.Empty);
 			if (sensor_ != null)
 				title += " - " + sensor_.Name;
 			return title;
@@ -1655,7 +1664,7 @@ namespace Cognex.CheckMate
 		/// <summary>The wizard's step buttons follow the checker: the logic and run steps need one connected.</summary>
 		private void updateWizardPages()
 		{
-			wizard_.SetPagePrevious(pageSetupOutputs_, GetPageSetupInputsPrevious());
+			SetupOutputsPagePrevious = GetPageSetupInputsPrevious();
 		}
 
 		/// <summary>The output tabs offer the discrete output lines the checker has in its IO mode.</summary>
@@ -1746,6 +1755,7 @@ namespace Cognex.CheckMate
 				SavedToSensor = false;
 			undoBuffer_.Push(lastSnapshot_);
 			lastSnapshot_ = Snapshot(document_);
+			Text = updateMainFormTitle();
 		}
 
 		/// <summary>
@@ -1758,6 +1768,7 @@ namespace Cognex.CheckMate
 			target.DownloadJob(snapshot.LocalSensor.UploadJob());
 			ReplaceDocument(new CheckMateDocument(target, false, snapshot.Resolution, null));
 			saveRequired_ = true;
+			Text = updateMainFormTitle();
 		}
 
 		/// <summary>Asks whether to save a changed job first; false when the user cancels (or the save fails).</summary>
@@ -1871,6 +1882,7 @@ namespace Cognex.CheckMate
 			if (string.IsNullOrEmpty(jobPath_))
 				saveRequired_ = false;
 			SavedToSensor = true;
+			Text = updateMainFormTitle();
 			return true;
 		}
 
@@ -2080,10 +2092,13 @@ namespace Cognex.CheckMate
 				return;
 			string name = names[jobs.SelectedIndex];
 			if (name != null)
+			{
 				sensor_.DownloadJob(sensor_.Rpc.FlashLoad(name).FileContents);
+				sensor_.SaveJobToSlot(Array.IndexOf(slots, name), name);
+			}
 			SetDocument(new CheckMateDocument(sensor_, false, document_.Resolution, null));
 			JobPath = null;
-			SavedToSensor = name != null || sensor_.ActiveJob.Length > 0;
+			SavedToSensor = sensor_.Rpc.FlashLoad(sensor_.ActiveJob).FileContents == sensor_.UploadJob();
 		}
 
 		private void OnFileSaveToCheckerAsClick(object sender, EventArgs e)

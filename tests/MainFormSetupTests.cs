@@ -63,6 +63,10 @@ namespace Cognex.CheckMate.Tests
                     Assert.Equal("1", Job(checker, "windowMode"));
                     Assert.Equal("true", Job(checker, "illum/externalEnabled"));
                 }
+                // Turning the strobe on is one undo step.
+                Click(form, "menuUndo_");
+                Assert.False(form.Document.useExternalIllumination);
+                Assert.Equal(1u, form.Document.WindowMode);
                 Disconnect(form);
             }
         }
@@ -81,6 +85,29 @@ namespace Cognex.CheckMate.Tests
                 Assert.Equal("true", Job(form.Sensor, "trigger/encoderDelay"));
                 Assert.Equal("40", Job(form.Sensor, "trigger/delayCounts"));
                 Disconnect(form);
+            }
+        }
+
+        [Fact]
+        public void TheTriggerPageShowsTheJobAndUndoKeepsTheUnitsAndTakesATriggerChangeInOneStep()
+        {
+            using (MainForm form = Open())
+            {
+                Show(form, "pageSelectTrigger_");
+                double fieldOfView = form.Document.FieldOfView + 1.5;
+                Get<RadioButton>(form, "radioExternalDetection_").PerformClick();
+                Assert.True(Get<Control>(form, "cboInputDelayKind_").Enabled);
+                form.Document.FieldOfViewUnits = LengthEditor.LengthUnit.Millimeters;
+                form.Document.FieldOfView = fieldOfView;
+                Assert.Equal(fieldOfView, Get<LengthEditor>(form, "fovEditor_").Value);
+                Click(form, "menuUndo_");
+                Assert.Equal(LengthEditor.LengthUnit.Millimeters, Get<LengthEditor>(form, "fovEditor_").LengthUnitType);
+                Click(form, "menuUndo_");
+                Click(form, "menuUndo_");
+                Assert.False(Get<ToolStripItem>(form, "menuUndo_").Enabled);
+                Assert.True(Get<RadioButton>(form, "radioAutoDetection_").Checked);
+                Assert.False(Get<Control>(form, "cboInputDelayKind_").Enabled);
+                Assert.Null(form.CheckMateDocument.Ladder.MasterControlRelay);
             }
         }
 
@@ -113,7 +140,6 @@ namespace Cognex.CheckMate.Tests
             using (MainForm form = Open())
             {
                 SimulatedChecker device = SimulatedNetwork.Browse()[0].Device;
-                device.DownloadJob(new CheckMateDocument(new Checker(), true, Cognex.VS03Shared.ResolutionEnum.ResolutionFull, null).LocalSensor.UploadJob());
                 device.InProductionMode = true;
                 try
                 {

@@ -55,6 +55,7 @@ namespace Cognex.CheckMate.Tests
             {
                 form.Document.FieldOfView = 5;
                 Assert.True(form.SaveJobFile(path));
+                Assert.Equal("CheckMate - MainFormTests.job", form.Text);
                 Click(form, "menuNew_");
                 Assert.Equal(2, form.Document.FieldOfView);
                 Assert.True(form.OpenJobFile(path));
@@ -81,10 +82,13 @@ namespace Cognex.CheckMate.Tests
                 Assert.Equal("YES", Get<Control>(form, "lblStatusSavedYesNo_").Text);
                 Click(form, "menuNew_");
                 Assert.Equal(2, form.Sensor.Invoke<double>("GetFieldOfView"));
+                form.Sensor.SaveJobToSlot(3, "Slot4.job");
                 using (new Dialogs("Open from checker", f => f.Controls.OfType<ComboBox>().Single().SelectedIndex = 1))
                     Click(form, "menuOpenFromChecker_");
                 Assert.Equal(5, form.Document.FieldOfView);
                 Assert.Equal(5, form.Sensor.Invoke<double>("GetFieldOfView"));
+                // The slot opened is the checker's active job, which a plain Save writes.
+                Assert.Equal("Slot3.job", form.Sensor.ActiveJob);
                 Get<Button>(form, "cmdDisconnect_").PerformClick();
             }
         }
@@ -133,6 +137,18 @@ namespace Cognex.CheckMate.Tests
         }
 
         [Fact]
+        public void ExitClosesTheMainWindow()
+        {
+            MainForm form = Open();
+            using (Dialogs boxes = new Dialogs())
+            {
+                Click(form, "menuItem75");
+                Assert.Empty(boxes.Messages);
+            }
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
         public void WalksTheWizardForwardAndBack()
         {
             using (MainForm form = Open())
@@ -151,8 +167,16 @@ namespace Cognex.CheckMate.Tests
                 previous.PerformClick();
                 Assert.Equal("pageInspectAreas_", wizard.Wizard.SelectedControl.Name);
                 next.PerformClick();
+                Assert.Equal("pageSetupOutputs_", wizard.Wizard.SelectedControl.Name);
+                // With a checker, find-my-part and the logic page follow each other both ways.
+                Get<RadioButton>(form, "radioGetConnected_").PerformClick();
+                Connect(form);
+                Get<RadioButton>(form, "radioFindMyPart_").PerformClick();
+                next.PerformClick();
                 Assert.Equal(DisplayController.Mode.LADDER, form.AcquireMode);
                 Assert.Equal("Set up logic", wizard.Title);
+                previous.PerformClick();
+                Assert.Equal("pageFindMyPart_", wizard.Wizard.SelectedControl.Name);
             }
         }
     }

@@ -128,7 +128,8 @@ namespace Cognex.VS03
 		public virtual bool useExternalIllumination
 		{
 			get { return useExternalIllumination_; }
-			set { Set(ref useExternalIllumination_, value, "UseExternalIllumination", "useExternalIllumination"); }
+			// The job document's override raises the change once output 0 is read back.
+			set { Set(ref useExternalIllumination_, value, "UseExternalIllumination", "useExternalIllumination", false); }
 		}
 
 		public bool useInternalIllumination
@@ -184,7 +185,8 @@ namespace Cognex.VS03
 		public virtual GadgetConfigTriggerMode TriggerMode
 		{
 			get { return triggerMode_; }
-			set { Set(ref triggerMode_, value, "TriggerMode"); }
+			// The job document's override raises the change once the ladder follows the new mode.
+			set { Set(ref triggerMode_, value, "TriggerMode", null, false); }
 		}
 
 		/// <summary>Image brightness, 0 to 1.</summary>
@@ -232,6 +234,8 @@ namespace Cognex.VS03
 			Send(local, "HDREnabled", hdrEnabled_);
 			Send(local, "WindowMode", windowMode_);
 			Send(local, "FieldOfView", fieldOfView_);
+			Send(local, "FieldOfViewUnits", fieldOfViewUnits_);
+			Send(local, "FrameRate", frameRate_);
 			Send(local, "LineSpeedUnits", lineSpeedUnits_);
 			Send(local, "LineSpeed", lineSpeed_);
 			Send(local, "MachineDirectionHorizontal", machineDirectionHorizontal_);
@@ -254,6 +258,8 @@ namespace Cognex.VS03
 			hdrEnabled_ = localSensor_.Invoke<bool>("GetHDREnabled");
 			windowMode_ = localSensor_.Invoke<uint>("GetWindowMode");
 			fieldOfView_ = localSensor_.Invoke<double>("GetFieldOfView");
+			fieldOfViewUnits_ = localSensor_.Invoke<Cognex.Windows.Forms.LengthEditor.LengthUnit>("GetFieldOfViewUnits");
+			frameRate_ = localSensor_.Invoke<int>("GetFrameRate");
 			lineSpeedUnits_ = localSensor_.Invoke<SpeedUnitType>("GetLineSpeedUnits");
 			lineSpeed_ = localSensor_.Invoke<double>("GetLineSpeed");
 			machineDirectionHorizontal_ = localSensor_.Invoke<bool>("GetMachineDirectionHorizontal");
@@ -328,13 +334,14 @@ namespace Cognex.VS03
 			}
 		}
 
-		private void Set<T>(ref T field, T value, string setting, string propertyName = null)
+		private void Set<T>(ref T field, T value, string setting, string propertyName = null, bool documentChanged = true)
 		{
 			if (EqualityComparer<T>.Default.Equals(field, value))
 				return;
 			field = value;
 			Send(Sensors, setting, value);
-			OnDocumentChanged(DocumentRunMode.BothModes);
+			if (documentChanged)
+				OnDocumentChanged(DocumentRunMode.BothModes);
 			OnPropertyChanged(propertyName ?? setting);
 		}
 
