@@ -2659,14 +2659,17 @@ namespace Cognex.CheckMate
 					|| !SaveJobToChecker(false);
 		}
 
-		/// <summary>Puts the checker in the mode chosen; in run mode the window polls it for its frames and counts.</summary>
+		/// <summary>
+		/// Puts the window, then the checker, in the mode chosen (the bindings that watch the checker's
+		/// mode read the window's); in run mode the window polls the checker for its frames and counts.
+		/// </summary>
 		private void OnRunModeClickValueChanged(object sender, EventArgs e)
 		{
 			bool run = tblRun_.Value;
 			Recording = false;
 			Playing = false;
-			sensor_.SetRunMode(run);
 			AcquireMode = run ? DisplayController.Mode.RUNTIME : MainFormInLadderEditor ? DisplayController.Mode.LADDER : DisplayController.Mode.EDIT;
+			sensor_.SetRunMode(run);
 			StartOrStopRunTimer();
 			UpdateRunStatus(sensor_);
 		}
