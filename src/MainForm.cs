@@ -2661,7 +2661,8 @@ namespace Cognex.CheckMate
 
 		/// <summary>
 		/// Puts the window, then the checker, in the mode chosen (the bindings that watch the checker's
-		/// mode read the window's); in run mode the window polls the checker for its frames and counts.
+		/// mode read the window's) and tells those that watch Sensor; in run mode the window polls the
+		/// checker for its frames and counts.
 		/// </summary>
 		private void OnRunModeClickValueChanged(object sender, EventArgs e)
 		{
@@ -2670,6 +2671,7 @@ namespace Cognex.CheckMate
 			Playing = false;
 			AcquireMode = run ? DisplayController.Mode.RUNTIME : MainFormInLadderEditor ? DisplayController.Mode.LADDER : DisplayController.Mode.EDIT;
 			sensor_.SetRunMode(run);
+			OnPropertyChanged("Sensor");
 			StartOrStopRunTimer();
 			UpdateRunStatus(sensor_);
 		}
