@@ -1963,7 +1963,10 @@ namespace Cognex.CheckMate
 			listSensors_.SelectedIndex = index;
 		}
 
-		/// <summary>Connects to the checker chosen in the list; the job it holds becomes the one edited.</summary>
+		/// <summary>
+		/// Connects to the checker chosen in the list; the job it holds becomes the one edited. A
+		/// running checker is shown live, its frames polled, as after switching to run.
+		/// </summary>
 		private void OnConnectClick(object sender, EventArgs e)
 		{
 			int index = listSensors_.SelectedIndex;
@@ -1972,10 +1975,13 @@ namespace Cognex.CheckMate
 			if (sensor_ != null)
 				Disconnect();
 			Checker checker = __sensorRoot.Connect(knownCheckers_[index]);
+			if (checker.InProductionMode)
+				AcquireMode = DisplayController.Mode.RUNTIME;
 			Sensor = checker;
 			SetDocument(new CheckMateDocument(checker, false, document_.Resolution, null));
 			JobPath = null;
 			SavedToSensor = checker.ActiveJob.Length > 0;
+			StartOrStopRunTimer();
 		}
 
 		/// <summary>Disconnects from the checker; the job stays, on the local checker.</summary>
