@@ -72,6 +72,32 @@ namespace Cognex.CheckMate.Tests
         }
 
         [Fact]
+        public void SetupAndReconnectingFollowTheCheckersMode()
+        {
+            using (MainForm form = Open())
+            {
+                Connect(form);
+                using (new Dialogs("Save to checker as", f => f.Controls.OfType<TextBox>().Single().Text = "Modes.job"))
+                    Get<ToolStripItem>(form, "menuSaveToCheckerAs_").PerformClick();
+                Get<RadioButton>(form, "radioRun_").PerformClick();
+                Assert.True(Get<Control>(form, "picResetEncoder_").Enabled);
+                Get<Button>(form, "cmdDisconnect_").PerformClick();
+                CustomFilmstripSelector selector = Get<CustomFilmstripSelector>(form, "filmstripSelectorPC_");
+                selector.Value = DisplayController.Mode.EDIT;
+                DateTime later = DateTime.UtcNow.AddMilliseconds(300);
+                Pump(() => DateTime.UtcNow > later);
+                Connect(form);
+                int frames = form.Sensor.StatisticsFrames;
+                Pump(() => Number(form, "lcdTotalSamples_") > frames);
+                Assert.Equal(DisplayController.Mode.RUNTIME, selector.Value);
+                Assert.True(Number(form, "lcdTotalSamples_") > frames);
+                Get<RadioButton>(form, "radioSetup_").PerformClick();
+                Assert.True(selector.Button1Enabled && selector.Button2Enabled);
+                Assert.True(Get<Control>(form, "radioListStep2_").Enabled);
+            }
+        }
+
+        [Fact]
         public void SavesARecordedFilmstripWithItsFrameInformationAndLoadsIt()
         {
             string path = Path.Combine(Path.GetTempPath(), "MainFormRunTests.fs4");
