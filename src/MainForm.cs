@@ -1144,6 +1144,7 @@ namespace Cognex.CheckMate
 			components.Add(console_);
 			SetDocument(new CheckMateDocument(new Checker(), true, ResolutionEnum.ResolutionFull, null));
 			zoomController_ = new ZoomController<ToolStripButton>(this, display_, btnZoomIn_, btnZoomOut_, false);
+			UpdateRenderOptions(menuViewSensorMeters_.Checked);
 			ladderEditor_.Clipboard = this;
 			ladderControls_.LadderLogicWindow = ladderEditor_;
 			cboInputDelayKind_.Items.AddRange(new object[] {
@@ -2912,10 +2913,13 @@ namespace Cognex.CheckMate
 			}
 		}
 
-		/// <summary>Shows an image on the display, and full screen when that is open.</summary>
+		/// <summary>Shows an image on the display, and full screen when that is open; the first one enables the controls that need an image.</summary>
 		private void ShowImage(Image image)
 		{
+			bool first = display_.Image == null;
 			display_.Image = new ImageWrapper(image);
+			if (first)
+				OnPropertyChanged("Sensor");
 			if (fullScreenDisplayForm_ != null && !fullScreenDisplayForm_.IsDisposed)
 				fullScreenDisplayForm_.SetImage(display_.Image);
 		}
