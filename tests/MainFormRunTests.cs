@@ -129,6 +129,21 @@ namespace Cognex.CheckMate.Tests
         }
 
         [Fact]
+        public void ShowsWhatTheViewMenuSaysAndPansOnceAnImageShows()
+        {
+            using (MainForm form = Open())
+            {
+                GadgetRenderOptions options = (GadgetRenderOptions)form.Display.RenderOptions;
+                Assert.Equal(Get<ToolStripMenuItem>(form, "menuViewSensorMeters_").Checked, options.ShowMeters);
+                Assert.Equal(Get<ToolStripMenuItem>(form, "menuViewBox_").Checked, options.ShowBoxes);
+                ToolStripItem up = Get<ToolStripItem>(form, "btnPanUp_");
+                Assert.False(up.Enabled);
+                Get<Button>(form, "cmdSnapPC_").PerformClick();
+                Assert.True(up.Enabled);
+            }
+        }
+
+        [Fact]
         public void ZoomsInAndResetsToTheFittedImage()
         {
             using (MainForm form = Open())
