@@ -2747,7 +2747,8 @@ namespace Cognex.CheckMate
 
 		/// <summary>
 		/// Shows the checker's counts: per row (pass, fail, then each detector) how often it was on and
-		/// how often it changed; frames, parts and the encoder; and the status LEDs of the last frame.
+		/// how often it changed; frames, parts, parts per second since the last reset and the encoder;
+		/// the active job; and the status LEDs of the last frame.
 		/// </summary>
 		private void UpdateRunStatus(Sensor checker)
 		{
@@ -2772,6 +2773,9 @@ namespace Cognex.CheckMate
 			lcdTotalSamples_.Text = frames.ToString();
 			lcdPartsDetected_.Text = parts.ToString();
 			lcdFramesPerPart_.Text = parts > 0 ? ((double) frames / parts).ToString("0.0") : string.Empty;
+			double seconds = (DateTime.UtcNow - checker.StatisticsResetTime).TotalSeconds;
+			lcdPartRate_.Text = seconds > 0 ? (parts / seconds).ToString("0.0") : string.Empty;
+			lcdJobNumber_.Text = checker.ActiveJob;
 			lcdEncoderCount_.Text = checker.EncoderCount.ToString();
 			bool allPass = Array.TrueForAll(checker.DetectorResults, pass => pass);
 			led1_.Value = LedOn(Document.Led1StatusID, allPass, checker.PartDetected);

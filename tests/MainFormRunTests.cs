@@ -59,8 +59,13 @@ namespace Cognex.CheckMate.Tests
                     Assert.True(Number(form, "lcdCount1_") > 0);
                     Assert.Equal(Number(form, "lcdCount1_"), form.Sensor.StatisticsCounts[1]);
                     Get<CustomTabControl>(form, "tabControl_").SelectedControl = Get<Control>(form, "tabRunStatistics_");
+                    DateTime reset = DateTime.UtcNow;
                     Get<Button>(form, "cmdResetStatistics_").PerformClick();
                     Assert.Equal(0, form.Sensor.StatisticsFrames);
+                    Pump(() => Number(form, "lcdPartsDetected_") >= 3);
+                    double rate = double.Parse(Get<Control>(form, "lcdPartRate_").Text);
+                    Assert.InRange(rate, Number(form, "lcdPartsDetected_") / (DateTime.UtcNow - reset).TotalSeconds - 0.05, double.MaxValue);
+                    Assert.Equal("Run.job", Get<Control>(form, "lcdJobNumber_").Text);
                 }
                 finally
                 {

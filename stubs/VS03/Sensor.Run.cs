@@ -1,5 +1,6 @@
 // Stand-in for the sensor class of the maker's device library (Cognex.VS03), see Sensor.cs: switching
 // the checker between run and setup mode, and what it reports of the frames it takes and inspects.
+using System;
 using System.Drawing;
 
 namespace Cognex.VS03
@@ -37,11 +38,12 @@ namespace Cognex.VS03
 		public bool[] DetectorResults { get { return Simulated.DetectorResults; } }
 		public double[] DetectorTimes { get { return Simulated.DetectorTimes; } }
 
-		/// <summary>Run-mode statistics: frames, parts, and per row (pass, fail, each detector) its count and transitions.</summary>
+		/// <summary>Run-mode statistics: frames, parts, per row (pass, fail, each detector) its count and transitions, and when they were last reset.</summary>
 		public int StatisticsFrames { get { return Simulated.Frames; } }
 		public int StatisticsParts { get { return Simulated.Parts; } }
 		public int[] StatisticsCounts { get { return Simulated.Counts; } }
 		public int[] StatisticsTransitions { get { return Simulated.Transitions; } }
+		public DateTime StatisticsResetTime { get { return Simulated.StatisticsResetTime; } }
 
 		public void ResetStatistics()
 		{

@@ -36,6 +36,9 @@ namespace Cognex.VS03
 		public int[] Counts { get; private set; } = new int[2];
 		public int[] Transitions { get; private set; } = new int[2];
 
+		/// <summary>When the statistics were last reset; at first, when the checker started.</summary>
+		public DateTime StatisticsResetTime { get; private set; } = DateTime.UtcNow;
+
 		private bool[] lastRows_;
 
 		/// <summary>Takes a frame and inspects it with the job's detectors.</summary>
@@ -95,6 +98,7 @@ namespace Cognex.VS03
 			Counts = new int[Counts.Length];
 			Transitions = new int[Transitions.Length];
 			lastRows_ = null;
+			StatisticsResetTime = DateTime.UtcNow;
 		}
 
 		public void ResetEncoderCount()
