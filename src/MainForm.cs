@@ -1144,6 +1144,7 @@ namespace Cognex.CheckMate
 			components.Add(console_);
 			SetDocument(new CheckMateDocument(new Checker(), true, ResolutionEnum.ResolutionFull, null));
 			zoomController_ = new ZoomController<ToolStripButton>(this, display_, btnZoomIn_, btnZoomOut_, false);
+			UpdateRenderOptions(menuViewSensorMeters_.Checked);
 			ladderEditor_.Clipboard = this;
 			ladderControls_.LadderLogicWindow = ladderEditor_;
 			cboInputDelayKind_.Items.AddRange(new object[] {
@@ -1975,7 +1976,10 @@ namespace Cognex.CheckMate
 			listSensors_.SelectedIndex = index;
 		}
 
-		/// <summary>Connects to the checker chosen in the list; the job it holds becomes the one edited.</summary>
+		/// <summary>
+		/// Connects to the checker chosen in the list; the job it holds becomes the one edited. A
+		/// running checker is shown live, its frames polled, as after switching to run.
+		/// </summary>
 		private void OnConnectClick(object sender, EventArgs e)
 		{
 			int index = listSensors_.SelectedIndex;
@@ -1984,10 +1988,13 @@ namespace Cognex.CheckMate
 			if (sensor_ != null)
 				Disconnect();
 			Checker checker = __sensorRoot.Connect(knownCheckers_[index]);
+			if (checker.InProductionMode)
+				AcquireMode = DisplayController.Mode.RUNTIME;
 			Sensor = checker;
 			SetDocument(new CheckMateDocument(checker, false, document_.Resolution, null));
 			JobPath = null;
 			SavedToSensor = checker.ActiveJob.Length > 0;
+			StartOrStopRunTimer();
 		}
 
 		/// <summary>Disconnects from the checker; the job stays, on the local checker.</summary>
@@ -2674,14 +2681,19 @@ namespace Cognex.CheckMate
 					|| !SaveJobToChecker(false);
 		}
 
-		/// <summary>Puts the checker in the mode chosen; in run mode the window polls it for its frames and counts.</summary>
+		/// <summary>
+		/// Puts the window, then the checker, in the mode chosen (the bindings that watch the checker's
+		/// mode read the window's) and tells those that watch Sensor; in run mode the window polls the
+		/// checker for its frames and counts.
+		/// </summary>
 		private void OnRunModeClickValueChanged(object sender, EventArgs e)
 		{
 			bool run = tblRun_.Value;
 			Recording = false;
 			Playing = false;
-			sensor_.SetRunMode(run);
 			AcquireMode = run ? DisplayController.Mode.RUNTIME : MainFormInLadderEditor ? DisplayController.Mode.LADDER : DisplayController.Mode.EDIT;
+			sensor_.SetRunMode(run);
+			OnPropertyChanged("Sensor");
 			StartOrStopRunTimer();
 			UpdateRunStatus(sensor_);
 		}
@@ -2750,7 +2762,8 @@ namespace Cognex.CheckMate
 
 		/// <summary>
 		/// Shows the checker's counts: per row (pass, fail, then each detector) how often it was on and
-		/// how often it changed; frames, parts and the encoder; and the status LEDs of the last frame.
+		/// how often it changed; frames, parts, parts per second since the last reset and the encoder;
+		/// the active job; and the status LEDs of the last frame.
 		/// </summary>
 		private void UpdateRunStatus(Sensor checker)
 		{
@@ -2775,6 +2788,9 @@ namespace Cognex.CheckMate
 			lcdTotalSamples_.Text = frames.ToString();
 			lcdPartsDetected_.Text = parts.ToString();
 			lcdFramesPerPart_.Text = parts > 0 ? ((double) frames / parts).ToString("0.0") : string.Empty;
+			double seconds = (DateTime.UtcNow - checker.StatisticsResetTime).TotalSeconds;
+			lcdPartRate_.Text = seconds > 0 ? (parts / seconds).ToString("0.0") : string.Empty;
+			lcdJobNumber_.Text = checker.ActiveJob;
 			lcdEncoderCount_.Text = checker.EncoderCount.ToString();
 			bool allPass = Array.TrueForAll(checker.DetectorResults, pass => pass);
 			led1_.Value = LedOn(Document.Led1StatusID, allPass, checker.PartDetected);
@@ -2916,10 +2932,13 @@ namespace Cognex.CheckMate
 			}
 		}
 
-		/// <summary>Shows an image on the display, and full screen when that is open.</summary>
+		/// <summary>Shows an image on the display, and full screen when that is open; the first one enables the controls that need an image.</summary>
 		private void ShowImage(Image image)
 		{
+			bool first = display_.Image == null;
 			display_.Image = new ImageWrapper(image);
+			if (first)
+				OnPropertyChanged("Sensor");
 			if (fullScreenDisplayForm_ != null && !fullScreenDisplayForm_.IsDisposed)
 				fullScreenDisplayForm_.SetImage(display_.Image);
 		}

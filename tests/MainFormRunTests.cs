@@ -59,8 +59,13 @@ namespace Cognex.CheckMate.Tests
                     Assert.True(Number(form, "lcdCount1_") > 0);
                     Assert.Equal(Number(form, "lcdCount1_"), form.Sensor.StatisticsCounts[1]);
                     Get<CustomTabControl>(form, "tabControl_").SelectedControl = Get<Control>(form, "tabRunStatistics_");
+                    DateTime reset = DateTime.UtcNow;
                     Get<Button>(form, "cmdResetStatistics_").PerformClick();
                     Assert.Equal(0, form.Sensor.StatisticsFrames);
+                    Pump(() => Number(form, "lcdPartsDetected_") >= 3);
+                    double rate = double.Parse(Get<Control>(form, "lcdPartRate_").Text);
+                    Assert.InRange(rate, Number(form, "lcdPartsDetected_") / (DateTime.UtcNow - reset).TotalSeconds - 0.05, double.MaxValue);
+                    Assert.Equal("Run.job", Get<Control>(form, "lcdJobNumber_").Text);
                 }
                 finally
                 {
@@ -68,6 +73,32 @@ namespace Cognex.CheckMate.Tests
                 }
                 Assert.False(form.Sensor.InProductionMode);
                 Get<Button>(form, "cmdDisconnect_").PerformClick();
+            }
+        }
+
+        [Fact]
+        public void SetupAndReconnectingFollowTheCheckersMode()
+        {
+            using (MainForm form = Open())
+            {
+                Connect(form);
+                using (new Dialogs("Save to checker as", f => f.Controls.OfType<TextBox>().Single().Text = "Modes.job"))
+                    Get<ToolStripItem>(form, "menuSaveToCheckerAs_").PerformClick();
+                Get<RadioButton>(form, "radioRun_").PerformClick();
+                Assert.True(Get<Control>(form, "picResetEncoder_").Enabled);
+                Get<Button>(form, "cmdDisconnect_").PerformClick();
+                CustomFilmstripSelector selector = Get<CustomFilmstripSelector>(form, "filmstripSelectorPC_");
+                selector.Value = DisplayController.Mode.EDIT;
+                DateTime later = DateTime.UtcNow.AddMilliseconds(300);
+                Pump(() => DateTime.UtcNow > later);
+                Connect(form);
+                int frames = form.Sensor.StatisticsFrames;
+                Pump(() => Number(form, "lcdTotalSamples_") > frames);
+                Assert.Equal(DisplayController.Mode.RUNTIME, selector.Value);
+                Assert.True(Number(form, "lcdTotalSamples_") > frames);
+                Get<RadioButton>(form, "radioSetup_").PerformClick();
+                Assert.True(selector.Button1Enabled && selector.Button2Enabled);
+                Assert.True(Get<Control>(form, "radioListStep2_").Enabled);
             }
         }
 
@@ -99,6 +130,21 @@ namespace Cognex.CheckMate.Tests
                 PictureBox picInfo = Get<PictureBox>(form, "picInfoPC_");
                 typeof(Control).GetMethod("OnMouseEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(picInfo, new object[] { EventArgs.Empty });
                 Assert.Equal(info, Get<ToolTip>(form, "infoTip_").GetToolTip(picInfo));
+            }
+        }
+
+        [Fact]
+        public void ShowsWhatTheViewMenuSaysAndPansOnceAnImageShows()
+        {
+            using (MainForm form = Open())
+            {
+                GadgetRenderOptions options = (GadgetRenderOptions)form.Display.RenderOptions;
+                Assert.Equal(Get<ToolStripMenuItem>(form, "menuViewSensorMeters_").Checked, options.ShowMeters);
+                Assert.Equal(Get<ToolStripMenuItem>(form, "menuViewBox_").Checked, options.ShowBoxes);
+                ToolStripItem up = Get<ToolStripItem>(form, "btnPanUp_");
+                Assert.False(up.Enabled);
+                Get<Button>(form, "cmdSnapPC_").PerformClick();
+                Assert.True(up.Enabled);
             }
         }
 
