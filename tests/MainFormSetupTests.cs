@@ -52,6 +52,11 @@ namespace Cognex.CheckMate.Tests
                 Assert.NotEqual(before, form.Document.SliderPosition);
                 Assert.Equal(before, form.UndoBuffer.Undo(form.Document).SliderPosition);
                 Assert.False(form.UndoBuffer.CanUndo);
+                // Auto Set asks the connected checker, whose scene is darker than the emulator's.
+                SimulatedNetwork.Find("127.0.0.1").Device.SceneReflectance /= 2;
+                Get<Button>(form, "cmdAutoSetBrightness_").PerformClick();
+                Assert.Equal(form.Sensor.Invoke<double>("AutoSetGainOffset"), form.Document.SliderPosition);
+                Assert.NotEqual(form.Document.LocalSensor.Invoke<double>("AutoSetGainOffset"), form.Document.SliderPosition);
                 form.AcquireMode = DisplayController.Mode.EDIT;
 
                 Get<RadioButton>(form, "rbSelectDigitalZoom_").PerformClick();

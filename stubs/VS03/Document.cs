@@ -212,7 +212,7 @@ namespace Cognex.VS03
 		/// <summary>Lets the checker choose the brightness for the scene it sees.</summary>
 		public virtual void AutoSetGainOffset()
 		{
-			SliderPosition = localSensor_.Invoke<double>("AutoSetGainOffset");
+			SliderPosition = sensor_.Invoke<double>("AutoSetGainOffset");
 		}
 
 		/// <summary>Moves the part finder's search area, keeping its size across the travel direction unless asked to recompute it.</summary>
