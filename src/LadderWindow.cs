@@ -1979,8 +1979,8 @@ namespace Cognex.CheckMate
     }
 
     /// <summary>
-    /// Rejects an empty name and any name already used by a coil on an editable rung. Names on
-    /// read-only rungs may be reused. The check is case-sensitive. The coil itself is skipped, so
+    /// Rejects an empty name and any name already used by a coil on a rung, read-only ones
+    /// included. The check is case-sensitive. The coil itself is skipped, so
     /// keeping its current name passes.
     /// </summary>
     public static bool CoilNameOk(IWin32Window owner, Ladder ladder, Coil coil, string proposedNewName)
@@ -1993,7 +1993,7 @@ namespace Cognex.CheckMate
 
       foreach (Rung rung in ladder.Rungs)
       {
-        if (rung.Coil != coil && !rung.ReadOnly && rung.Coil.Name == proposedNewName)
+        if (rung.Coil != coil && rung.Coil.Name == proposedNewName)
         {
           Utility.ShowMessageBox(owner, Resources.CoilNamesMustBeUnique);
           return false;

@@ -175,12 +175,12 @@ namespace Cognex.CheckMate.Tests
 				Assert.Equal(name, box.SelectedText);
 
 				// A click elsewhere on the ladder ends the edit.
-				foreach (string refused in new[] { taken, "" })
+				foreach (string refused in new[] { taken, doc_.AllPassRung.Coil.Name, "" })
 				{
 					box.Text = refused;
 					editor_.Press(new Point(1, 1));
 				}
-				Assert.Equal(new[] { Resources.CoilNamesMustBeUnique, Resources.InvalidCoilName }, modal.Messages);
+				Assert.Equal(new[] { Resources.CoilNamesMustBeUnique, Resources.CoilNamesMustBeUnique, Resources.InvalidCoilName }, modal.Messages);
 				Assert.True(box.Visible);
 				Assert.Equal(name, rung_.Coil.Name);
 
