@@ -61,8 +61,8 @@ namespace Cognex.CheckMate
             // The same timestamp is reused to name the image folder on save.
             generationTimestampStr_ = date.ToString( "yyyy-MM-dd-hh-mm-ss" );
             // This is a per-dialog working directory for the HTML file and bitmaps. The trailing
-            // backslash is required because file names are appended by plain concatenation.
-            fileSaveDir_ = Application.LocalUserAppDataPath + "\\" + generationTimestampStr_ + "\\";
+            // separator is required because file names are appended by plain concatenation.
+            fileSaveDir_ = Application.LocalUserAppDataPath + Path.DirectorySeparatorChar + generationTimestampStr_ + Path.DirectorySeparatorChar;
             Directory.CreateDirectory( fileSaveDir_ );
 
             ladder_ = ladder;
@@ -933,7 +933,7 @@ namespace Cognex.CheckMate
             catch( NotImplementedException )
             {
                 // Mono's browser control cannot print.
-                MessageBox.Show( Resources.OperationFailed );
+                Utility.ShowMessageBox( this, Resources.OperationFailed );
             }
         }
 
@@ -950,7 +950,7 @@ namespace Cognex.CheckMate
                 if( saveDialog.ShowDialog() == DialogResult.OK )
                 {
                     // generated image files are saved in separate directory placed inside of user-selected folder
-                    string    imgSaveDir = Path.GetDirectoryName( saveDialog.FileName ) + "\\" + Path.GetFileNameWithoutExtension( saveDialog.FileName ) + "-Images-" + generationTimestampStr_ + "\\";
+                    string    imgSaveDir = Path.GetDirectoryName( saveDialog.FileName ) + Path.DirectorySeparatorChar + Path.GetFileNameWithoutExtension( saveDialog.FileName ) + "-Images-" + generationTimestampStr_ + Path.DirectorySeparatorChar;
 
                     // create directory if it does not exist
                     try

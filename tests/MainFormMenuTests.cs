@@ -98,6 +98,8 @@ namespace Cognex.CheckMate.Tests
         {
             string path = Path.Combine(Path.GetTempPath(), "MenuSummary.html");
             File.Delete(path);
+            foreach (string old in Directory.GetDirectories(Path.GetTempPath(), "MenuSummary-Images-*"))
+                Directory.Delete(old, true);
             using (MainForm form = Open())
             using (new Dialogs(Resources.SaveSummaryDocument, f =>
             {
@@ -107,6 +109,10 @@ namespace Cognex.CheckMate.Tests
             using (new Dialogs("Summary Document", f => Find<Button>(f, "btnSave_").PerformClick()))
                 Click(form, "menuSummaryDocument_");
             Assert.Contains("<b>Name: </b>", File.ReadAllText(path));
+            // The ladder picture is copied beside the page, where its link points.
+            string picture = Path.Combine(Directory.GetDirectories(Path.GetTempPath(), "MenuSummary-Images-*").Single(), "ladderLogic.bmp");
+            Assert.True(File.Exists(picture));
+            Assert.Contains("<img src='" + picture + "'", File.ReadAllText(path));
         }
 
         [Fact]
