@@ -79,11 +79,11 @@ namespace Cognex.CheckMate
             InitializeComponent();
             document_ = document;
             sensor_ = sensor;
-            // Index 1 is the discrete line count and index 2 the virtual count. For example, 8 and
-            // 8 give D0..D7, then V0..V7, and 16 visible boxes.
+            // Index 1 is the discrete line count and index 2 the virtual count. The job numbers the
+            // virtual outputs after its 8 discrete ones: 4 and 8 give D0..D3, then V0..V7 at 8..15.
             int[] numOutputs = sensor_.GetDetailedNumOutputLines();
-            int minVariableIndex = numOutputs[1];
-            int visibleOutputIndex = numOutputs[1] + numOutputs[2];
+            int minVariableIndex = 8;
+            int visibleOutputIndex = minVariableIndex + numOutputs[2];
             // Walks every cell, so boxes past the sensor's lines are hidden but still loaded.
             for (int i = 0; i < tblOutputs_.RowCount * tblOutputs_.ColumnCount; ++i)
             {
@@ -99,7 +99,7 @@ namespace Cognex.CheckMate
                 {
                     GetCheckBox(i).Text = "V" + (i - minVariableIndex).ToString() + ":";
                 }
-                GetCheckBox(i).Visible = (i < visibleOutputIndex);
+                GetCheckBox(i).Visible = (i < numOutputs[1] || i >= minVariableIndex && i < visibleOutputIndex);
                 GetCheckBox(i).Checked = document_.GetPartFinderFailureOverride(i);
             }
 
@@ -116,7 +116,7 @@ namespace Cognex.CheckMate
             // Counts are read again from the sensor. Only the visible range is written, so stored
             // values past it stay as they were.
             int[] numOutputs = sensor_.GetDetailedNumOutputLines();
-            int visibleOutputIndex = numOutputs[1] + numOutputs[2];
+            int visibleOutputIndex = Math.Min(8 + numOutputs[2], document_.NumberOfOutputs);
             for (int i = 0; i < visibleOutputIndex; ++i)
             {
                 document_.SetPartFinderFailureOverride(i, GetCheckBox(i).Checked);

@@ -76,14 +76,20 @@ namespace Cognex.CheckMate.Tests
 		public void PartFinderOverridesAreWrittenToTheDocumentAndChecker()
 		{
 			CheckMateDocument doc = NewJob();
+			doc.Sensor.Configure("JobChange", false, string.Empty, true);
 			using (PartFinderFailureOverrideForm form = new PartFinderFailureOverrideForm(doc, doc.Sensor))
 			{
 				form.Show();
 				Find<CheckBox>(form, "checkBox2").Checked = true;
+				// The job numbers the virtual outputs after its 8 discrete ones, and has 20 of them.
+				CheckBox[] boxes = form.Controls.Find("tblOutputs_", true).Single().Controls.OfType<CheckBox>().ToArray();
+				boxes.Single(b => b.Text == "V2:").Checked = true;
+				Assert.DoesNotContain(boxes, b => b.Visible && b.Text == "V20:");
 				Find<Button>(form, "cmdOK_").PerformClick();
 			}
 			Assert.True(doc.GetPartFinderFailureOverride(1));
 			Assert.Equal("true", JobNode(doc, "outputs/element[2]/partFinderFailureOverride").InnerText);
+			Assert.True(doc.GetPartFinderFailureOverride(8 + 2));
 		}
 
 		[Fact]
