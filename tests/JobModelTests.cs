@@ -132,7 +132,7 @@ namespace Cognex.CheckMate.Tests
 		public void JobRoundTripsThroughItsXml()
 		{
 			CheckMateDocument doc = NewJob(new Checker());
-			doc.Detectors.Add(new Detector("Hole"));
+			doc.Detectors.Add(new Detector("Hole") { Region = new System.Drawing.RectangleF(0.25f, 0.5f, 0.125f, 0.375f) });
 			Rung rung = AddRung(doc, new NamedContact(doc.PartDetectRung.Coil));
 			doc.InputDelayIsEncoder = true;
 			doc.DownloadToLocalSensor();
@@ -147,6 +147,7 @@ namespace Cognex.CheckMate.Tests
 			CheckMateDocument opened = new CheckMateDocument(local, false, ResolutionEnum.ResolutionFull, null);
 
 			Assert.Equal("Hole", opened.Detectors.Single().Name);
+			Assert.Equal(doc.Detectors[0].Region, opened.Detectors[0].Region);
 			Assert.Equal("Hole", ((NamedContact) opened.AllPassRung.Branch.BranchElements.Single()).Name);
 			Assert.True(opened.InputDelayIsEncoder);
 			Assert.Equal(12, opened.InputDelayEncoderCounts);

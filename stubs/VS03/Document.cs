@@ -25,10 +25,14 @@ namespace Cognex.VS03
 		public int y;
 	}
 
-	/// <summary>A detector as written to the job.</summary>
+	/// <summary>A detector as written to the job: its name and its region, as fractions of the image.</summary>
 	internal sealed class DetectorConfig : Cognex.Utilities.XmlSerializable
 	{
 		public string name;
+		public float x;
+		public float y;
+		public float width;
+		public float height;
 	}
 
 	/// <summary>A checker job.</summary>
@@ -241,7 +245,7 @@ namespace Cognex.VS03
 			SendResolution(local);
 			List<DetectorConfig> detectors = new List<DetectorConfig>();
 			foreach (Detector detector in detectors_)
-				detectors.Add(new DetectorConfig { name = detector.Name });
+				detectors.Add(new DetectorConfig { name = detector.Name, x = detector.Region.X, y = detector.Region.Y, width = detector.Region.Width, height = detector.Region.Height });
 			Send(local, "Detectors", detectors);
 		}
 
@@ -264,7 +268,7 @@ namespace Cognex.VS03
 			resolution_ = (ResolutionEnum) binning.x;
 			detectors_.Clear();
 			foreach (DetectorConfig detector in localSensor_.Invoke<DetectorConfig[]>("GetDetectors") ?? new DetectorConfig[0])
-				detectors_.Add(new Detector(detector.name));
+				detectors_.Add(new Detector(detector.name) { Region = new System.Drawing.RectangleF(detector.x, detector.y, detector.width, detector.height) });
 		}
 
 		protected void initResolution(ResolutionEnum resolution, bool? windowMode)
