@@ -1250,7 +1250,7 @@ namespace Cognex.CheckMate
 			get { return undoBuffer_; }
 		}
 
-		/// <summary>How images are taken now.</summary>
+		/// <summary>How images are taken now: RUNTIME takes them live from the checker, in setup mode too.</summary>
 		public DisplayController.Mode AcquireMode
 		{
 			get { return (DisplayController.Mode) acquireMode_.GetValueOrDefault(AcquireModeEnum.EDIT); }
@@ -1258,6 +1258,7 @@ namespace Cognex.CheckMate
 			{
 				acquireMode_ = (AcquireModeEnum) value;
 				OnPropertyChanged("AcquireMode");
+				StartOrStopRunTimer();
 			}
 		}
 
@@ -2689,7 +2690,7 @@ namespace Cognex.CheckMate
 			UpdateRunStatus(Sensor);
 		}
 
-		/// <summary>Polls the checker for frames while it runs or while the filmstrip records.</summary>
+		/// <summary>Polls the checker for frames while it runs, while the display is live or while the filmstrip records.</summary>
 		private System.Windows.Forms.Timer runTimer_;
 
 		private void StartOrStopRunTimer()
@@ -2701,12 +2702,12 @@ namespace Cognex.CheckMate
 			}
 			int rate = Math.Max(1, Math.Min(Document.FrameRate, Properties.Settings.Default.CheckRecordingMaxImagesPerSecond));
 			runTimer_.Interval = Math.Max(50, 1000 / rate);
-			runTimer_.Enabled = Recording || Sensor.InProductionMode;
+			runTimer_.Enabled = Recording || Sensor.InProductionMode || AcquireMode == DisplayController.Mode.RUNTIME;
 		}
 
 		private void OnRunTimerTick(object sender, EventArgs e)
 		{
-			if (Recording || Sensor.InProductionMode)
+			if (Recording || Sensor.InProductionMode || AcquireMode == DisplayController.Mode.RUNTIME)
 				TakeFrame(Sensor, Recording);
 			else
 				runTimer_.Stop();

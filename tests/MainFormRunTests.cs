@@ -103,6 +103,22 @@ namespace Cognex.CheckMate.Tests
         }
 
         [Fact]
+        public void TheLiveDisplayTakesTheCheckersFramesInSetupSizedByTheResolution()
+        {
+            using (MainForm form = Connect(Open()))
+            {
+                form.Document.Resolution = Cognex.VS03Shared.ResolutionEnum.ResolutionHalf;
+                Get<CustomFilmstripSelector>(form, "filmstripSelectorPC_").Value = DisplayController.Mode.RUNTIME;
+                int frame = form.Sensor.FrameNumber;
+                Pump(() => form.Sensor.FrameNumber > frame + 1);
+                Assert.False(form.Sensor.InProductionMode);
+                Assert.Equal(form.Sensor.ImageSize.Width / 2, form.Display.Image.Size.Width);
+                form.AcquireMode = DisplayController.Mode.EDIT;
+                Get<Button>(form, "cmdDisconnect_").PerformClick();
+            }
+        }
+
+        [Fact]
         public void ZoomsInAndResetsToTheFittedImage()
         {
             using (MainForm form = Open())

@@ -1,6 +1,7 @@
 // Stand-in for the checker device (see SimulatedChecker.cs): what it does when it takes a frame. It
 // inspects the frame with the detectors of its job, times each of them and, in run mode, counts the
-// results; its images are grey gradients made from the frame number, with the number drawn on them.
+// results; its images are grey gradients made from the frame number, with the number drawn on them,
+// sized by the job's resolution and lit by its brightness.
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -136,15 +137,28 @@ namespace Cognex.VS03
 			return string.IsNullOrEmpty(text) ? missing : double.Parse(text, CultureInfo.InvariantCulture);
 		}
 
-		/// <summary>The image of the last frame: a grey gradient shifted by the frame number, with the number drawn.</summary>
+		/// <summary>
+		/// The image of the last frame. The scene is a grey gradient on the imager, shifted by the
+		/// frame number, with the number drawn; its brightest grey follows the brightness and the
+		/// light the scene gives back. The camera reads the whole imager binned by the job's
+		/// resolution (1, 2 or 4), or in digital zoom an unbinned window of that size at its centre.
+		/// </summary>
 		public Bitmap AcquireImage()
 		{
-			Bitmap image = new Bitmap(ImageSize.Width, ImageSize.Height);
+			int binning = 1 << (int) JobNumber("resolution/x", 0);
+			Bitmap image = new Bitmap(ImageSize.Width / binning, ImageSize.Height / binning);
+			int grey = (int) Math.Round(255 * Math.Min(1.0, 4 * SceneLight * JobNumber("brightnessSliderPos", 0.5)));
+			Color lit = Color.FromArgb(grey, grey, grey);
 			using (Graphics g = Graphics.FromImage(image))
+			using (Brush text = new SolidBrush(lit))
 			{
+				if (JobText("windowMode") == "1")
+					g.TranslateTransform((image.Width - ImageSize.Width) / 2f, (image.Height - ImageSize.Height) / 2f);
+				else
+					g.ScaleTransform(1f / binning, 1f / binning);
 				int shift = FrameNumber * 8 % ImageSize.Width;
 				Rectangle all = new Rectangle(Point.Empty, ImageSize);
-				using (LinearGradientBrush brush = new LinearGradientBrush(new Point(shift - ImageSize.Width, 0), new Point(shift, 0), Color.Black, Color.White))
+				using (LinearGradientBrush brush = new LinearGradientBrush(new Point(shift - ImageSize.Width, 0), new Point(shift, 0), Color.Black, lit))
 				{
 					brush.WrapMode = WrapMode.Tile;
 					g.FillRectangle(brush, all);
@@ -153,7 +167,7 @@ namespace Cognex.VS03
 				{
 					StringFormat centre = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
 					g.FillRectangle(Brushes.Black, 0, ImageSize.Height * 5 / 12, ImageSize.Width, ImageSize.Height / 6);
-					g.DrawString(FrameNumber.ToString(CultureInfo.InvariantCulture), font, Brushes.White, all, centre);
+					g.DrawString(FrameNumber.ToString(CultureInfo.InvariantCulture), font, text, all, centre);
 				}
 			}
 			return image;
