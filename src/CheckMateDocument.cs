@@ -1176,6 +1176,7 @@ namespace Cognex.CheckMate
 			foreach (Checker checker in Checkers) {
 				checker.RpcChecker.SetSensorMeterOutputConfig(config);
 			}
+			OnDocumentChanged(DocumentRunMode.BothModes);
 		}
 
         /// <summary>

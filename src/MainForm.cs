@@ -2571,21 +2571,24 @@ namespace Cognex.CheckMate
 
 		/// <summary>
 		/// Edits the template of the file names of FTP transfers. One template serves both
-		/// connections: it is edited on the first and, on OK, given to each and saved to the checkers.
+		/// connections: a copy of the first is edited and, on OK with a change, given to each and
+		/// saved to the checkers, a change of the job.
 		/// </summary>
 		private void OnFTPSettingsClicked(object sender, EventArgs e)
 		{
 			CheckMateDocument document = CheckMateDocument;
 			FTPFileTemplatePart.SetSensor(Sensor);
-			FtpFilenameConfig cfg = document.FTPConfigs_[0].filename;
+			string before = XmlSerializable.ToXml("filename", document.FTPConfigs_[0].filename);
+			FtpFilenameConfig cfg = (FtpFilenameConfig) XmlSerializable.FromXml(typeof(FtpFilenameConfig), before);
 			using (FTPFileTemplateDialog dialog = new FTPFileTemplateDialog(cfg, new FTPFileTemplate(cfg)))
-				if (dialog.ShowDialog(this) != DialogResult.OK)
+				if (dialog.ShowDialog(this) != DialogResult.OK || XmlSerializable.ToXml("filename", cfg) == before)
 					return;
 			for (int i = 0; i < CheckMateDocument.numberOfFTPConnections; i++)
 			{
 				document.FTPConfigs_[i].filename = cfg;
 				document.SaveFtpConfig(i);
 			}
+			OnDocumentChanged(document, EventArgs.Empty);
 		}
 
 		private void OnLed1SelectedIndexChanged(object sender, EventArgs e)

@@ -9,7 +9,7 @@ namespace Cognex.CheckMate.Tests
     /// <summary>Opens and drives the main window as the program makes it, for the main window's tests.</summary>
     public abstract class MainFormDriver : TestNetwork
     {
-        /// <summary>While it lives, answers each modal dialog with this caption or type name (and keeps each message box's text) from a timer.</summary>
+        /// <summary>While it lives, answers each modal dialog with this caption or type name, with OK unless the answer closed it (and keeps each message box's text) from a timer.</summary>
         protected sealed class Dialogs : IDisposable
         {
             readonly Timer timer_ = new Timer { Interval = 20 };
@@ -29,7 +29,8 @@ namespace Cognex.CheckMate.Tests
                         else if (f.Modal && f.Visible && (f.Text == caption || f.GetType().Name == caption))
                         {
                             answer(f);
-                            f.DialogResult = DialogResult.OK;
+                            if (f.DialogResult == DialogResult.None)
+                                f.DialogResult = DialogResult.OK;
                         }
                     }
                 };

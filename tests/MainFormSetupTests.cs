@@ -72,6 +72,47 @@ namespace Cognex.CheckMate.Tests
             }
         }
 
+        static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        [Fact]
+        public void TheSensorTableAndTheFtpFileNamesAreJobChangesAndCancelLeavesTheJob()
+        {
+            using (MainForm form = Open())
+            {
+                form.CheckMateDocument.Detectors.Add(new Detector("Width"));
+                Get<Button>(form, "cmdSnapPC_").PerformClick();
+                Show(form, "pageSetupOutputs_");
+                // Width takes the table's second place: its report box is the second cell's second control.
+                using (new Dialogs("ReportSensorMeterValuesForm", f =>
+                {
+                    ((CheckBox)Find<Panel>(f, "panelForTheGrid_").Controls[1].Controls[1]).Checked = true;
+                    Find<Button>(f, "btnOk_").PerformClick();
+                }))
+                    Get<Button>(form, "btnSensorTable_").PerformClick();
+
+                Show(form, "pageDisplayAndRecord_");
+                FtpFilenameConfig names = form.CheckMateDocument.FTPConfigs_[0].filename;
+                string before = Cognex.Utilities.XmlSerializable.ToXml("names", names);
+                foreach (string button in new[] { "btnCancel_", "btnOK_" })
+                    using (new Dialogs("FTPFileTemplateDialog", f =>
+                    {
+                        Find<ListBox>(f, "lbAvailableFields_").SelectedIndex = 1;
+                        Find<Button>(f, "btnAdd_").PerformClick();
+                        Find<Button>(f, button).PerformClick();
+                    }))
+                        Get<Button>(form, "btnFTPSettings_").PerformClick();
+                Assert.Equal(before, Cognex.Utilities.XmlSerializable.ToXml("names", names));
+                Assert.NotEqual(names.format, Job(form.Document.LocalSensor, "ftpConfig/connConfigs/element[2]/filename/format"));
+                // Undo takes back the file names only: the sensor table stays.
+                Click(form, "menuUndo_");
+                Assert.Equal(names.format, form.CheckMateDocument.FTPConfigs_[1].filename.format);
+                Assert.True(form.CheckMateDocument.FindDetectorByName("Width").ReportMeterValues);
+            }
+        }
+
         [Fact]
         public void TheInputDelayKindSwitchesToEncoderCounts()
         {

@@ -269,6 +269,15 @@ namespace Cognex.VS03
 			detectors_.Clear();
 			foreach (DetectorConfig detector in localSensor_.Invoke<DetectorConfig[]>("GetDetectors") ?? new DetectorConfig[0])
 				detectors_.Add(new Detector(detector.name) { Region = new System.Drawing.RectangleF(detector.x, detector.y, detector.width, detector.height) });
+			// The tools take their places in the sensor meter table, and their report flags, from the job's table.
+			foreach (PositionOfSensorMeter position in localSensor_.Invoke<SensorMeterOutputConfig>("GetSensorMeterOutputConfig").positions)
+			{
+				Gadget gadget = position.sensorName == partFinder_.Name ? (Gadget) partFinder_ : FindDetectorByName(position.sensorName);
+				if (gadget == null)
+					continue;
+				gadget.SilentSetSensorMeterTableIndex(position.pos);
+				gadget.ReportMeterValues = position.report;
+			}
 		}
 
 		protected void initResolution(ResolutionEnum resolution, bool? windowMode)
