@@ -1251,7 +1251,7 @@ namespace Cognex.CheckMate
 			get { return undoBuffer_; }
 		}
 
-		/// <summary>How images are taken now.</summary>
+		/// <summary>How images are taken now: RUNTIME takes them live from the checker, in setup mode too.</summary>
 		public DisplayController.Mode AcquireMode
 		{
 			get { return (DisplayController.Mode) acquireMode_.GetValueOrDefault(AcquireModeEnum.EDIT); }
@@ -1259,6 +1259,7 @@ namespace Cognex.CheckMate
 			{
 				acquireMode_ = (AcquireModeEnum) value;
 				OnPropertyChanged("AcquireMode");
+				StartOrStopRunTimer();
 			}
 		}
 
@@ -2592,21 +2593,24 @@ namespace Cognex.CheckMate
 
 		/// <summary>
 		/// Edits the template of the file names of FTP transfers. One template serves both
-		/// connections: it is edited on the first and, on OK, given to each and saved to the checkers.
+		/// connections: a copy of the first is edited and, on OK with a change, given to each and
+		/// saved to the checkers, a change of the job.
 		/// </summary>
 		private void OnFTPSettingsClicked(object sender, EventArgs e)
 		{
 			CheckMateDocument document = CheckMateDocument;
 			FTPFileTemplatePart.SetSensor(Sensor);
-			FtpFilenameConfig cfg = document.FTPConfigs_[0].filename;
+			string before = XmlSerializable.ToXml("filename", document.FTPConfigs_[0].filename);
+			FtpFilenameConfig cfg = (FtpFilenameConfig) XmlSerializable.FromXml(typeof(FtpFilenameConfig), before);
 			using (FTPFileTemplateDialog dialog = new FTPFileTemplateDialog(cfg, new FTPFileTemplate(cfg)))
-				if (dialog.ShowDialog(this) != DialogResult.OK)
+				if (dialog.ShowDialog(this) != DialogResult.OK || XmlSerializable.ToXml("filename", cfg) == before)
 					return;
 			for (int i = 0; i < CheckMateDocument.numberOfFTPConnections; i++)
 			{
 				document.FTPConfigs_[i].filename = cfg;
 				document.SaveFtpConfig(i);
 			}
+			OnDocumentChanged(document, EventArgs.Empty);
 		}
 
 		private void OnLed1SelectedIndexChanged(object sender, EventArgs e)
@@ -2716,7 +2720,7 @@ namespace Cognex.CheckMate
 			UpdateRunStatus(Sensor);
 		}
 
-		/// <summary>Polls the checker for frames while it runs or while the filmstrip records.</summary>
+		/// <summary>Polls the checker for frames while it runs, while the display is live or while the filmstrip records.</summary>
 		private System.Windows.Forms.Timer runTimer_;
 
 		private void StartOrStopRunTimer()
@@ -2728,12 +2732,12 @@ namespace Cognex.CheckMate
 			}
 			int rate = Math.Max(1, Math.Min(Document.FrameRate, Properties.Settings.Default.CheckRecordingMaxImagesPerSecond));
 			runTimer_.Interval = Math.Max(50, 1000 / rate);
-			runTimer_.Enabled = Recording || Sensor.InProductionMode;
+			runTimer_.Enabled = Recording || Sensor.InProductionMode || AcquireMode == DisplayController.Mode.RUNTIME;
 		}
 
 		private void OnRunTimerTick(object sender, EventArgs e)
 		{
-			if (Recording || Sensor.InProductionMode)
+			if (Recording || Sensor.InProductionMode || AcquireMode == DisplayController.Mode.RUNTIME)
 				TakeFrame(Sensor, Recording);
 			else
 				runTimer_.Stop();

@@ -52,6 +52,11 @@ namespace Cognex.CheckMate.Tests
                 Assert.NotEqual(before, form.Document.SliderPosition);
                 Assert.Equal(before, form.UndoBuffer.Undo(form.Document).SliderPosition);
                 Assert.False(form.UndoBuffer.CanUndo);
+                // Auto Set asks the connected checker, whose scene is darker than the emulator's.
+                SimulatedNetwork.Find("127.0.0.1").Device.SceneReflectance /= 2;
+                Get<Button>(form, "cmdAutoSetBrightness_").PerformClick();
+                Assert.Equal(form.Sensor.Invoke<double>("AutoSetGainOffset"), form.Document.SliderPosition);
+                Assert.NotEqual(form.Document.LocalSensor.Invoke<double>("AutoSetGainOffset"), form.Document.SliderPosition);
                 form.AcquireMode = DisplayController.Mode.EDIT;
 
                 Get<RadioButton>(form, "rbSelectDigitalZoom_").PerformClick();
@@ -68,6 +73,47 @@ namespace Cognex.CheckMate.Tests
                 Assert.False(form.Document.useExternalIllumination);
                 Assert.Equal(1u, form.Document.WindowMode);
                 Disconnect(form);
+            }
+        }
+
+        static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        [Fact]
+        public void TheSensorTableAndTheFtpFileNamesAreJobChangesAndCancelLeavesTheJob()
+        {
+            using (MainForm form = Open())
+            {
+                form.CheckMateDocument.Detectors.Add(new Detector("Width"));
+                Get<Button>(form, "cmdSnapPC_").PerformClick();
+                Show(form, "pageSetupOutputs_");
+                // Width takes the table's second place: its report box is the second cell's second control.
+                using (new Dialogs("ReportSensorMeterValuesForm", f =>
+                {
+                    ((CheckBox)Find<Panel>(f, "panelForTheGrid_").Controls[1].Controls[1]).Checked = true;
+                    Find<Button>(f, "btnOk_").PerformClick();
+                }))
+                    Get<Button>(form, "btnSensorTable_").PerformClick();
+
+                Show(form, "pageDisplayAndRecord_");
+                FtpFilenameConfig names = form.CheckMateDocument.FTPConfigs_[0].filename;
+                string before = Cognex.Utilities.XmlSerializable.ToXml("names", names);
+                foreach (string button in new[] { "btnCancel_", "btnOK_" })
+                    using (new Dialogs("FTPFileTemplateDialog", f =>
+                    {
+                        Find<ListBox>(f, "lbAvailableFields_").SelectedIndex = 1;
+                        Find<Button>(f, "btnAdd_").PerformClick();
+                        Find<Button>(f, button).PerformClick();
+                    }))
+                        Get<Button>(form, "btnFTPSettings_").PerformClick();
+                Assert.Equal(before, Cognex.Utilities.XmlSerializable.ToXml("names", names));
+                Assert.NotEqual(names.format, Job(form.Document.LocalSensor, "ftpConfig/connConfigs/element[2]/filename/format"));
+                // Undo takes back the file names only: the sensor table stays.
+                Click(form, "menuUndo_");
+                Assert.Equal(names.format, form.CheckMateDocument.FTPConfigs_[1].filename.format);
+                Assert.True(form.CheckMateDocument.FindDetectorByName("Width").ReportMeterValues);
             }
         }
 

@@ -25,10 +25,14 @@ namespace Cognex.VS03
 		public int y;
 	}
 
-	/// <summary>A detector as written to the job.</summary>
+	/// <summary>A detector as written to the job: its name and its region, as fractions of the image.</summary>
 	internal sealed class DetectorConfig : Cognex.Utilities.XmlSerializable
 	{
 		public string name;
+		public float x;
+		public float y;
+		public float width;
+		public float height;
 	}
 
 	/// <summary>A checker job.</summary>
@@ -214,7 +218,7 @@ namespace Cognex.VS03
 		/// <summary>Lets the checker choose the brightness for the scene it sees.</summary>
 		public virtual void AutoSetGainOffset()
 		{
-			SliderPosition = localSensor_.Invoke<double>("AutoSetGainOffset");
+			SliderPosition = sensor_.Invoke<double>("AutoSetGainOffset");
 		}
 
 		/// <summary>Moves the part finder's search area, keeping its size across the travel direction unless asked to recompute it.</summary>
@@ -245,7 +249,7 @@ namespace Cognex.VS03
 			SendResolution(local);
 			List<DetectorConfig> detectors = new List<DetectorConfig>();
 			foreach (Detector detector in detectors_)
-				detectors.Add(new DetectorConfig { name = detector.Name });
+				detectors.Add(new DetectorConfig { name = detector.Name, x = detector.Region.X, y = detector.Region.Y, width = detector.Region.Width, height = detector.Region.Height });
 			Send(local, "Detectors", detectors);
 		}
 
@@ -270,7 +274,16 @@ namespace Cognex.VS03
 			resolution_ = (ResolutionEnum) binning.x;
 			detectors_.Clear();
 			foreach (DetectorConfig detector in localSensor_.Invoke<DetectorConfig[]>("GetDetectors") ?? new DetectorConfig[0])
-				detectors_.Add(new Detector(detector.name));
+				detectors_.Add(new Detector(detector.name) { Region = new System.Drawing.RectangleF(detector.x, detector.y, detector.width, detector.height) });
+			// The tools take their places in the sensor meter table, and their report flags, from the job's table.
+			foreach (PositionOfSensorMeter position in localSensor_.Invoke<SensorMeterOutputConfig>("GetSensorMeterOutputConfig").positions)
+			{
+				Gadget gadget = position.sensorName == partFinder_.Name ? (Gadget) partFinder_ : FindDetectorByName(position.sensorName);
+				if (gadget == null)
+					continue;
+				gadget.SilentSetSensorMeterTableIndex(position.pos);
+				gadget.ReportMeterValues = position.report;
+			}
 		}
 
 		protected void initResolution(ResolutionEnum resolution, bool? windowMode)
