@@ -43,6 +43,21 @@ namespace Cognex.CheckMate.Tests
             using (MainForm form = Connect(Open()))
             {
                 Show(form, "pageSetupCamera_");
+                Get<RadioButton>(form, "rbSelectDigitalZoom_").PerformClick();
+                Get<RadioButton>(form, "radioExternalStrobeOn_").PerformClick();
+                Assert.Equal(1u, form.Document.WindowMode);
+                Assert.True(Get<Control>(form, "updPulseWidth_").Enabled);
+                foreach (Sensor checker in new[] { form.Sensor, form.Document.LocalSensor })
+                {
+                    Assert.Equal("1", Job(checker, "windowMode"));
+                    Assert.Equal("true", Job(checker, "illum/externalEnabled"));
+                }
+                // Turning the strobe on is one undo step.
+                Click(form, "menuUndo_");
+                Assert.False(form.Document.useExternalIllumination);
+                Assert.Equal(1u, form.Document.WindowMode);
+                Click(form, "menuUndo_");
+
                 form.AcquireMode = DisplayController.Mode.RUNTIME;
                 Control bar = Get<Control>(form, "trackBarBrightness_");
                 double before = form.Document.SliderPosition;
@@ -58,20 +73,6 @@ namespace Cognex.CheckMate.Tests
                 Assert.Equal(form.Sensor.Invoke<double>("AutoSetGainOffset"), form.Document.SliderPosition);
                 Assert.NotEqual(form.Document.LocalSensor.Invoke<double>("AutoSetGainOffset"), form.Document.SliderPosition);
                 form.AcquireMode = DisplayController.Mode.EDIT;
-
-                Get<RadioButton>(form, "rbSelectDigitalZoom_").PerformClick();
-                Get<RadioButton>(form, "radioExternalStrobeOn_").PerformClick();
-                Assert.Equal(1u, form.Document.WindowMode);
-                Assert.True(Get<Control>(form, "updPulseWidth_").Enabled);
-                foreach (Sensor checker in new[] { form.Sensor, form.Document.LocalSensor })
-                {
-                    Assert.Equal("1", Job(checker, "windowMode"));
-                    Assert.Equal("true", Job(checker, "illum/externalEnabled"));
-                }
-                // Turning the strobe on is one undo step.
-                Click(form, "menuUndo_");
-                Assert.False(form.Document.useExternalIllumination);
-                Assert.Equal(1u, form.Document.WindowMode);
                 Disconnect(form);
             }
         }
