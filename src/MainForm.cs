@@ -3455,14 +3455,21 @@ namespace Cognex.CheckMate
 				VerifyFlash(path, address);
 		}
 
-		/// <summary>A file the user picks and the flash address (hexadecimal) it belongs at; false when cancelled.</summary>
+		/// <summary>A file the user picks and the flash address (hexadecimal) it belongs at; false when cancelled, or with a message when the address is none.</summary>
 		private bool AskForFlashFile(out string path, out int address)
 		{
 			address = 0;
 			path = AskForFile(getLocalizableResourceString("CheckMate.MainForm.AnyFileFilter"));
 			TextBox addressBox = new TextBox();
-			return path != null && Prompt(getLocalizableResourceString("CheckMate.MainForm.FlashAddress"), addressBox)
-				&& int.TryParse(addressBox.Text.Trim(), System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out address);
+			if (path == null || !Prompt(getLocalizableResourceString("CheckMate.MainForm.FlashAddress"), addressBox))
+				return false;
+			// The checker's flash calls take an int: from 80000000 on, the hex text reads as a negative
+			// number, and the file's last byte must have an address below 80000000 too.
+			if (int.TryParse(addressBox.Text.Trim(), System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out address)
+				&& address >= 0 && address <= int.MaxValue - new System.IO.FileInfo(path).Length)
+				return true;
+			Utility.ShowMessageBox(this, Properties.Resources.InputError + ": " + addressBox.Text.Trim());
+			return false;
 		}
 
 		/// <summary>Writes a file into the checker's flash at an address, after erasing the segments it covers.</summary>
@@ -3472,7 +3479,7 @@ namespace Cognex.CheckMate
 			if (data == null)
 				return false;
 			Checker checker = (Checker) Sensor;
-			for (int segment = address / FlashSegmentSize; segment * FlashSegmentSize < address + data.Length; segment++)
+			for (int segment = address / FlashSegmentSize; (long) segment * FlashSegmentSize < address + data.Length; segment++)
 				checker.EraseFlash(segment);
 			checker.WriteFlash(address, data.Length, EscapeFlash(data));
 			Utility.ShowMessageBox(this, string.Format(getLocalizableResourceString("CheckMate.MainForm.FlashWritten"), data.Length, path, address));
