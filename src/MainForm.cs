@@ -1416,8 +1416,8 @@ namespace Cognex.CheckMate
 		/// <summary>Divides the speed bar's position (10350 to 20000) down to the bar's range.</summary>
 		private const uint SpeedTrackBarScale = 200;
 
-		/// <summary>Models whose part finder can be retrained on the image shown.</summary>
-		private static readonly List<string> __retrainableParts = new List<string>();
+		/// <summary>Models whose part finder can be retrained on the image shown: the identities the Ethernet flash programmer gives.</summary>
+		private static readonly List<string> __retrainableParts = new List<string> { "4G7X", "4G7", "4G7S", "4G7C" };
 
 		/// <summary>When set, the sensor tabs stay disabled until the job has a detector.</summary>
 		private bool __updateModeThrottle;
