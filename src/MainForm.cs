@@ -1841,7 +1841,7 @@ namespace Cognex.CheckMate
 
 		/// <summary>
 		/// Saves the job to a job slot of the connected checker under a file name, both asked for; the
-		/// slot's job becomes the checker's active job.
+		/// slot's job becomes the checker's active job. Jobs stored on a checker are named .ckr2.
 		/// </summary>
 		private bool SaveJobToChecker(bool askForSlot)
 		{
@@ -1858,11 +1858,11 @@ namespace Cognex.CheckMate
 					slotList.Items.Add(string.Format(getLocalizableResourceString("CheckMate.MainForm.JobSlot"), i + 1, slots[i]));
 				slotList.SelectedIndex = Math.Max(0, slot);
 				TextBox nameBox = new TextBox();
-				nameBox.Text = name.Length > 0 ? name : string.IsNullOrEmpty(jobPath_) ? "Job.job" : System.IO.Path.GetFileName(jobPath_);
+				nameBox.Text = name.Length > 0 ? name : string.IsNullOrEmpty(jobPath_) ? "Job.ckr2" : System.IO.Path.ChangeExtension(System.IO.Path.GetFileName(jobPath_), ".ckr2");
 				if (!Prompt(getLocalizableResourceString("CheckMate.MainForm.SaveToCheckerAs"), slotList, nameBox) || nameBox.Text.Trim().Length == 0)
 					return false;
 				slot = slotList.SelectedIndex;
-				name = nameBox.Text.Trim();
+				name = System.IO.Path.ChangeExtension(nameBox.Text.Trim(), ".ckr2");
 			}
 			document_.DownloadToLocalSensor();
 			sensor_.DownloadJob(document_.LocalSensor.UploadJob());

@@ -77,7 +77,7 @@ namespace Cognex.CheckMate.Tests
                     f.Controls.OfType<TextBox>().Single().Text = "Slot3.job";
                 }))
                     Click(form, "menuSaveToCheckerAs_");
-                Assert.Equal("Slot3.job", form.Sensor.JobSlots[2]);
+                Assert.Equal("Slot3.ckr2", form.Sensor.JobSlots[2]);
                 Assert.Equal("YES", Get<Control>(form, "lblStatusSavedYesNo_").Text);
                 Click(form, "menuNew_");
                 Assert.Equal(2, form.Sensor.Invoke<double>("GetFieldOfView"));
