@@ -3554,7 +3554,7 @@ namespace Cognex.CheckMate
 				form.ShowDialog(this);
 		}
 
-		/// <summary>Programs the flash of the connected checker over the network.</summary>
+		/// <summary>Programs the flash of the connected checker over the network; the checker may then have another personality.</summary>
 		private void OnProgramCheckerEnet(object sender, EventArgs e)
 		{
 			if (sensor_ == null)
@@ -3564,6 +3564,7 @@ namespace Cognex.CheckMate
 			}
 			using (ProgramCheckerEnet form = new ProgramCheckerEnet(sensor_))
 				form.ShowDialog(this);
+			OnPropertyChanged("Sensor");
 		}
 
 		private void resetConfigurationToolStripMenuItem_Click(object sender, EventArgs e)

@@ -57,11 +57,12 @@ namespace Cognex.VS03
 					Simulated.DeleteFile(name);
 		}
 
-		/// <summary>Makes the checker drop what it holds in memory beside its job (the running settings)
-		/// and load the job afresh, as it does when it restarts.</summary>
+		/// <summary>Makes the checker drop what it holds in memory beside its job (the running settings
+		/// and the personality) and load the job and its personality records afresh, as it does when it restarts.</summary>
 		public void ClearCachedData()
 		{
 			device_.DownloadJob(device_.UploadJob());
+			Simulated.LoadPersonality();
 		}
 	}
 }

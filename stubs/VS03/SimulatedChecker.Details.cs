@@ -5,6 +5,7 @@ using System;
 using System.Drawing;
 using System.Globalization;
 using System.Net;
+using System.Text;
 using Cognex.VS03Shared;
 
 namespace Cognex.VS03
@@ -25,7 +26,9 @@ namespace Cognex.VS03
 		public Version FirmwareVersion { get; set; } = new Version(6, 4, 1, 0);
 		public string PostVersion { get; set; } = "1.2.0";
 		public string LastBootCause { get; set; } = "Power on";
-		public string Personality { get; set; } = "4G7S";
+
+		/// <summary>The personality the checker took from its flash when it last started (see LoadPersonality); empty for none.</summary>
+		public string Personality { get; set; }
 		public string IOMode { get; set; } = "JobChange";
 		public string Password { get; set; } = string.Empty;
 		public bool DhcpEnabled { get; set; }
@@ -129,6 +132,41 @@ namespace Cognex.VS03
 			int discrete = IOMode == "JobChange" ? 4 : 2;
 			int virtualLines = FactoryFloorProtocolEnabled ? 24 : 0;
 			return new int[] { discrete + virtualLines, discrete, virtualLines };
+		}
+
+		/// <summary>
+		/// Where the personality records start in flash: in the identity block the Ethernet flash
+		/// programmer writes at 0xA0000, from 0x40C on. Each record is its type (4 bytes, 1 for a
+		/// personality), then for a personality its length and its name padded with zeroes to it;
+		/// a type of -1 (erased flash) ends them.
+		/// </summary>
+		public const int PersonalityRecordsAddress = 0xA040C;
+
+		/// <summary>Programs one personality record at the factory, and the checker starts with it.</summary>
+		private void ProgramPersonalityAtFactory(string personality)
+		{
+			int length = (personality.Length + 4) & ~3;
+			byte[] record = new byte[8 + length];
+			BitConverter.GetBytes(1).CopyTo(record, 0);
+			BitConverter.GetBytes(length).CopyTo(record, 4);
+			Encoding.ASCII.GetBytes(personality).CopyTo(record, 8);
+			WriteFlashBytes(PersonalityRecordsAddress, record, record.Length);
+			LoadPersonality();
+		}
+
+		/// <summary>Reads the personality records in flash, as the checker does when it starts: it takes the first personality named, none when there is none.</summary>
+		public void LoadPersonality()
+		{
+			Personality = string.Empty;
+			int type;
+			for (int at = PersonalityRecordsAddress; (type = BitConverter.ToInt32(ReadFlashBytes(at, 4), 0)) != -1; at += 4)
+			{
+				if (type == 1)
+				{
+					Personality = Encoding.ASCII.GetString(ReadFlashBytes(at + 8, BitConverter.ToInt32(ReadFlashBytes(at + 4, 4), 0))).Split('\0')[0];
+					return;
+				}
+			}
 		}
 
 		private byte[] AddressBytes

@@ -63,13 +63,14 @@ namespace Cognex.VS03
 		}
 
 		/// <summary>
-		/// Restarts: the checker comes up in setup mode with no running settings or trigger count, and
-		/// loads the boot job, else the active job, from flash (it keeps the job it held when neither
-		/// is stored).
+		/// Restarts: the checker comes up in setup mode with no running settings or trigger count, reads
+		/// its personality records, and loads the boot job, else the active job, from flash (it keeps
+		/// the job it held when neither is stored).
 		/// </summary>
 		public void Reboot(string cause)
 		{
 			InProductionMode = false;
+			LoadPersonality();
 			ExternalTriggerCount = 0;
 			string name = BootJobEnabled ? BootJob : ActiveJob;
 			string stored = string.IsNullOrEmpty(name) ? null : LoadFile(name);

@@ -24,6 +24,7 @@ namespace Cognex.VS03
 			ImageSize = new Size(640, 480);
 			DownloadJob(null);
 			RegisterCommands();
+			ProgramPersonalityAtFactory("4G7S");
 		}
 
 		/// <summary>Adds the checker's commands (calls that are no Get or Set) to commands_.</summary>
