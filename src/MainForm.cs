@@ -3176,8 +3176,14 @@ namespace Cognex.CheckMate
 			using (UserDefinedStringDialog dialog = new UserDefinedStringDialog(name))
 			{
 				dialog.Text = getLocalizableResourceString("CheckMate.MainForm.RenameChecker");
-				if (dialog.ShowDialog(this) != DialogResult.OK || name.ToString().Trim().Length == 0)
+				dialog.Prompt = Properties.Resources.CheckerName;
+				if (dialog.ShowDialog(this) != DialogResult.OK)
 					return;
+			}
+			if (name.ToString().Trim().Length == 0)
+			{
+				Utility.ShowMessageBox(this, Properties.Resources.InvalidName);
+				return;
 			}
 			Sensor.Rename(name.ToString().Trim());
 			ShowCheckers();

@@ -22,6 +22,13 @@ namespace Cognex.CheckMate
 			btnOK_.Click += new EventHandler(OnOKClicked);
 		}
 
+		/// <summary>The text above the box, by default the FTP file-name field's.</summary>
+		public string Prompt
+		{
+			get { return label1.Text; }
+			set { label1.Text = value; }
+		}
+
 		private void OnOKClicked(object sender, EventArgs e)
 		{
 			text_.Length = 0;
