@@ -23,31 +23,54 @@ namespace Cognex.CheckMate.Tests
         }
 
         [Fact]
-        public void RenamesTheCheckerAndDeletesAJobStoredOnIt()
+        public void RenamesTheCheckerAndDeletesAJobStoredOnItInServiceMode()
         {
-            using (MainForm form = Open())
+            // "service" after the address in the settings puts the checker in service mode, which offers Manage Jobs.
+            string checkers = Settings.Default.SimulatedCheckers;
+            Settings.Default.SimulatedCheckers = checkers.Split(';')[0] + " service";
+            try
             {
-                Connect(form);
-                form.Sensor.SaveJobToSlot(2, "Slot3.job");
-                using (new Dialogs("Rename checker", f =>
+                using (MainForm form = Open())
                 {
-                    Find<TextBox>(f, "txtString_").Text = "Line 2";
-                    Find<Button>(f, "btnOK_").PerformClick();
-                }))
-                    Click(form, "menuRenameChecker_");
-                Assert.Equal("Line 2", form.Sensor.Name);
-                Assert.Equal("Line 2 (127.0.0.1)", Get<Control>(form, "lblStatusCheckerName_").Text);
-                using (new Dialogs("Manage Jobs", f =>
-                {
-                    Find<ListBox>(f, "lstJobs_").SelectedIndex = 2;
-                    Find<Button>(f, "btnDelete_").PerformClick();
-                }))
-                    Click(form, "menuManageJobs_");
-                Assert.Equal("", form.Sensor.JobSlots[2]);
-                Assert.DoesNotContain(form.Sensor.Rpc.FlashDirectoryAll(), f => f.Name == "Slot3.job");
-                Assert.Equal("NO", Get<Control>(form, "lblStatusSavedYesNo_").Text);
-                Get<Button>(form, "cmdDisconnect_").PerformClick();
-                Get<Button>(form, "cmdRefresh_").PerformClick();
+                    Connect(form);
+                    Assert.True(Get<ToolStripItem>(form, "menuManageJobs_").Available);
+                    form.Sensor.SaveJobToSlot(2, "Slot3.job");
+                    string name = form.Sensor.Name, label = null;
+                    List<string> Rename(string text)
+                    {
+                        using (Dialogs dialogs = new Dialogs("Rename checker", f =>
+                        {
+                            label = Find<Label>(f, "label1").Text;
+                            Find<TextBox>(f, "txtString_").Text = text;
+                            Find<Button>(f, "btnOK_").PerformClick();
+                        }))
+                        {
+                            Click(form, "menuRenameChecker_");
+                            return dialogs.Messages;
+                        }
+                    }
+                    Assert.Equal(new[] { Resources.InvalidName }, Rename(" "));
+                    Assert.Equal(Resources.CheckerName, label);
+                    Assert.Equal(name, form.Sensor.Name);
+                    Assert.Empty(Rename("Line 2"));
+                    Assert.Equal("Line 2", form.Sensor.Name);
+                    Assert.Equal("Line 2 (127.0.0.1)", Get<Control>(form, "lblStatusCheckerName_").Text);
+                    using (new Dialogs("Manage Jobs", f =>
+                    {
+                        Find<ListBox>(f, "lstJobs_").SelectedIndex = 2;
+                        Find<Button>(f, "btnDelete_").PerformClick();
+                    }))
+                        Click(form, "menuManageJobs_");
+                    Assert.Equal("", form.Sensor.JobSlots[2]);
+                    Assert.DoesNotContain(form.Sensor.Rpc.FlashDirectoryAll(), f => f.Name == "Slot3.job");
+                    Assert.Equal("NO", Get<Control>(form, "lblStatusSavedYesNo_").Text);
+                    Get<Button>(form, "cmdDisconnect_").PerformClick();
+                    Get<Button>(form, "cmdRefresh_").PerformClick();
+                }
+            }
+            finally
+            {
+                Settings.Default.SimulatedCheckers = checkers;
             }
         }
 

@@ -1,7 +1,7 @@
 // Stand-in for the checker list of the maker's device library (Cognex.VS03) and for the network the
 // checkers are found on. The network holds the simulated checkers the program names (name and
-// address); a sensor collection lists the checkers connected, each a sensor of the program's own
-// type T made on a checker found on the network.
+// address, with "service" after the address for one in service mode); a sensor collection lists the
+// checkers connected, each a sensor of the program's own type T made on a checker found on the network.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -56,15 +56,18 @@ namespace Cognex.VS03
 	{
 		/// <summary>
 		/// Puts a checker of this name at an address, unless one is there already: that one keeps its
-		/// state and its own name.
+		/// state and its own name. An address followed by the word "service" ("127.0.0.2 service")
+		/// puts the new checker in service mode.
 		/// </summary>
 		public static void Attach(string name, string address)
 		{
+			string[] parts = address.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+			address = parts[0];
 			System.Net.IPAddress.Parse(address);
 			lock (devices_)
 			{
 				if (!devices_.ContainsKey(address))
-					devices_.Add(address, new SimulatedChecker(name, address));
+					devices_.Add(address, new SimulatedChecker(name, address) { ServiceMode = parts.Length > 1 && parts[1] == "service" });
 			}
 		}
 
