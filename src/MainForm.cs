@@ -1164,6 +1164,24 @@ namespace Cognex.CheckMate
 		}
 
 		/// <summary>
+		/// At start, connects by itself to the first checker found on the network while auto connect
+		/// is on (and not paused), and opens the image full screen when the screen mode is restored
+		/// and was full screen.
+		/// </summary>
+		protected override void OnShown(EventArgs e)
+		{
+			base.OnShown(e);
+			autoConnectionEnabled_ = Properties.Settings.Default.AutoConnectionEnabled;
+			if (autoConnectionEnabled_ && !pauseAutoConnection && knownCheckers_.Count > 0)
+			{
+				listSensors_.SelectedIndex = 0;
+				OnConnectClick(this, e);
+			}
+			if (Properties.Settings.Default.RestoreScreenMode && Properties.Settings.Default.FullScreenMode)
+				OnFullscreenClick(this, e);
+		}
+
+		/// <summary>
 		/// Points the generic display and filmstrip fields at the controls of this machine: the
 		/// panel PC's ("SV2") set on the panel PC, the PC set elsewhere.
 		/// </summary>
@@ -3107,7 +3125,9 @@ namespace Cognex.CheckMate
 				btnZoomIn_, btnZoomOut_, platform_, Playing);
 			fullScreenDisplayForm_.Show();
 			fullScreenDisplayForm_.SwitchToFullscreen();
+			// Saved, as the normal-screen button saves its change, so the next start can restore it.
 			Properties.Settings.Default.FullScreenMode = true;
+			Properties.Settings.Default.Save();
 		}
 
 		#endregion

@@ -26,17 +26,28 @@ namespace Cognex.CheckMate.Tests
         [Fact]
         public void SettingsFormSavesTheLimitsAndOptions()
         {
-            using (SettingsForm form = new SettingsForm(new Checker(), RunnerPlatform.PC))
+            int mediumRes = Settings.Default.MaxFilmstripFramesMediumRes;
+            bool autoConnectWas = Settings.Default.AutoConnectionEnabled;
+            try
             {
-                form.Show();
-                Find<CustomNumericUpDown>(form, "updSizeMediumRes_").Value = 321;
-                CheckBox autoConnect = Find<CheckBox>(form, "chkAutoConnect_");
-                bool wanted = !autoConnect.Checked;
-                autoConnect.Checked = wanted;
-                Find<Button>(form, "cmdOK_").PerformClick();
-                Settings.Default.Reload();
-                Assert.Equal(321, Settings.Default.MaxFilmstripFramesMediumRes);
-                Assert.Equal(wanted, Settings.Default.AutoConnectionEnabled);
+                using (SettingsForm form = new SettingsForm(new Checker(), RunnerPlatform.PC))
+                {
+                    form.Show();
+                    Find<CustomNumericUpDown>(form, "updSizeMediumRes_").Value = 321;
+                    CheckBox autoConnect = Find<CheckBox>(form, "chkAutoConnect_");
+                    bool wanted = !autoConnect.Checked;
+                    autoConnect.Checked = wanted;
+                    Find<Button>(form, "cmdOK_").PerformClick();
+                    Settings.Default.Reload();
+                    Assert.Equal(321, Settings.Default.MaxFilmstripFramesMediumRes);
+                    Assert.Equal(wanted, Settings.Default.AutoConnectionEnabled);
+                }
+            }
+            finally
+            {
+                Settings.Default.MaxFilmstripFramesMediumRes = mediumRes;
+                Settings.Default.AutoConnectionEnabled = autoConnectWas;
+                Settings.Default.Save();
             }
         }
 

@@ -29,6 +29,30 @@ namespace Cognex.CheckMate.Tests
         }
 
         [Fact]
+        public void AtStartConnectsAndRestoresFullScreenAsTheSettingsSay()
+        {
+            Properties.Settings settings = Properties.Settings.Default;
+            bool[] saved = { settings.AutoConnectionEnabled, settings.RestoreScreenMode, settings.FullScreenMode };
+            settings.AutoConnectionEnabled = settings.RestoreScreenMode = settings.FullScreenMode = true;
+            try
+            {
+                using (MainForm form = Open())
+                {
+                    Assert.Same(SimulatedNetwork.Browse()[0].Device, form.Sensor.Device);
+                    Get<Form>(form, "fullScreenDisplayForm_").Close();
+                    Get<Button>(form, "cmdDisconnect_").PerformClick();
+                }
+            }
+            finally
+            {
+                settings.AutoConnectionEnabled = saved[0];
+                settings.RestoreScreenMode = saved[1];
+                settings.FullScreenMode = saved[2];
+                settings.Save();
+            }
+        }
+
+        [Fact]
         public void ConnectsAndDisconnectsAndReportsAnAddressWhereNoneAnswers()
         {
             using (MainForm form = Open())

@@ -51,8 +51,8 @@ namespace Cognex.CheckMate.Properties
 			set { this["MaxFilmstripFramesHighRes"] = value; }
 		}
 
-		/// <summary>Connect at start-up to the checker used last.</summary>
-		[UserScopedSetting, DefaultSettingValue("True")]
+		/// <summary>Connect at start-up to a checker found on the network.</summary>
+		[UserScopedSetting, DefaultSettingValue("False")]
 		public bool AutoConnectionEnabled
 		{
 			get { return (bool)this["AutoConnectionEnabled"]; }
