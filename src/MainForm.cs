@@ -1528,12 +1528,10 @@ namespace Cognex.CheckMate
 			return Utilities.ResourceManager.GetString("CheckMate.LedStatus." + statusID) ?? statusID;
 		}
 
-		/// <summary>What the filmstrip keeps: the most frames for the image size of the checker.</summary>
+		/// <summary>What the filmstrip keeps: the most frames for the checker's model, as the Settings dialog lists it.</summary>
 		private string GetFilmstripModeText()
 		{
-			int width = sensor_ != null ? sensor_.ImageSize.Width : Document.LocalSensor.ImageSize.Width;
-			int frames = width >= 1024 ? Properties.Settings.Default.MaxFilmstripFramesHighRes
-				: width > 640 ? Properties.Settings.Default.MaxFilmstripFramesMediumRes : Properties.Settings.Default.MaxFilmstripFrames;
+			int frames = SettingsForm.MaxFilmstripFrames((sensor_ ?? Document.LocalSensor).ModelName);
 			return string.Format(getLocalizableResourceString("CheckMate.MainForm.FilmstripMode"), frames, Document.FrameRate);
 		}
 
@@ -2930,9 +2928,7 @@ namespace Cognex.CheckMate
 		/// <summary>Adds a frame of the checker, with its metadata, as the newest; at the frame limit the oldest goes.</summary>
 		private void AddFrame(Sensor checker, Image image)
 		{
-			int width = checker.ImageSize.Width;
-			maxFrames_ = width >= 1024 ? Properties.Settings.Default.MaxFilmstripFramesHighRes
-				: width > 640 ? Properties.Settings.Default.MaxFilmstripFramesMediumRes : Properties.Settings.Default.MaxFilmstripFrames;
+			maxFrames_ = SettingsForm.MaxFilmstripFrames(checker.ModelName);
 			if (filmstrip_.ListCount >= maxFrames_)
 			{
 				List<KeyValuePair<Image, object>> kept = new List<KeyValuePair<Image, object>>();

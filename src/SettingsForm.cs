@@ -19,7 +19,7 @@ namespace Cognex.CheckMate
 	public class SettingsForm : FormBase
 	{
 		private string[] LowResDevices;
-		private string[] MedResDevices = new string[] {"232", "252"};
+		private static string[] MedResDevices = new string[] {"232", "252"};
 		private string[] HighResDevices;
 		private char checkerFamily_;
 		private Sensor sensor_;
@@ -77,17 +77,7 @@ namespace Cognex.CheckMate
 		{
 			InitializeComponent();
 			sensor_ = sensor;
-			// The Obnedor brand lists no 4G1 and no 4G7S.
-			if (Brander.ActiveBrand != Brander.Names.Obnedor)
-			{
-				LowResDevices = new string[] { "200", "201", "202", "3G1", "4G1" };
-				HighResDevices = new string[] { "272", "3G7", "4G7", "4G7X", "4G7S", "4G7C" };
-			}
-			else
-			{
-				LowResDevices = new string[] { "200", "201", "202", "3G1" };
-				HighResDevices = new string[] { "272", "3G7", "4G7", "4G7X", "4G7C" };
-			}
+			SetDevices(out LowResDevices, out HighResDevices);
 
 			int productIdentity = sensor.ProductIdentity;
 			// This is the upper-case hex of the product identity. Its first digit is matched
@@ -127,6 +117,32 @@ namespace Cognex.CheckMate
 			lblHighResCheckers_.Text = highResCheckers;
 			if(lblHighResCheckers_.Text.Length == 0)
 				HideRow(3);
+		}
+
+		/// <summary>The checker models of the low- and high-resolution rows.</summary>
+		private static void SetDevices(out string[] LowResDevices, out string[] HighResDevices)
+		{
+			// The Obnedor brand lists no 4G1 and no 4G7S.
+			if (Brander.ActiveBrand != Brander.Names.Obnedor)
+			{
+				LowResDevices = new string[] { "200", "201", "202", "3G1", "4G1" };
+				HighResDevices = new string[] { "272", "3G7", "4G7", "4G7X", "4G7S", "4G7C" };
+			}
+			else
+			{
+				LowResDevices = new string[] { "200", "201", "202", "3G1" };
+				HighResDevices = new string[] { "272", "3G7", "4G7", "4G7X", "4G7C" };
+			}
+		}
+
+		/// <summary>The filmstrip frame limit of the row that lists a checker model; the low-resolution row's for a model listed in none.</summary>
+		internal static int MaxFilmstripFrames(string model)
+		{
+			string[] lowRes, highRes;
+			SetDevices(out lowRes, out highRes);
+			if (Array.IndexOf(highRes, model) >= 0)
+				return Settings.Default.MaxFilmstripFramesHighRes;
+			return Array.IndexOf(MedResDevices, model) >= 0 ? Settings.Default.MaxFilmstripFramesMediumRes : Settings.Default.MaxFilmstripFrames;
 		}
 
 		/// <summary>

@@ -86,19 +86,32 @@ namespace Cognex.CheckMate.Tests
         }
 
         [Fact]
-        public void SettingsAreSavedAndShownInTheFilmstripMode()
+        public void SettingsAreSavedAndTheFilmstripModeShowsTheRowOfTheCheckersModel()
         {
-            using (MainForm form = Open())
+            int lowRes = Settings.Default.MaxFilmstripFrames, highRes = Settings.Default.MaxFilmstripFramesHighRes;
+            try
             {
-                using (new Dialogs("Settings", f =>
+                using (MainForm form = Open())
                 {
-                    Find<Cognex.Windows.Forms.CustomNumericUpDown>(f, "updSizeLowRes_").Value = 177;
-                    Find<Button>(f, "cmdOK_").PerformClick();
-                }))
-                    Click(form, "menuSettings_");
-                Settings.Default.Reload();
-                Assert.Equal(177, Settings.Default.MaxFilmstripFrames);
-                Assert.StartsWith("Last 177 frames", Get<Control>(form, "lcdFilmstripMode_").Text);
+                    using (new Dialogs("Settings", f =>
+                    {
+                        Find<Cognex.Windows.Forms.CustomNumericUpDown>(f, "updSizeLowRes_").Value = 300;
+                        Find<Cognex.Windows.Forms.CustomNumericUpDown>(f, "updSizeHighRes_").Value = 200;
+                        Find<Button>(f, "cmdOK_").PerformClick();
+                    }))
+                        Click(form, "menuSettings_");
+                    Settings.Default.Reload();
+                    Assert.Equal(200, Settings.Default.MaxFilmstripFramesHighRes);
+                    // The emulated checker is a 4G7: the dialog lists it in the high-resolution row.
+                    Assert.Equal("4G7", form.Sensor.ModelName);
+                    Assert.StartsWith("Last 200 frames", Get<Control>(form, "lcdFilmstripMode_").Text);
+                }
+            }
+            finally
+            {
+                Settings.Default.MaxFilmstripFrames = lowRes;
+                Settings.Default.MaxFilmstripFramesHighRes = highRes;
+                Settings.Default.Save();
             }
         }
 
