@@ -3650,10 +3650,12 @@ namespace Cognex.CheckMate
 				Thread.Sleep(1000);
 		}
 
-		/// <summary>Triggers the checker as its trigger input would: it runs one inspection now.</summary>
+		/// <summary>Triggers the checker as its trigger input would: it runs one inspection now, shown with its counts.</summary>
 		private void OnSendExternalTriggerClick(object sender, EventArgs e)
 		{
 			Document.SendExternalTrigger();
+			ShowImage(Sensor.AcquireImage());
+			UpdateRunStatus(Sensor);
 		}
 
 		/// <summary>Shows a grey BMP the user picks as the raw image of a colour imager (an RGGB Bayer mosaic).</summary>

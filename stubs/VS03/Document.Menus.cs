@@ -4,11 +4,11 @@ namespace Cognex.VS03
 {
 	public partial class Document
 	{
-		/// <summary>Sends the checker an external trigger and tells listeners that it ran.</summary>
+		/// <summary>Sends the checker an external trigger, takes in the results of the inspection it runs and tells listeners that it ran.</summary>
 		public void SendExternalTrigger()
 		{
 			sensor_.SendExternalTrigger();
-			OnRan(lastUserInputState_);
+			Inspected(sensor_.DetectorNames, sensor_.DetectorResults, lastUserInputState_);
 		}
 	}
 }

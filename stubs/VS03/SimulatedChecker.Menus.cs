@@ -106,10 +106,11 @@ namespace Cognex.VS03
 			LastBootCause = "Factory defaults";
 		}
 
-		/// <summary>An external trigger: the checker runs one inspection now.</summary>
+		/// <summary>An external trigger: the checker takes and inspects one frame now.</summary>
 		public void ExternalTrigger()
 		{
 			ExternalTriggerCount++;
+			Inspect();
 		}
 	}
 }
