@@ -1154,6 +1154,7 @@ namespace Cognex.CheckMate
 			wizard_.Wizard.SelectedControl = pageGetConnected_;
 			bindingController_ = new BindingController();
 			CreateBindings(bindingController_);
+			bindingController_.BindDelegateCall(this, "CheckMateDocument.FrameRate", TickFrameRate);
 			tblRunDisplayAndRecord_.VisibleChanged += OnRunDisplayAndRecordVisibleChanged;
 			Application.AddMessageFilter(this);
 			Disposed += delegate
@@ -3420,9 +3421,15 @@ namespace Cognex.CheckMate
 		{
 			ToolStripMenuItem clicked = (ToolStripMenuItem) sender;
 			setupFramesPerSecond_ = FrameRates()[frameRateToolStripMenuItem.DropDownItems.IndexOf(clicked)];
-			foreach (ToolStripMenuItem item in frameRateToolStripMenuItem.DropDownItems)
-				item.Checked = item == clicked;
 			Document.FrameRate = setupFramesPerSecond_;
+		}
+
+		/// <summary>Ticks the Frame Rate item of the job's frame rate.</summary>
+		private void TickFrameRate()
+		{
+			int[] rates = FrameRates();
+			for (int i = 0; i < rates.Length; i++)
+				((ToolStripMenuItem) frameRateToolStripMenuItem.DropDownItems[i]).Checked = rates[i] == Document.FrameRate;
 		}
 
 		/// <summary>The six setup frame rates of the checker's imager at the job's resolution; a smaller image is read faster.</summary>
