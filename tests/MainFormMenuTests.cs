@@ -146,6 +146,101 @@ namespace Cognex.CheckMate.Tests
         }
 
         [Fact]
+        public void FlashAddressesBeyondTheCheckersIntEndInTheProgramsMessage()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "MenuFlashAddress.bin");
+            File.WriteAllText(path, "SN42");
+            using (MainForm form = Open())
+            {
+                // FFFFFFF0 reads as a negative int; the file's last byte at 7FFFFFFE + 3 is beyond the int range.
+                foreach (string address in new[] { "FFFFFFF0", "7FFFFFFE", "xyz" })
+                {
+                    using (Dialogs file = new Dialogs("Open", f =>
+                    {
+                        All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                        All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+                    }))
+                    using (Dialogs prompt = new Dialogs("Flash address (hexadecimal)", f => f.Controls.OfType<TextBox>().Single().Text = address))
+                    {
+                        Click(form, "menuUploadToFlash_");
+                        Assert.Equal(new[] { Resources.InputError + ": " + address }, file.Messages.Concat(prompt.Messages));
+                    }
+                }
+            }
+        }
+
+        [Fact]
+        public void EthernetProgrammerGivesThePersonalityOfItsRecordsAndKeepsTheJobsOnTheChecker()
+        {
+            using (MainForm form = Open())
+            {
+                Connect(form);
+                using (new Dialogs("Save to checker as", f => f.Controls.OfType<TextBox>().Single().Text = "Line 1"))
+                    Click(form, "menuSaveToCheckerAs_");
+                // Programmed with no personality, the checker has none, and Reboot is offered.
+                ProgramEnet(form, f =>
+                {
+                    CheckedListBox personalities = Find<CheckedListBox>(f, "clbPersonality");
+                    foreach (int i in personalities.CheckedIndices.Cast<int>().ToList())
+                    {
+                        personalities.SelectedIndex = i;
+                        personalities.SetItemChecked(i, false);
+                    }
+                });
+                Assert.Equal("", form.Sensor.Personality);
+                Assert.True(Get<ToolStripItem>(form, "menuReboot_").Enabled);
+                // Given an identity, it takes the first personality of that identity, and keeps its jobs.
+                ProgramEnet(form, f =>
+                {
+                    Find<TabControl>(f, "tabFlashAreas").SelectedTab = Find<TabPage>(f, "tabPageIdentity");
+                    ComboBox identities = Find<ComboBox>(f, "cbIdentity_");
+                    identities.Focus();
+                    identities.SelectedItem = "4G7";
+                });
+                Assert.Equal("Presence", form.Sensor.Personality);
+                Assert.False(Get<ToolStripItem>(form, "menuReboot_").Enabled);
+                Assert.Equal("Line 1.ckr2", form.Sensor.JobSlots[0]);
+                Assert.Contains(form.Sensor.Rpc.FlashDirectoryAll(), f => f.Name == "Line 1.ckr2");
+                Get<Button>(form, "cmdDisconnect_").PerformClick();
+            }
+        }
+
+        /// <summary>Opens the Ethernet flash programmer from the menu, sets it up and writes the flash.</summary>
+        static void ProgramEnet(MainForm form, Action<Form> setUp)
+        {
+            using (new Dialogs("ProgramCheckerEnet", f =>
+            {
+                setUp(f);
+                Find<Button>(f, "cbUpdateFlash").PerformClick();
+            }))
+                Click(form, "programFlashEnetToolStripMenuItem");
+        }
+
+        [Fact]
+        public void ExternalTriggerInspectsAFrameAndFrameRateTicksFollowTheJob()
+        {
+            using (MainForm form = Open())
+            {
+                Connect(form);
+                int frame = form.Sensor.FrameNumber;
+                Click(form, "sendExternalTriggerToolStripMenuItem");
+                Assert.Equal(frame + 1, form.Sensor.FrameNumber);
+                Assert.NotNull(form.Display.Image);
+                ToolStripMenuItem rates = Get<ToolStripMenuItem>(form, "frameRateToolStripMenuItem");
+                int rate = form.Document.FrameRate;
+                ToolStripMenuItem other = rates.DropDownItems.Cast<ToolStripMenuItem>().First(i => !i.Checked);
+                other.PerformClick();
+                Assert.NotEqual(rate, form.Document.FrameRate);
+                Assert.Equal(new[] { other }, rates.DropDownItems.Cast<ToolStripMenuItem>().Where(i => i.Checked));
+                Click(form, "menuUndo_");
+                Assert.Equal(rate, form.Document.FrameRate);
+                Assert.False(other.Checked);
+                Assert.Single(rates.DropDownItems.Cast<ToolStripMenuItem>().Where(i => i.Checked));
+                Get<Button>(form, "cmdDisconnect_").PerformClick();
+            }
+        }
+
+        [Fact]
         public void ProgramsAFlashBlockAndVerifiesIt()
         {
             string path = Path.Combine(Path.GetTempPath(), "MenuFlash.bin");

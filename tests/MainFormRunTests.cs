@@ -58,6 +58,7 @@ namespace Cognex.CheckMate.Tests
                     Assert.Equal(Number(form, "lcdTotalSamples_"), Number(form, "lcdCount0_") + Number(form, "lcdCount1_"));
                     Assert.True(Number(form, "lcdCount1_") > 0);
                     Assert.Equal(Number(form, "lcdCount1_"), form.Sensor.StatisticsCounts[1]);
+                    Assert.True(Get<ToolStripItem>(form, "menuRetrain_").Enabled);
                     Get<CustomTabControl>(form, "tabControl_").SelectedControl = Get<Control>(form, "tabRunStatistics_");
                     Get<Button>(form, "cmdResetStatistics_").PerformClick();
                     Assert.Equal(0, form.Sensor.StatisticsFrames);
