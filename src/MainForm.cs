@@ -1155,6 +1155,7 @@ namespace Cognex.CheckMate
 			wizard_.Wizard.SelectedControl = pageGetConnected_;
 			bindingController_ = new BindingController();
 			CreateBindings(bindingController_);
+			bindingController_.BindDelegateCall(this, "CheckMateDocument.FrameRate", TickFrameRate);
 			tblRunDisplayAndRecord_.VisibleChanged += OnRunDisplayAndRecordVisibleChanged;
 			Application.AddMessageFilter(this);
 			Disposed += delegate
@@ -1162,6 +1163,24 @@ namespace Cognex.CheckMate
 				Application.RemoveMessageFilter(this);
 				bindingController_.Dispose();
 			};
+		}
+
+		/// <summary>
+		/// At start, connects by itself to the first checker found on the network while auto connect
+		/// is on (and not paused), and opens the image full screen when the screen mode is restored
+		/// and was full screen.
+		/// </summary>
+		protected override void OnShown(EventArgs e)
+		{
+			base.OnShown(e);
+			autoConnectionEnabled_ = Properties.Settings.Default.AutoConnectionEnabled;
+			if (autoConnectionEnabled_ && !pauseAutoConnection && knownCheckers_.Count > 0)
+			{
+				listSensors_.SelectedIndex = 0;
+				OnConnectClick(this, e);
+			}
+			if (Properties.Settings.Default.RestoreScreenMode && Properties.Settings.Default.FullScreenMode)
+				OnFullscreenClick(this, e);
 		}
 
 		/// <summary>
@@ -1427,8 +1446,8 @@ namespace Cognex.CheckMate
 		/// <summary>Divides the speed bar's position (10350 to 20000) down to the bar's range.</summary>
 		private const uint SpeedTrackBarScale = 200;
 
-		/// <summary>Models whose part finder can be retrained on the image shown.</summary>
-		private static readonly List<string> __retrainableParts = new List<string>();
+		/// <summary>Models whose part finder can be retrained on the image shown: the identities the Ethernet flash programmer gives.</summary>
+		private static readonly List<string> __retrainableParts = new List<string> { "4G7X", "4G7", "4G7S", "4G7C" };
 
 		/// <summary>When set, the sensor tabs stay disabled until the job has a detector.</summary>
 		private bool __updateModeThrottle;
@@ -1521,12 +1540,10 @@ namespace Cognex.CheckMate
 			return Utilities.ResourceManager.GetString("CheckMate.LedStatus." + statusID) ?? statusID;
 		}
 
-		/// <summary>What the filmstrip keeps: the most frames for the image size of the checker.</summary>
+		/// <summary>What the filmstrip keeps: the most frames for the checker's model, as the Settings dialog lists it.</summary>
 		private string GetFilmstripModeText()
 		{
-			int width = sensor_ != null ? sensor_.ImageSize.Width : Document.LocalSensor.ImageSize.Width;
-			int frames = width >= 1024 ? Properties.Settings.Default.MaxFilmstripFramesHighRes
-				: width > 640 ? Properties.Settings.Default.MaxFilmstripFramesMediumRes : Properties.Settings.Default.MaxFilmstripFrames;
+			int frames = SettingsForm.MaxFilmstripFrames((sensor_ ?? Document.LocalSensor).ModelName);
 			return string.Format(getLocalizableResourceString("CheckMate.MainForm.FilmstripMode"), frames, Document.FrameRate);
 		}
 
@@ -1854,7 +1871,7 @@ namespace Cognex.CheckMate
 
 		/// <summary>
 		/// Saves the job to a job slot of the connected checker under a file name, both asked for; the
-		/// slot's job becomes the checker's active job.
+		/// slot's job becomes the checker's active job. Jobs stored on a checker are named .ckr2.
 		/// </summary>
 		private bool SaveJobToChecker(bool askForSlot)
 		{
@@ -1871,11 +1888,11 @@ namespace Cognex.CheckMate
 					slotList.Items.Add(string.Format(getLocalizableResourceString("CheckMate.MainForm.JobSlot"), i + 1, slots[i]));
 				slotList.SelectedIndex = Math.Max(0, slot);
 				TextBox nameBox = new TextBox();
-				nameBox.Text = name.Length > 0 ? name : string.IsNullOrEmpty(jobPath_) ? "Job.job" : System.IO.Path.GetFileName(jobPath_);
+				nameBox.Text = name.Length > 0 ? name : string.IsNullOrEmpty(jobPath_) ? "Job.ckr2" : System.IO.Path.ChangeExtension(System.IO.Path.GetFileName(jobPath_), ".ckr2");
 				if (!Prompt(getLocalizableResourceString("CheckMate.MainForm.SaveToCheckerAs"), slotList, nameBox) || nameBox.Text.Trim().Length == 0)
 					return false;
 				slot = slotList.SelectedIndex;
-				name = nameBox.Text.Trim();
+				name = System.IO.Path.ChangeExtension(nameBox.Text.Trim(), ".ckr2");
 			}
 			document_.DownloadToLocalSensor();
 			sensor_.DownloadJob(document_.LocalSensor.UploadJob());
@@ -2950,9 +2967,7 @@ namespace Cognex.CheckMate
 		/// <summary>Adds a frame of the checker, with its metadata, as the newest; at the frame limit the oldest goes.</summary>
 		private void AddFrame(Sensor checker, Image image)
 		{
-			int width = checker.ImageSize.Width;
-			maxFrames_ = width >= 1024 ? Properties.Settings.Default.MaxFilmstripFramesHighRes
-				: width > 640 ? Properties.Settings.Default.MaxFilmstripFramesMediumRes : Properties.Settings.Default.MaxFilmstripFrames;
+			maxFrames_ = SettingsForm.MaxFilmstripFrames(checker.ModelName);
 			if (filmstrip_.ListCount >= maxFrames_)
 			{
 				List<KeyValuePair<Image, object>> kept = new List<KeyValuePair<Image, object>>();
@@ -3145,7 +3160,9 @@ namespace Cognex.CheckMate
 				btnZoomIn_, btnZoomOut_, platform_, Playing);
 			fullScreenDisplayForm_.Show();
 			fullScreenDisplayForm_.SwitchToFullscreen();
+			// Saved, as the normal-screen button saves its change, so the next start can restore it.
 			Properties.Settings.Default.FullScreenMode = true;
+			Properties.Settings.Default.Save();
 		}
 
 		#endregion
@@ -3214,8 +3231,14 @@ namespace Cognex.CheckMate
 			using (UserDefinedStringDialog dialog = new UserDefinedStringDialog(name))
 			{
 				dialog.Text = getLocalizableResourceString("CheckMate.MainForm.RenameChecker");
-				if (dialog.ShowDialog(this) != DialogResult.OK || name.ToString().Trim().Length == 0)
+				dialog.Prompt = Properties.Resources.CheckerName;
+				if (dialog.ShowDialog(this) != DialogResult.OK)
 					return;
+			}
+			if (name.ToString().Trim().Length == 0)
+			{
+				Utility.ShowMessageBox(this, Properties.Resources.InvalidName);
+				return;
 			}
 			Sensor.Rename(name.ToString().Trim());
 			ShowCheckers();
@@ -3436,9 +3459,15 @@ namespace Cognex.CheckMate
 		{
 			ToolStripMenuItem clicked = (ToolStripMenuItem) sender;
 			setupFramesPerSecond_ = FrameRates()[frameRateToolStripMenuItem.DropDownItems.IndexOf(clicked)];
-			foreach (ToolStripMenuItem item in frameRateToolStripMenuItem.DropDownItems)
-				item.Checked = item == clicked;
 			Document.FrameRate = setupFramesPerSecond_;
+		}
+
+		/// <summary>Ticks the Frame Rate item of the job's frame rate.</summary>
+		private void TickFrameRate()
+		{
+			int[] rates = FrameRates();
+			for (int i = 0; i < rates.Length; i++)
+				((ToolStripMenuItem) frameRateToolStripMenuItem.DropDownItems[i]).Checked = rates[i] == Document.FrameRate;
 		}
 
 		/// <summary>The six setup frame rates of the checker's imager at the job's resolution; a smaller image is read faster.</summary>
@@ -3493,14 +3522,21 @@ namespace Cognex.CheckMate
 				VerifyFlash(path, address);
 		}
 
-		/// <summary>A file the user picks and the flash address (hexadecimal) it belongs at; false when cancelled.</summary>
+		/// <summary>A file the user picks and the flash address (hexadecimal) it belongs at; false when cancelled, or with a message when the address is none.</summary>
 		private bool AskForFlashFile(out string path, out int address)
 		{
 			address = 0;
 			path = AskForFile(getLocalizableResourceString("CheckMate.MainForm.AnyFileFilter"));
 			TextBox addressBox = new TextBox();
-			return path != null && Prompt(getLocalizableResourceString("CheckMate.MainForm.FlashAddress"), addressBox)
-				&& int.TryParse(addressBox.Text.Trim(), System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out address);
+			if (path == null || !Prompt(getLocalizableResourceString("CheckMate.MainForm.FlashAddress"), addressBox))
+				return false;
+			// The checker's flash calls take an int: from 80000000 on, the hex text reads as a negative
+			// number, and the file's last byte must have an address below 80000000 too.
+			if (int.TryParse(addressBox.Text.Trim(), System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out address)
+				&& address >= 0 && address <= int.MaxValue - new System.IO.FileInfo(path).Length)
+				return true;
+			Utility.ShowMessageBox(this, Properties.Resources.InputError + ": " + addressBox.Text.Trim());
+			return false;
 		}
 
 		/// <summary>Writes a file into the checker's flash at an address, after erasing the segments it covers.</summary>
@@ -3510,7 +3546,7 @@ namespace Cognex.CheckMate
 			if (data == null)
 				return false;
 			Checker checker = (Checker) Sensor;
-			for (int segment = address / FlashSegmentSize; segment * FlashSegmentSize < address + data.Length; segment++)
+			for (int segment = address / FlashSegmentSize; (long) segment * FlashSegmentSize < address + data.Length; segment++)
 				checker.EraseFlash(segment);
 			checker.WriteFlash(address, data.Length, EscapeFlash(data));
 			Utility.ShowMessageBox(this, string.Format(getLocalizableResourceString("CheckMate.MainForm.FlashWritten"), data.Length, path, address));
@@ -3585,7 +3621,7 @@ namespace Cognex.CheckMate
 				form.ShowDialog(this);
 		}
 
-		/// <summary>Programs the flash of the connected checker over the network.</summary>
+		/// <summary>Programs the flash of the connected checker over the network; the checker may then have another personality.</summary>
 		private void OnProgramCheckerEnet(object sender, EventArgs e)
 		{
 			if (sensor_ == null)
@@ -3595,6 +3631,7 @@ namespace Cognex.CheckMate
 			}
 			using (ProgramCheckerEnet form = new ProgramCheckerEnet(sensor_))
 				form.ShowDialog(this);
+			OnPropertyChanged("Sensor");
 		}
 
 		private void resetConfigurationToolStripMenuItem_Click(object sender, EventArgs e)
@@ -3658,10 +3695,12 @@ namespace Cognex.CheckMate
 				Thread.Sleep(1000);
 		}
 
-		/// <summary>Triggers the checker as its trigger input would: it runs one inspection now.</summary>
+		/// <summary>Triggers the checker as its trigger input would: it runs one inspection now, shown with its counts.</summary>
 		private void OnSendExternalTriggerClick(object sender, EventArgs e)
 		{
 			Document.SendExternalTrigger();
+			ShowImage(Sensor.AcquireImage());
+			UpdateRunStatus(Sensor);
 		}
 
 		/// <summary>Shows a grey BMP the user picks as the raw image of a colour imager (an RGGB Bayer mosaic).</summary>

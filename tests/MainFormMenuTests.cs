@@ -23,31 +23,54 @@ namespace Cognex.CheckMate.Tests
         }
 
         [Fact]
-        public void RenamesTheCheckerAndDeletesAJobStoredOnIt()
+        public void RenamesTheCheckerAndDeletesAJobStoredOnItInServiceMode()
         {
-            using (MainForm form = Open())
+            // "service" after the address in the settings puts the checker in service mode, which offers Manage Jobs.
+            string checkers = Settings.Default.SimulatedCheckers;
+            Settings.Default.SimulatedCheckers = checkers.Split(';')[0] + " service";
+            try
             {
-                Connect(form);
-                form.Sensor.SaveJobToSlot(2, "Slot3.job");
-                using (new Dialogs("Rename checker", f =>
+                using (MainForm form = Open())
                 {
-                    Find<TextBox>(f, "txtString_").Text = "Line 2";
-                    Find<Button>(f, "btnOK_").PerformClick();
-                }))
-                    Click(form, "menuRenameChecker_");
-                Assert.Equal("Line 2", form.Sensor.Name);
-                Assert.Equal("Line 2 (127.0.0.1)", Get<Control>(form, "lblStatusCheckerName_").Text);
-                using (new Dialogs("Manage Jobs", f =>
-                {
-                    Find<ListBox>(f, "lstJobs_").SelectedIndex = 2;
-                    Find<Button>(f, "btnDelete_").PerformClick();
-                }))
-                    Click(form, "menuManageJobs_");
-                Assert.Equal("", form.Sensor.JobSlots[2]);
-                Assert.DoesNotContain(form.Sensor.Rpc.FlashDirectoryAll(), f => f.Name == "Slot3.job");
-                Assert.Equal("NO", Get<Control>(form, "lblStatusSavedYesNo_").Text);
-                Get<Button>(form, "cmdDisconnect_").PerformClick();
-                Get<Button>(form, "cmdRefresh_").PerformClick();
+                    Connect(form);
+                    Assert.True(Get<ToolStripItem>(form, "menuManageJobs_").Available);
+                    form.Sensor.SaveJobToSlot(2, "Slot3.job");
+                    string name = form.Sensor.Name, label = null;
+                    List<string> Rename(string text)
+                    {
+                        using (Dialogs dialogs = new Dialogs("Rename checker", f =>
+                        {
+                            label = Find<Label>(f, "label1").Text;
+                            Find<TextBox>(f, "txtString_").Text = text;
+                            Find<Button>(f, "btnOK_").PerformClick();
+                        }))
+                        {
+                            Click(form, "menuRenameChecker_");
+                            return dialogs.Messages;
+                        }
+                    }
+                    Assert.Equal(new[] { Resources.InvalidName }, Rename(" "));
+                    Assert.Equal(Resources.CheckerName, label);
+                    Assert.Equal(name, form.Sensor.Name);
+                    Assert.Empty(Rename("Line 2"));
+                    Assert.Equal("Line 2", form.Sensor.Name);
+                    Assert.Equal("Line 2 (127.0.0.1)", Get<Control>(form, "lblStatusCheckerName_").Text);
+                    using (new Dialogs("Manage Jobs", f =>
+                    {
+                        Find<ListBox>(f, "lstJobs_").SelectedIndex = 2;
+                        Find<Button>(f, "btnDelete_").PerformClick();
+                    }))
+                        Click(form, "menuManageJobs_");
+                    Assert.Equal("", form.Sensor.JobSlots[2]);
+                    Assert.DoesNotContain(form.Sensor.Rpc.FlashDirectoryAll(), f => f.Name == "Slot3.job");
+                    Assert.Equal("NO", Get<Control>(form, "lblStatusSavedYesNo_").Text);
+                    Get<Button>(form, "cmdDisconnect_").PerformClick();
+                    Get<Button>(form, "cmdRefresh_").PerformClick();
+                }
+            }
+            finally
+            {
+                Settings.Default.SimulatedCheckers = checkers;
             }
         }
 
@@ -63,19 +86,32 @@ namespace Cognex.CheckMate.Tests
         }
 
         [Fact]
-        public void SettingsAreSavedAndShownInTheFilmstripMode()
+        public void SettingsAreSavedAndTheFilmstripModeShowsTheRowOfTheCheckersModel()
         {
-            using (MainForm form = Open())
+            int lowRes = Settings.Default.MaxFilmstripFrames, highRes = Settings.Default.MaxFilmstripFramesHighRes;
+            try
             {
-                using (new Dialogs("Settings", f =>
+                using (MainForm form = Open())
                 {
-                    Find<Cognex.Windows.Forms.CustomNumericUpDown>(f, "updSizeLowRes_").Value = 177;
-                    Find<Button>(f, "cmdOK_").PerformClick();
-                }))
-                    Click(form, "menuSettings_");
-                Settings.Default.Reload();
-                Assert.Equal(177, Settings.Default.MaxFilmstripFrames);
-                Assert.StartsWith("Last 177 frames", Get<Control>(form, "lcdFilmstripMode_").Text);
+                    using (new Dialogs("Settings", f =>
+                    {
+                        Find<Cognex.Windows.Forms.CustomNumericUpDown>(f, "updSizeLowRes_").Value = 300;
+                        Find<Cognex.Windows.Forms.CustomNumericUpDown>(f, "updSizeHighRes_").Value = 200;
+                        Find<Button>(f, "cmdOK_").PerformClick();
+                    }))
+                        Click(form, "menuSettings_");
+                    Settings.Default.Reload();
+                    Assert.Equal(200, Settings.Default.MaxFilmstripFramesHighRes);
+                    // The emulated checker is a 4G7: the dialog lists it in the high-resolution row.
+                    Assert.Equal("4G7", form.Sensor.ModelName);
+                    Assert.StartsWith("Last 200 frames", Get<Control>(form, "lcdFilmstripMode_").Text);
+                }
+            }
+            finally
+            {
+                Settings.Default.MaxFilmstripFrames = lowRes;
+                Settings.Default.MaxFilmstripFramesHighRes = highRes;
+                Settings.Default.Save();
             }
         }
 
@@ -113,6 +149,101 @@ namespace Cognex.CheckMate.Tests
             string picture = Path.Combine(Directory.GetDirectories(Path.GetTempPath(), "MenuSummary-Images-*").Single(), "ladderLogic.bmp");
             Assert.True(File.Exists(picture));
             Assert.Contains("<img src='" + picture + "'", File.ReadAllText(path));
+        }
+
+        [Fact]
+        public void FlashAddressesBeyondTheCheckersIntEndInTheProgramsMessage()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "MenuFlashAddress.bin");
+            File.WriteAllText(path, "SN42");
+            using (MainForm form = Open())
+            {
+                // FFFFFFF0 reads as a negative int; the file's last byte at 7FFFFFFE + 3 is beyond the int range.
+                foreach (string address in new[] { "FFFFFFF0", "7FFFFFFE", "xyz" })
+                {
+                    using (Dialogs file = new Dialogs("Open", f =>
+                    {
+                        All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                        All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+                    }))
+                    using (Dialogs prompt = new Dialogs("Flash address (hexadecimal)", f => f.Controls.OfType<TextBox>().Single().Text = address))
+                    {
+                        Click(form, "menuUploadToFlash_");
+                        Assert.Equal(new[] { Resources.InputError + ": " + address }, file.Messages.Concat(prompt.Messages));
+                    }
+                }
+            }
+        }
+
+        [Fact]
+        public void EthernetProgrammerGivesThePersonalityOfItsRecordsAndKeepsTheJobsOnTheChecker()
+        {
+            using (MainForm form = Open())
+            {
+                Connect(form);
+                using (new Dialogs("Save to checker as", f => f.Controls.OfType<TextBox>().Single().Text = "Line 1"))
+                    Click(form, "menuSaveToCheckerAs_");
+                // Programmed with no personality, the checker has none, and Reboot is offered.
+                ProgramEnet(form, f =>
+                {
+                    CheckedListBox personalities = Find<CheckedListBox>(f, "clbPersonality");
+                    foreach (int i in personalities.CheckedIndices.Cast<int>().ToList())
+                    {
+                        personalities.SelectedIndex = i;
+                        personalities.SetItemChecked(i, false);
+                    }
+                });
+                Assert.Equal("", form.Sensor.Personality);
+                Assert.True(Get<ToolStripItem>(form, "menuReboot_").Enabled);
+                // Given an identity, it takes the first personality of that identity, and keeps its jobs.
+                ProgramEnet(form, f =>
+                {
+                    Find<TabControl>(f, "tabFlashAreas").SelectedTab = Find<TabPage>(f, "tabPageIdentity");
+                    ComboBox identities = Find<ComboBox>(f, "cbIdentity_");
+                    identities.Focus();
+                    identities.SelectedItem = "4G7";
+                });
+                Assert.Equal("Presence", form.Sensor.Personality);
+                Assert.False(Get<ToolStripItem>(form, "menuReboot_").Enabled);
+                Assert.Equal("Line 1.ckr2", form.Sensor.JobSlots[0]);
+                Assert.Contains(form.Sensor.Rpc.FlashDirectoryAll(), f => f.Name == "Line 1.ckr2");
+                Get<Button>(form, "cmdDisconnect_").PerformClick();
+            }
+        }
+
+        /// <summary>Opens the Ethernet flash programmer from the menu, sets it up and writes the flash.</summary>
+        static void ProgramEnet(MainForm form, Action<Form> setUp)
+        {
+            using (new Dialogs("ProgramCheckerEnet", f =>
+            {
+                setUp(f);
+                Find<Button>(f, "cbUpdateFlash").PerformClick();
+            }))
+                Click(form, "programFlashEnetToolStripMenuItem");
+        }
+
+        [Fact]
+        public void ExternalTriggerInspectsAFrameAndFrameRateTicksFollowTheJob()
+        {
+            using (MainForm form = Open())
+            {
+                Connect(form);
+                int frame = form.Sensor.FrameNumber;
+                Click(form, "sendExternalTriggerToolStripMenuItem");
+                Assert.Equal(frame + 1, form.Sensor.FrameNumber);
+                Assert.NotNull(form.Display.Image);
+                ToolStripMenuItem rates = Get<ToolStripMenuItem>(form, "frameRateToolStripMenuItem");
+                int rate = form.Document.FrameRate;
+                ToolStripMenuItem other = rates.DropDownItems.Cast<ToolStripMenuItem>().First(i => !i.Checked);
+                other.PerformClick();
+                Assert.NotEqual(rate, form.Document.FrameRate);
+                Assert.Equal(new[] { other }, rates.DropDownItems.Cast<ToolStripMenuItem>().Where(i => i.Checked));
+                Click(form, "menuUndo_");
+                Assert.Equal(rate, form.Document.FrameRate);
+                Assert.False(other.Checked);
+                Assert.Single(rates.DropDownItems.Cast<ToolStripMenuItem>().Where(i => i.Checked));
+                Get<Button>(form, "cmdDisconnect_").PerformClick();
+            }
         }
 
         [Fact]

@@ -63,13 +63,14 @@ namespace Cognex.VS03
 		}
 
 		/// <summary>
-		/// Restarts: the checker comes up in setup mode with no running settings or trigger count, and
-		/// loads the boot job, else the active job, from flash (it keeps the job it held when neither
-		/// is stored).
+		/// Restarts: the checker comes up in setup mode with no running settings or trigger count, reads
+		/// its personality records, and loads the boot job, else the active job, from flash (it keeps
+		/// the job it held when neither is stored).
 		/// </summary>
 		public void Reboot(string cause)
 		{
 			InProductionMode = false;
+			LoadPersonality();
 			ExternalTriggerCount = 0;
 			string name = BootJobEnabled ? BootJob : ActiveJob;
 			string stored = string.IsNullOrEmpty(name) ? null : LoadFile(name);
@@ -105,10 +106,11 @@ namespace Cognex.VS03
 			LastBootCause = "Factory defaults";
 		}
 
-		/// <summary>An external trigger: the checker runs one inspection now.</summary>
+		/// <summary>An external trigger: the checker takes and inspects one frame now.</summary>
 		public void ExternalTrigger()
 		{
 			ExternalTriggerCount++;
+			Inspect();
 		}
 	}
 }
