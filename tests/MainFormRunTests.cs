@@ -66,7 +66,7 @@ namespace Cognex.CheckMate.Tests
                     Pump(() => Number(form, "lcdPartsDetected_") >= 3);
                     double rate = double.Parse(Get<Control>(form, "lcdPartRate_").Text);
                     Assert.InRange(rate, Number(form, "lcdPartsDetected_") / (DateTime.UtcNow - reset).TotalSeconds - 0.05, double.MaxValue);
-                    Assert.Equal("Run.job", Get<Control>(form, "lcdJobNumber_").Text);
+                    Assert.Equal("Run.ckr2", Get<Control>(form, "lcdJobNumber_").Text);
                 }
                 finally
                 {

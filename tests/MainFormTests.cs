@@ -112,7 +112,7 @@ namespace Cognex.CheckMate.Tests
                 Assert.Equal(5, form.Document.FieldOfView);
                 Assert.Equal(5, form.Sensor.Invoke<double>("GetFieldOfView"));
                 // The slot opened is the checker's active job, which a plain Save writes.
-                Assert.Equal("Slot3.job", form.Sensor.ActiveJob);
+                Assert.Equal("Slot3.ckr2", form.Sensor.ActiveJob);
                 Get<Button>(form, "cmdDisconnect_").PerformClick();
             }
         }
