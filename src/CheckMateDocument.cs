@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Windows.Forms;
 using System.Collections.Specialized;
 using Cognex.Mathematics;
+using System.Diagnostics;
 using Cognex.VS03;
 using Cognex.VS03Shared;
 using System.Runtime.Serialization;

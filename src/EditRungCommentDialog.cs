@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.ComponentModel;
 using System.Windows.Forms;
 
 using Cognex.Windows.Forms;

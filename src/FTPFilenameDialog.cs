@@ -3,6 +3,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
+using Cognex.Windows.Forms;
 using Cognex.VS03;
 
 namespace Cognex.CheckMate

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using Cognex.Utilities;
 
 using Cognex.Windows.Forms;
 using Cognex.CheckMate.Properties;

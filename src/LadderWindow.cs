@@ -1737,11 +1737,16 @@ namespace Cognex.CheckMate
 
     /// <summary>
     /// Releasing Shift while copying from a read-only rung would turn the drag into a move, which
-    /// is not allowed there, so the drag is cancelled.
+    /// is not allowed there, so the drag is cancelled. Releasing Ctrl clears the flag that the
+    /// Ctrl shortcuts need.
     /// </summary>
     protected override void OnKeyUp(KeyEventArgs e)
     {
       base.OnKeyUp(e);
+      if (e.KeyValue == 17)
+      {
+        isCtrlPressed_ = false;
+      }
 
       if (dragging_)
       {
@@ -2450,8 +2455,8 @@ namespace Cognex.CheckMate
     }
 
     /// <summary>
-    /// Delete works in any instance. The Ctrl shortcuts need IsBigLadderWindow and Ctrl held with
-    /// the key.
+    /// Delete works in any instance. The Ctrl shortcuts need IsBigLadderWindow and the flag set by
+    /// the earlier key-down branch.
     /// </summary>
     protected override void OnKeyDown(KeyEventArgs e)
     {
@@ -2468,7 +2473,7 @@ namespace Cognex.CheckMate
       }
       else if (e.KeyCode == Keys.C)
       {
-        if (e.Control && isBigLadderWindow_ && canCopy_)
+        if (isCtrlPressed_ && isBigLadderWindow_ && canCopy_)
         {
           isCtrlPressed_ = false;
           Copy();
@@ -2476,7 +2481,7 @@ namespace Cognex.CheckMate
       }
       else if (e.KeyCode == Keys.V)
       {
-        if (e.Control && isBigLadderWindow_ && canPaste_)
+        if (isCtrlPressed_ && isBigLadderWindow_ && canPaste_)
         {
           isCtrlPressed_ = false;
           Paste();
@@ -2484,7 +2489,7 @@ namespace Cognex.CheckMate
       }
       else if (e.KeyCode == Keys.X)
       {
-        if (e.Control && isBigLadderWindow_ && CanCutOrDelete)
+        if (isCtrlPressed_ && isBigLadderWindow_ && CanCutOrDelete)
         {
           Cut();
         }

@@ -1,6 +1,11 @@
 #pragma warning disable 1591
 
 namespace Cognex.CheckMate {
+  using System;
+  using System.ComponentModel;
+  using System.Drawing;
+  using System.Windows.Forms;
+  using Cognex.Windows.Forms;
 
   public partial class MainForm {
     private void InitializeComponentPart3() {

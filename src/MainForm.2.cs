@@ -1,6 +1,9 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
+using System.Resources;
 using System.ComponentModel;
+using System.Security;
 using System.Drawing;
 
 using Cognex.Utilities;
@@ -9,6 +12,7 @@ using Cognex.Glyphdll;
 using Cognex.CheckMate.Properties;
 
 using IO = System.IO;
+using CPanel = Cognex.Windows.Forms.CustomPanel;
 
 namespace Cognex.CheckMate
 {

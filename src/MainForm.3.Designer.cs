@@ -1,3 +1,11 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Cognex.Windows.Forms;
+using Cognex.Utilities;
+
 namespace Cognex.CheckMate
 {
     partial class MainForm

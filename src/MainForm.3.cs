@@ -1,7 +1,17 @@
+using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
+using System.ServiceProcess;
+using System.Management;
+using System.Resources;
+using System.Text;
+using System.Security;
+using System.Security.Permissions;
 
 using Cognex.Windows.Forms;
+using Cognex.Mathematics;
+using Cognex.CheckMate.Properties;
 
 
 namespace Cognex.CheckMate

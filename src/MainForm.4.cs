@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel;
+using System.Data;
+using System.Text;
+using System.Drawing;
 using System.Windows.Forms;
 using Cognex.Windows.Forms;
 

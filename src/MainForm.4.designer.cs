@@ -1,4 +1,7 @@
+using System;
+using System.Drawing;
 using System.Windows.Forms;
+using Cognex.Windows.Forms;
 
 namespace Cognex.CheckMate
 {

@@ -1,3 +1,13 @@
+using System.ComponentModel;
+using System.Drawing.Imaging;
+using System.Management;
+using System.Windows.Forms;
+using WinDisplay = System.Drawing.Printing;
+using System.Windows;
+
+using Cognex.Utilities;
+using Cognex.Windows.Forms;
+
 namespace Cognex.CheckMate
 {
     partial class MainForm

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
+using Cognex.CheckMate;
 using Cognex.Windows.Forms;
 
 namespace Cognex.CheckMate {

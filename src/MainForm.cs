@@ -1,14 +1,21 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Text;
+using System.Resources;
+using System.ComponentModel.Design;
 using System.Collections.Generic;
 using System.Diagnostics;
 using Cognex.Utilities;
 using Cognex.Windows.Forms;
+using Cognex.Windows;
+using System.Xml;
 using Cognex.VS03;
 using Cognex.VS03Shared;
 using System.Threading;
 using System.Windows.Forms;
+using System.ServiceProcess;
+using System.Management;
 using Label = System.Windows.Forms.Label;
 
 

@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 
 using Cognex.VS03;
 using Cognex.VS03Shared;

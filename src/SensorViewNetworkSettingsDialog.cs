@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using Cognex.Windows.Forms;
 using Cognex.VS03;

@@ -1,7 +1,9 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
+using Cognex.Utilities;
 
 using Cognex.VS03;
 using Cognex.Windows.Forms;

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Globalization;
+using System.Windows.Forms;
 using System.Reflection;
 
 namespace Cognex.CheckMate

@@ -1,6 +1,8 @@
 using System;
+using Cognex.Utilities;
 
 using Cognex.Windows.Forms;
+using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace Cognex.CheckMate
