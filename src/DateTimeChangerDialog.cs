@@ -38,7 +38,7 @@ namespace Cognex.CheckMate
       {
         Win32GetLocalTime( ref sysTime );
       }
-      catch( Exception ex ) when( ex is EntryPointNotFoundException || ex is DllNotFoundException )
+      catch( Exception )
       {
         // No kernel32 (e.g. under Mono): the runtime's clock gives the same local time.
         DateTime now = DateTime.Now;
@@ -76,7 +76,7 @@ namespace Cognex.CheckMate
       {
         Win32SetLocalTime( ref sysTime );
       }
-      catch( Exception ex ) when( ex is EntryPointNotFoundException || ex is DllNotFoundException )
+      catch( Exception ex )
       {
         // Setting the clock needs the panel PC's Windows; the dialog stays open.
         System.Windows.Forms.MessageBox.Show( Properties.Resources.OperationFailed + " " + ex.Message );

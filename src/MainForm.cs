@@ -1818,7 +1818,7 @@ namespace Cognex.CheckMate
 			{
 				System.IO.File.WriteAllText(path, document_.LocalSensor.UploadJob());
 			}
-			catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
+			catch (Exception ex)
 			{
 				Utility.ShowMessageBox(this, string.Format(getLocalizableResourceString("CheckMate.MainForm.CannotSaveJob"), path, ex.Message));
 				return false;
@@ -1844,7 +1844,7 @@ namespace Cognex.CheckMate
 				if (xml.DocumentElement.Name != "CheckMateDocument")
 					throw new System.Xml.XmlException(getLocalizableResourceString("CheckMate.MainForm.NotAJob"));
 			}
-			catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException || ex is System.Xml.XmlException)
+			catch (Exception ex)
 			{
 				Utility.ShowMessageBox(this, string.Format(getLocalizableResourceString("CheckMate.MainForm.CannotOpenJob"), path, ex.Message));
 				return false;
@@ -1973,7 +1973,7 @@ namespace Cognex.CheckMate
 				Utility.ShowMessageBox(this, string.Format(getLocalizableResourceString("CheckMate.MainForm.NoCheckerAt"), address.Text.Trim()));
 				return;
 			}
-			int index = knownCheckers_.FindIndex(c => c.Device == found.Device);
+			int index = knownCheckers_.FindIndex(delegate(CogNamerDevice c) { return c.Device == found.Device; });
 			if (index < 0)
 			{
 				knownCheckers_.Add(found);
@@ -2191,7 +2191,7 @@ namespace Cognex.CheckMate
 				}
 				ladderEditor_.Print();
 			}
-			catch (Exception ex) when (ex is NotImplementedException || ex is System.Drawing.Printing.InvalidPrinterException)
+			catch (Exception)
 			{
 				Utility.ShowMessageBox(this, getLocalizableResourceString("CheckMate.MainForm.NoPrinter"));
 			}
@@ -2552,7 +2552,7 @@ namespace Cognex.CheckMate
 
 		private void OnRunTimeDisplay2SelectionChangeCommitted(object sender, EventArgs e)
 		{
-			SetLive(cboRunTimeDisplay2_, (checker, count) => CheckMateDocument.SetLiveRunTimeDisplayCoil(checker, cboRunTimeDisplay2_.SelectedItem as Coil, count));
+			SetLive(cboRunTimeDisplay2_, delegate(Checker checker, int count) { return CheckMateDocument.SetLiveRunTimeDisplayCoil(checker, cboRunTimeDisplay2_.SelectedItem as Coil, count); });
 		}
 
 		private void OnFreezeOnSelectedIndexChanged(object sender, EventArgs e)
@@ -2563,7 +2563,7 @@ namespace Cognex.CheckMate
 
 		private void OnFreezeOn2SelectionChangeCommitted(object sender, EventArgs e)
 		{
-			SetLive(cboFreezeOn2_, (checker, count) => CheckMateDocument.SetLiveRunTimeFreezeOnCoil(checker, cboFreezeOn2_.SelectedItem as Coil, count));
+			SetLive(cboFreezeOn2_, delegate(Checker checker, int count) { return CheckMateDocument.SetLiveRunTimeFreezeOnCoil(checker, cboFreezeOn2_.SelectedItem as Coil, count); });
 		}
 
 		private void OnRunTimeRecordCoilSelectedIndexChanged(object sender, EventArgs e)
@@ -2574,7 +2574,7 @@ namespace Cognex.CheckMate
 
 		private void OnRunTimeRecordCoil2SelectionChangeCommitted(object sender, EventArgs e)
 		{
-			SetLive(cboRunTimeRecordCoil2_, (checker, count) => CheckMateDocument.SetLiveRunTimeRecordCoil(checker, cboRunTimeRecordCoil2_.SelectedItem as Coil, count));
+			SetLive(cboRunTimeRecordCoil2_, delegate(Checker checker, int count) { return CheckMateDocument.SetLiveRunTimeRecordCoil(checker, cboRunTimeRecordCoil2_.SelectedItem as Coil, count); });
 		}
 
 		/// <summary>The record mode: the list's items are the modes MostRecent and MostMarginal.</summary>
@@ -2586,7 +2586,7 @@ namespace Cognex.CheckMate
 
 		private void OnRecordMode2SelectionChangeCommitted(object sender, EventArgs e)
 		{
-			SetLive(cboRunTimeRecordType2_, (checker, count) => CheckMateDocument.SetLiveRunTimeRecordMode(checker, (RunTimeRecordMode) cboRunTimeRecordType2_.SelectedIndex, count));
+			SetLive(cboRunTimeRecordType2_, delegate(Checker checker, int count) { return CheckMateDocument.SetLiveRunTimeRecordMode(checker, (RunTimeRecordMode) cboRunTimeRecordType2_.SelectedIndex, count); });
 		}
 
 		/// <summary>The coil that starts an FTP transfer, from the display and record page or the run page.</summary>
@@ -2799,7 +2799,7 @@ namespace Cognex.CheckMate
 			lcdPartRate_.Text = seconds > 0 ? (parts / seconds).ToString("0.0") : string.Empty;
 			lcdJobNumber_.Text = checker.ActiveJob;
 			lcdEncoderCount_.Text = checker.EncoderCount.ToString();
-			bool allPass = Array.TrueForAll(checker.DetectorResults, pass => pass);
+			bool allPass = Array.TrueForAll(checker.DetectorResults, delegate(bool pass) { return pass; });
 			led1_.Value = LedOn(Document.Led1StatusID, allPass, checker.PartDetected);
 			led2_.Value = LedOn(Document.Led2StatusID, allPass, checker.PartDetected);
 		}
@@ -3013,7 +3013,7 @@ namespace Cognex.CheckMate
 					writer.WriteEndElement();
 				}
 			}
-			catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
+			catch (Exception ex)
 			{
 				Utility.ShowMessageBox(this, Properties.Resources.UnableToSave + " " + ex.Message);
 				return false;
@@ -3042,12 +3042,13 @@ namespace Cognex.CheckMate
 						reader.MoveToContent();
 						metadata.ReadXml(reader);
 					}
-					System.Xml.XmlElement image = frame["image"] ?? throw new System.Xml.XmlException("image");
+					System.Xml.XmlElement image = frame["image"];
+					if (image == null)
+						throw new System.Xml.XmlException("image");
 					frames.Add(new KeyValuePair<Image, object>(Image.FromStream(new System.IO.MemoryStream(Convert.FromBase64String(image.InnerText))), metadata));
 				}
 			}
-			catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException || ex is System.Xml.XmlException
-				|| ex is FormatException || ex is ArgumentException || ex is InvalidCastException)
+			catch (Exception ex)
 			{
 				Utility.ShowMessageBox(this, Properties.Resources.FilmstripNotLoaded + " " + ex.Message);
 				return false;
@@ -3238,7 +3239,7 @@ namespace Cognex.CheckMate
 			{
 				loaded = firmwareResponsible_.Upload(Sensor, path);
 			}
-			catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
+			catch (Exception ex)
 			{
 				Utility.ShowMessageBox(this, string.Format(getLocalizableResourceString("CheckMate.MainForm.CannotReadFile"), path, ex.Message));
 				return;
@@ -3541,7 +3542,7 @@ namespace Cognex.CheckMate
 			{
 				return System.IO.File.ReadAllBytes(path);
 			}
-			catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
+			catch (Exception ex)
 			{
 				Utility.ShowMessageBox(this, string.Format(getLocalizableResourceString("CheckMate.MainForm.CannotReadFile"), path, ex.Message));
 				return null;
