@@ -1829,7 +1829,7 @@ namespace Cognex.CheckMate
 		}
 
 		/// <summary>Writes the job's XML, as the local checker holds it, to a file on the PC.</summary>
-		internal bool SaveJobFile(string path)
+		private bool SaveJobFile(string path)
 		{
 			document_.DownloadToLocalSensor();
 			try
@@ -1851,7 +1851,7 @@ namespace Cognex.CheckMate
 		/// Opens a job file of the PC: its XML goes to the connected checker, or to the local one, and
 		/// the document is read from there.
 		/// </summary>
-		internal bool OpenJobFile(string path)
+		private bool OpenJobFile(string path)
 		{
 			string job;
 			try
@@ -3003,7 +3003,7 @@ namespace Cognex.CheckMate
 		}
 
 		/// <summary>Writes the filmstrip to a file: XML with, per frame, its metadata and its image as base64 PNG.</summary>
-		internal bool SaveFilmstrip(string path)
+		private bool SaveFilmstrip(string path)
 		{
 			try
 			{
@@ -3042,7 +3042,7 @@ namespace Cognex.CheckMate
 		}
 
 		/// <summary>Replaces the filmstrip by the frames of a file SaveFilmstrip wrote; the first frame is selected.</summary>
-		internal bool LoadFilmstrip(string path)
+		private bool LoadFilmstrip(string path)
 		{
 			List<KeyValuePair<Image, object>> frames = new List<KeyValuePair<Image, object>>();
 			try
@@ -3548,7 +3548,7 @@ namespace Cognex.CheckMate
 		}
 
 		/// <summary>Writes a file into the checker's flash at an address, after erasing the segments it covers.</summary>
-		internal bool UploadToFlash(string path, int address)
+		private bool UploadToFlash(string path, int address)
 		{
 			byte[] data = ReadFlashFile(path);
 			if (data == null)
@@ -3562,7 +3562,7 @@ namespace Cognex.CheckMate
 		}
 
 		/// <summary>Compares a file with the checker's flash at an address and says where they differ.</summary>
-		internal bool VerifyFlash(string path, int address)
+		private bool VerifyFlash(string path, int address)
 		{
 			byte[] data = ReadFlashFile(path);
 			if (data == null)

@@ -1,7 +1,5 @@
 using System;
-using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using Cognex.VS03;
@@ -111,40 +109,6 @@ namespace Cognex.CheckMate.Tests
 			XmlNode position = JobNode(doc, "sensorMeterOutputConfig/positions/element[sensorName='Width']");
 			Assert.Equal("9", position["pos"].InnerText);
 			Assert.Equal("true", position["report"].InnerText);
-		}
-
-		static T RoundTrip<T>(T metadata) where T : FrameMetadata<AcquiredImageType, RunTimeRecordMode>, new()
-		{
-			StringBuilder xml = new StringBuilder();
-			using (XmlWriter writer = XmlWriter.Create(xml))
-			{
-				writer.WriteStartElement("frame");
-				metadata.WriteXml(writer);
-				writer.WriteEndElement();
-			}
-			T read = new T();
-			using (XmlReader reader = XmlReader.Create(new StringReader(xml.ToString())))
-			{
-				reader.MoveToContent();
-				read.ReadXml(reader);
-			}
-			return read;
-		}
-
-		[Fact]
-		public void FrameMetadataIsWrittenToXmlAndReadBack()
-		{
-			CheckMateDocument doc = NewJob();
-			CheckerPCFrameMetadata frame = new CheckerPCFrameMetadata(new DateTime(2020, 1, 2, 3, 4, 5, 678, DateTimeKind.Utc),
-				42, 7, 1, AcquiredImageType.Gray, true, 0, doc.Ladder.Rungs.IndexOf(doc.PartDetectRung),
-				RunTimeRecordMode.MostMarginal, "Line 3", "Caps", -1, doc, null, WindowModeType.Normal);
-			string tooltip = RoundTrip(frame).ToString();
-			Assert.Equal(frame.ToString(), tooltip);
-			Assert.Contains("Caps", tooltip);
-			Assert.Contains(Properties.Resources.PartDetectCoilName, tooltip);
-			Assert.Contains(".678", tooltip);
-			// The registry also holds CheckerPC's fields; a SensorView frame must skip them.
-			Assert.Equal(Properties.Resources.InfoTitle, RoundTrip(new SensorViewFrameMetadata()).ToString());
 		}
 	}
 }

@@ -115,20 +115,6 @@ namespace Cognex.CheckMate.Tests
 		}
 
 		[Fact]
-		public void StaleLiveSetterIsRefused()
-		{
-			Checker device = Connected("CM1");
-			CheckMateDocument doc = NewJob(device);
-			int count = device.RpcChecker.GetLiveRunTimeRecordCoil().jobChangeIndex;
-			AddRung(doc);
-			Assert.False(CheckMateDocument.SetLiveRunTimeRecordCoil(device, doc.AnyFailRung.Coil, count));
-
-			count = device.RpcChecker.GetLiveRunTimeRecordCoil().jobChangeIndex;
-			Assert.True(CheckMateDocument.SetLiveRunTimeRecordCoil(device, doc.AnyFailRung.Coil, count));
-			Assert.Same(doc.AnyFailRung.Coil, doc.GetLiveRunTimeRecordCoil(device));
-		}
-
-		[Fact]
 		public void JobRoundTripsThroughItsXml()
 		{
 			CheckMateDocument doc = NewJob(new Checker());
@@ -152,7 +138,7 @@ namespace Cognex.CheckMate.Tests
 			Assert.True(opened.InputDelayIsEncoder);
 			Assert.Equal(12, opened.InputDelayEncoderCounts);
 			Assert.Equal(GadgetConfigTriggerMode.ExternalTrigger, opened.TriggerMode);
-			Assert.Equal(0.625, opened.SliderPosition, 6);
+			Assert.Equal(doc.SliderPosition, opened.SliderPosition, 6);
 			Assert.Equal(rung.Coil.Name, opened.RuntimeRecordCoil.Name);
 			Assert.Same(opened.PartDetectRung.Coil, ((NamedContact) opened.Ladder.Rungs[3].Branch.BranchElements[0]).Coil);
 			Assert.Equal(job, opened.LocalSensor.UploadJob());

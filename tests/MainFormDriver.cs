@@ -53,10 +53,32 @@ namespace Cognex.CheckMate.Tests
             return (T)typeof(MainForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
+        /// <summary>Shows a page of the setup wizard.</summary>
+        protected static void Show(MainForm form, string page)
+        {
+            Get<Cognex.Windows.Forms.CustomWizard>(form, "wizard_").Wizard.SelectedControl = Get<Control>(form, page);
+            Application.DoEvents();
+        }
+
         protected static void Click(MainForm form, string item)
         {
             Get<ToolStripItem>(form, item).PerformClick();
             Application.DoEvents();
+        }
+
+        protected static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        /// <summary>Answers the file dialog of this caption with a path: its file name box, then its Open or Save button.</summary>
+        protected static Dialogs FileDialog(string caption, string path)
+        {
+            return new Dialogs(caption, f =>
+            {
+                All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save").PerformClick();
+            });
         }
 
         /// <summary>Connects to the first checker of the list.</summary>

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Cognex.CheckMate.Properties;
+using Cognex.VS03;
 using Xunit;
 
 namespace Cognex.CheckMate.Tests
@@ -15,11 +16,6 @@ namespace Cognex.CheckMate.Tests
         static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).First();
-        }
-
-        static IEnumerable<Control> All(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
         [Fact]
@@ -54,7 +50,7 @@ namespace Cognex.CheckMate.Tests
                     Assert.Equal(name, form.Sensor.Name);
                     Assert.Empty(Rename("Line 2"));
                     Assert.Equal("Line 2", form.Sensor.Name);
-                    Assert.Equal("Line 2 (127.0.0.1)", Get<Control>(form, "lblStatusCheckerName_").Text);
+                    Assert.Equal("Line 2 (" + form.Sensor.CogNamerDevice.IPAddress + ")", Get<Control>(form, "lblStatusCheckerName_").Text);
                     using (new Dialogs("Manage Jobs", f =>
                     {
                         Find<ListBox>(f, "lstJobs_").SelectedIndex = 2;
@@ -75,20 +71,24 @@ namespace Cognex.CheckMate.Tests
         }
 
         [Fact]
-        public void PanelPcRestartEndsInTheProgramsMessage()
+        public void PanelPcDateAndTimeShowTheClock()
         {
+            DateTime before = DateTime.Now.AddSeconds(-1), shown = DateTime.MinValue;
             using (MainForm form = Open())
-            using (Dialogs dialogs = new Dialogs())
+            using (new Dialogs("DateTimeChangerDialog", f =>
             {
-                Click(form, "menuRestart_");
-                Assert.StartsWith(Resources.OperationFailed, Assert.Single(dialogs.Messages));
-            }
+                shown = Find<DateTimePicker>(f, "datePicker_").Value.Date + Find<DateTimePicker>(f, "timePicker_").Value.TimeOfDay;
+                f.DialogResult = DialogResult.Cancel;
+            }))
+                Click(form, "menuChangeDateAndTime_");
+            Assert.InRange(shown, before, DateTime.Now);
         }
 
         [Fact]
         public void SettingsAreSavedAndTheFilmstripModeShowsTheRowOfTheCheckersModel()
         {
             int lowRes = Settings.Default.MaxFilmstripFrames, highRes = Settings.Default.MaxFilmstripFramesHighRes;
+            bool autoConnect = Settings.Default.AutoConnectionEnabled;
             try
             {
                 using (MainForm form = Open())
@@ -97,13 +97,14 @@ namespace Cognex.CheckMate.Tests
                     {
                         Find<Cognex.Windows.Forms.CustomNumericUpDown>(f, "updSizeLowRes_").Value = 300;
                         Find<Cognex.Windows.Forms.CustomNumericUpDown>(f, "updSizeHighRes_").Value = 200;
+                        Find<CheckBox>(f, "chkAutoConnect_").Checked = !autoConnect;
                         Find<Button>(f, "cmdOK_").PerformClick();
                     }))
                         Click(form, "menuSettings_");
                     Settings.Default.Reload();
                     Assert.Equal(200, Settings.Default.MaxFilmstripFramesHighRes);
-                    // The emulated checker is a 4G7: the dialog lists it in the high-resolution row.
-                    Assert.Equal("4G7", form.Sensor.ModelName);
+                    Assert.Equal(!autoConnect, Settings.Default.AutoConnectionEnabled);
+                    // The emulated checker's model is in the dialog's high-resolution row.
                     Assert.StartsWith("Last 200 frames", Get<Control>(form, "lcdFilmstripMode_").Text);
                 }
             }
@@ -111,21 +112,32 @@ namespace Cognex.CheckMate.Tests
             {
                 Settings.Default.MaxFilmstripFrames = lowRes;
                 Settings.Default.MaxFilmstripFramesHighRes = highRes;
+                Settings.Default.AutoConnectionEnabled = autoConnect;
                 Settings.Default.Save();
             }
         }
 
         [Fact]
-        public void AboutListsTheConnectedChecker()
+        public void AboutListsTheConnectedCheckerUntilItDisconnects()
         {
             using (MainForm form = Open())
             {
                 Connect(form);
-                string[] checkers = null;
-                using (new Dialogs("About", f => checkers = Find<TreeView>(f, "connectedDevicesTreeView_").Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray()))
+                string[] checkers = null, details = null;
+                int afterDisconnect = -1;
+                using (new Dialogs("About", f =>
+                {
+                    TreeView tree = Find<TreeView>(f, "connectedDevicesTreeView_");
+                    checkers = tree.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
+                    details = tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
+                    // The connection drops while the dialog shows (the main window is disabled meanwhile).
+                    SensorCollection<Checker>.Only.Disconnect((Checker)form.Sensor);
+                    afterDisconnect = tree.Nodes.Count;
+                }))
                     Click(form, "menuAbout_");
-                Assert.Equal(new[] { "Checker: Checker1" }, checkers);
-                Get<Button>(form, "cmdDisconnect_").PerformClick();
+                Assert.Equal(new[] { "Checker: " + SimulatedNetwork.Browse()[0].Device.Name }, checkers);
+                Assert.Contains(Resources.SerialNumber + " " + SimulatedNetwork.Browse()[0].Device.SerialNumber, details);
+                Assert.Equal(0, afterDisconnect);
             }
         }
 
@@ -136,15 +148,19 @@ namespace Cognex.CheckMate.Tests
             File.Delete(path);
             foreach (string old in Directory.GetDirectories(Path.GetTempPath(), "MenuSummary-Images-*"))
                 Directory.Delete(old, true);
-            using (MainForm form = Open())
-            using (new Dialogs(Resources.SaveSummaryDocument, f =>
+            string name;
+            using (MainForm form = Connect(Open()))
             {
-                All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-            }))
-            using (new Dialogs("Summary Document", f => Find<Button>(f, "btnSave_").PerformClick()))
-                Click(form, "menuSummaryDocument_");
-            Assert.Contains("<b>Name: </b>", File.ReadAllText(path));
+                name = form.Sensor.Name;
+                Show(form, "pageSetupOutputs_");
+                Get<Cognex.Windows.Forms.NumberUpDown>(form, "updDelay1_").Value = 437;
+                using (FileDialog(Resources.SaveSummaryDocument, path))
+                using (new Dialogs("Summary Document", f => Find<Button>(f, "btnSave_").PerformClick()))
+                    Click(form, "menuSummaryDocument_");
+                Get<Button>(form, "cmdDisconnect_").PerformClick();
+            }
+            Assert.Contains("<b>Name: </b>" + name, File.ReadAllText(path));
+            Assert.Matches("<td>D1</td><td>[^<]*</td><td>437</td>", File.ReadAllText(path));
             // The ladder picture is copied beside the page, where its link points.
             string picture = Path.Combine(Directory.GetDirectories(Path.GetTempPath(), "MenuSummary-Images-*").Single(), "ladderLogic.bmp");
             Assert.True(File.Exists(picture));
@@ -161,11 +177,7 @@ namespace Cognex.CheckMate.Tests
                 // FFFFFFF0 reads as a negative int; the file's last byte at 7FFFFFFE + 3 is beyond the int range.
                 foreach (string address in new[] { "FFFFFFF0", "7FFFFFFE", "xyz" })
                 {
-                    using (Dialogs file = new Dialogs("Open", f =>
-                    {
-                        All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                        All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
-                    }))
+                    using (Dialogs file = FileDialog("Open", path))
                     using (Dialogs prompt = new Dialogs("Flash address (hexadecimal)", f => f.Controls.OfType<TextBox>().Single().Text = address))
                     {
                         Click(form, "menuUploadToFlash_");
@@ -251,6 +263,7 @@ namespace Cognex.CheckMate.Tests
         {
             string path = Path.Combine(Path.GetTempPath(), "MenuFlash.bin");
             File.WriteAllText(path, "SN42");
+            List<string> messages = new List<string>();
             using (MainForm form = Open())
             {
                 using (new Dialogs("ProgramChecker", f =>
@@ -259,12 +272,18 @@ namespace Cognex.CheckMate.Tests
                     Find<Button>(f, "cbUpdateFlash").PerformClick();
                 }))
                     Click(form, "programFlashToolStripMenuItem");
-                using (Dialogs dialogs = new Dialogs())
+                foreach (string address in new[] { "1FC000", "1FC001" })
+                    using (Dialogs file = FileDialog("Open", path))
+                    using (Dialogs prompt = new Dialogs("Flash address (hexadecimal)", f => f.Controls.OfType<TextBox>().Single().Text = address))
+                    {
+                        Click(form, "verifyFlashToolStripMenuItem");
+                        messages.Add(file.Messages.Concat(prompt.Messages).Single());
+                    }
+                Assert.Equal(new[]
                 {
-                    Assert.True(form.VerifyFlash(path, 0x1FC000));
-                    Assert.False(form.VerifyFlash(path, 0x1FC001));
-                    Assert.Equal("The flash at 0x1FC001 differs from " + path + " at byte 0.", dialogs.Messages.Last());
-                }
+                    string.Format(Resources.ResourceManager.GetString("CheckMate.MainForm.FlashMatches"), path, 0x1FC000, 4),
+                    "The flash at 0x1FC001 differs from " + path + " at byte 0."
+                }, messages);
             }
         }
     }

@@ -107,9 +107,9 @@ namespace Cognex.CheckMate.Tests
         public void SavesARecordedFilmstripWithItsFrameInformationAndLoadsIt()
         {
             string path = Path.Combine(Path.GetTempPath(), "MainFormRunTests.fs4");
-            using (MainForm form = Open())
+            using (MainForm form = Connect(Open()))
             {
-                form.AcquireMode = DisplayController.Mode.RUNTIME;
+                Get<CustomFilmstripSelector>(form, "filmstripSelectorPC_").Value = DisplayController.Mode.RUNTIME;
                 CheckBox record = Get<CheckBox>(form, "chkRecordPC_");
                 Filmstrip strip = Get<Filmstrip>(form, "filmstripPC_");
                 record.Checked = true;
@@ -118,19 +118,30 @@ namespace Cognex.CheckMate.Tests
                 int frames = strip.ListCount;
                 string info = strip.GetMetadata(1).ToString();
                 Assert.Contains("Recording speed:", info);
-                Assert.True(form.SaveFilmstrip(path));
+                // A filmstrip is saved while the checker runs.
+                using (new Dialogs("Save to checker as", f => f.Controls.OfType<TextBox>().Single().Text = "Strip"))
+                    Click(form, "menuSaveToCheckerAs_");
+                Get<RadioButton>(form, "radioRunMyJob_").PerformClick();
+                Get<RadioButton>(form, "radioRun_").PerformClick();
+                File.Delete(path);
+                using (FileDialog(Properties.Resources.SaveFilmstrip, path))
+                    Click(form, "menuSaveFilmstrip_");
+                Get<RadioButton>(form, "radioSetup_").PerformClick();
                 Get<Button>(form, "cmdClearFilmstripPC_").PerformClick();
                 Assert.Equal(0, strip.ListCount);
-                Assert.True(form.LoadFilmstrip(path));
+                using (FileDialog(Properties.Resources.LoadFilmstrip, path))
+                    Get<Button>(form, "cmdOpenFilmstripPC_").PerformClick();
                 Assert.Equal(frames, strip.ListCount);
                 Assert.Equal(info, strip.GetMetadata(1).ToString());
-                Assert.Equal(new System.Drawing.Size(640, 480), strip.GetImage(1).Size);
+                Assert.Equal(form.Sensor.ImageSize, strip.GetImage(1).Size);
+                Get<CustomFilmstripSelector>(form, "filmstripSelectorPC_").Value = DisplayController.Mode.RUNTIME;
                 Get<Button>(form, "cmdForwardFramePC_").PerformClick();
                 Assert.Equal(1, strip.SelectedIndex);
                 Assert.Same(strip.GetImage(1), form.Display.Image.Image);
                 PictureBox picInfo = Get<PictureBox>(form, "picInfoPC_");
                 typeof(Control).GetMethod("OnMouseEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(picInfo, new object[] { EventArgs.Empty });
                 Assert.Equal(info, Get<ToolTip>(form, "infoTip_").GetToolTip(picInfo));
+                Get<Button>(form, "cmdDisconnect_").PerformClick();
             }
         }
 

@@ -18,12 +18,6 @@ namespace Cognex.CheckMate.Tests
             Get<Button>(form, "cmdDisconnect_").PerformClick();
         }
 
-        static void Show(MainForm form, string page)
-        {
-            Get<CustomWizard>(form, "wizard_").Wizard.SelectedControl = Get<Control>(form, page);
-            Application.DoEvents();
-        }
-
         /// <summary>A setting of a checker's job, as its job XML holds it.</summary>
         static string Job(Sensor checker, string path)
         {
@@ -68,7 +62,7 @@ namespace Cognex.CheckMate.Tests
                 Assert.Equal(before, form.UndoBuffer.Undo(form.Document).SliderPosition);
                 Assert.False(form.UndoBuffer.CanUndo);
                 // Auto Set asks the connected checker, whose scene is darker than the emulator's.
-                SimulatedNetwork.Find("127.0.0.1").Device.SceneReflectance /= 2;
+                SimulatedNetwork.Browse()[0].Device.SceneReflectance /= 2;
                 Get<Button>(form, "cmdAutoSetBrightness_").PerformClick();
                 Assert.Equal(form.Sensor.Invoke<double>("AutoSetGainOffset"), form.Document.SliderPosition);
                 Assert.NotEqual(form.Document.LocalSensor.Invoke<double>("AutoSetGainOffset"), form.Document.SliderPosition);
@@ -203,9 +197,13 @@ namespace Cognex.CheckMate.Tests
                     using (Dialogs boxes = new Dialogs())
                     {
                         Raise(record, "OnSelectionChangeCommitted", EventArgs.Empty);
-                        Assert.Single(boxes.Messages);
+                        Assert.Equal(new[] { Properties.Resources.ResourceManager.GetString("CheckMate.MainForm.LiveChangeRefused") }, boxes.Messages);
                     }
                     Assert.NotSame(form.CheckMateDocument.AnyFailRung.Coil, record.SelectedItem);
+                    // The list was read again with the checker's new job-change count: the same choice now passes.
+                    record.SelectedItem = form.CheckMateDocument.AnyFailRung.Coil;
+                    Raise(record, "OnSelectionChangeCommitted", EventArgs.Empty);
+                    Assert.Equal(Cognex.VS03Shared.OutputCoilType.AnyFail, checker.RpcChecker.GetLiveRunTimeRecordCoil().value.OutputCoilType);
                     Disconnect(form);
                 }
                 finally

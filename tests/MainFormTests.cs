@@ -58,7 +58,8 @@ namespace Cognex.CheckMate.Tests
             using (MainForm form = Open())
             {
                 Connect(form);
-                Assert.Equal("Checker1 (127.0.0.1)", Get<Control>(form, "lblStatusCheckerName_").Text);
+                KeyValuePair<string, string> first = Properties.Settings.Default.SimulatedCheckerList[0];
+                Assert.Equal(first.Key + " (" + first.Value + ")", Get<Control>(form, "lblStatusCheckerName_").Text);
                 Assert.True(Get<Control>(form, "cmdOpenFromSensor_").Enabled);
                 Get<Button>(form, "cmdDisconnect_").PerformClick();
                 Assert.Equal("Emulator", Get<Control>(form, "lblStatusCheckerName_").Text);
@@ -75,14 +76,17 @@ namespace Cognex.CheckMate.Tests
         public void SavesAJobToAFileAndOpensItAgain()
         {
             string path = Path.Combine(Path.GetTempPath(), "MainFormTests.job");
+            File.Delete(path);
             using (MainForm form = Open())
             {
                 form.Document.FieldOfView = 5;
-                Assert.True(form.SaveJobFile(path));
+                using (FileDialog("Save As", path))
+                    Click(form, "menuSaveAs_");
                 Assert.Equal("CheckMate - MainFormTests.job", form.Text);
                 Click(form, "menuNew_");
                 Assert.Equal(2, form.Document.FieldOfView);
-                Assert.True(form.OpenJobFile(path));
+                using (FileDialog("Open", path))
+                    Click(form, "menuOpen_");
                 Assert.Equal(5, form.Document.FieldOfView);
                 Assert.Equal(5, form.Document.LocalSensor.Invoke<double>("GetFieldOfView"));
                 Assert.StartsWith("CheckMate - MainFormTests.job", form.Text);
