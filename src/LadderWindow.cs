@@ -1743,7 +1743,7 @@ namespace Cognex.CheckMate
     protected override void OnKeyUp(KeyEventArgs e)
     {
       base.OnKeyUp(e);
-      if (e.KeyValue == 17)
+      if (e.KeyCode == Keys.ControlKey)
       {
         isCtrlPressed_ = false;
       }
@@ -2467,7 +2467,7 @@ namespace Cognex.CheckMate
           Delete();
         }
       }
-      else if (e.KeyValue == 17)
+      else if (e.KeyCode == Keys.ControlKey)
       {
         isCtrlPressed_ = true;
       }

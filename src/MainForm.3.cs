@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ServiceProcess;
+using System.Drawing.Drawing2D;
 using System.Management;
 using System.Resources;
 using System.Text;

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Cognex.Windows.Forms;
+using Cognex.VS03Shared;
 
 namespace Cognex.CheckMate
 {

@@ -1804,13 +1804,13 @@ namespace Cognex.CheckMate
 				return true;
 			switch (MessageBox.Show(this, getLocalizableResourceString("CheckMate.MainForm.SaveChanges"), Text, MessageBoxButtons.YesNoCancel))
 			{
-			case DialogResult.Yes: return SaveJob(false);
+			case DialogResult.Yes: return sensor_ != null ? SaveJobToChecker(false) : SaveJob(false);
 			case DialogResult.No: return true;
 			default: return false;
 			}
 		}
 
-		/// <summary>Saves the job to the connected checker's active slot, or to the PC file (asked for when there is none or when asked to).</summary>
+		/// <summary>Saves the job to its file on the PC (asked for when there is none or when asked to).</summary>
 		private bool SaveJob(bool askForPath)
 		{
 			string path = jobPath_;
@@ -2960,13 +2960,10 @@ namespace Cognex.CheckMate
 			}
 		}
 
-		/// <summary>Shows an image on the display, and full screen when that is open; the first one enables the controls that need an image.</summary>
+		/// <summary>Shows an image on the display, and full screen when that is open.</summary>
 		private void ShowImage(Image image)
 		{
-			bool first = display_.Image == null;
 			display_.Image = new ImageWrapper(image);
-			if (first)
-				OnPropertyChanged("Sensor");
 			if (fullScreenDisplayForm_ != null && !fullScreenDisplayForm_.IsDisposed)
 				fullScreenDisplayForm_.SetImage(display_.Image);
 		}
@@ -3459,7 +3456,7 @@ namespace Cognex.CheckMate
 
 		private void TraceChange(object sender, PropertyChangedEventArgs e)
 		{
-			traceSource_.TraceInformation("MainForm." + e.PropertyName + " changed");
+			traceSource_.TraceEvent(TraceEventType.Information, 0, "MainForm." + e.PropertyName + " changed");
 		}
 
 		/// <summary>Takes images in setup at the rate of the item clicked, from the rates of the checker's imager.</summary>

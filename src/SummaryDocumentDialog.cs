@@ -977,9 +977,7 @@ namespace Cognex.CheckMate
                         }
 
                         // change internal dir references in string to correct imgSaveDir
-                        summaryDoc_.Replace( fileSaveDir_, imgSaveDir );
-
-                        File.WriteAllText( saveDialog.FileName, summaryDoc_.ToString() );
+                        File.WriteAllText( saveDialog.FileName, summaryDoc_.ToString().Replace( fileSaveDir_, imgSaveDir ) );
                     }
                     catch( Exception )
                     {

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using Cognex.VS03Shared;
 using Cognex.Windows.Forms;
 
 namespace Cognex.CheckMate

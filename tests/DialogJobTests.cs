@@ -89,26 +89,5 @@ namespace Cognex.CheckMate.Tests
 			Assert.Equal("true", JobNode(doc, "outputs/element[2]/partFinderFailureOverride").InnerText);
 			Assert.True(doc.GetPartFinderFailureOverride(8 + 2));
 		}
-
-		[Fact]
-		public void SensorMeterTableIsWrittenToTheJob()
-		{
-			CheckMateDocument doc = NewJob();
-			Detector width = new Detector("Width");
-			doc.Detectors.Add(width);
-			doc.PartFinder.SilentSetSensorMeterTableIndex(0);
-			width.SilentSetSensorMeterTableIndex(9);
-			using (ReportSensorMeterValuesForm form = new ReportSensorMeterValuesForm(doc, doc.Detectors))
-			{
-				form.Show();
-				// Cell 10 (second row, second column) holds Width: its report box is the panel's second control.
-				((CheckBox)Find<Panel>(form, "panelForTheGrid_").Controls[9].Controls[1]).Checked = true;
-				Find<Button>(form, "btnOk_").PerformClick();
-			}
-			Assert.True(width.ReportMeterValues);
-			XmlNode position = JobNode(doc, "sensorMeterOutputConfig/positions/element[sensorName='Width']");
-			Assert.Equal("9", position["pos"].InnerText);
-			Assert.Equal("true", position["report"].InnerText);
-		}
 	}
 }

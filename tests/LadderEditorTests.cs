@@ -232,18 +232,19 @@ namespace Cognex.CheckMate.Tests
 			{
 				editor_.IsBigLadderWindow = true;
 				editor_.Find(item => item == rung_);
-				editor_.KeyDown(Keys.ControlKey);
+				// A real Ctrl key comes with the Control modifier (Mono's KeyValue is then not 17).
+				editor_.KeyDown(Keys.ControlKey | Keys.Control);
 				editor_.KeyDown(Keys.C | Keys.Control);
-				editor_.KeyUp(Keys.ControlKey);
+				editor_.KeyUp(Keys.ControlKey | Keys.Control);
 				Assert.IsType<Rung>(editor_.Clipboard.ClipboardData);
 
 				// After a Ctrl tap, V alone does not paste.
-				editor_.KeyDown(Keys.ControlKey);
-				editor_.KeyUp(Keys.ControlKey);
+				editor_.KeyDown(Keys.ControlKey | Keys.Control);
+				editor_.KeyUp(Keys.ControlKey | Keys.Control);
 				editor_.KeyDown(Keys.V);
 				Assert.Same(rung_, doc_.Ladder.Rungs.Last());
 
-				editor_.KeyDown(Keys.ControlKey);
+				editor_.KeyDown(Keys.ControlKey | Keys.Control);
 				editor_.KeyDown(Keys.V | Keys.Control);
 				Rung pasted = doc_.Ladder.Rungs.Last();
 				Assert.Same(pasted, editor_.SelectedItem);

@@ -9,7 +9,7 @@ namespace Cognex.CheckMate.Tests
     /// <summary>Opens and drives the main window as the program makes it, for the main window's tests.</summary>
     public abstract class MainFormDriver : TestNetwork
     {
-        /// <summary>While it lives, answers each modal dialog with this caption or type name, with OK unless the answer closed it (and keeps each message box's text) from a timer.</summary>
+        /// <summary>While it lives, answers each modal dialog (or message box) with this caption or type name, with OK unless the answer closed it, closes other message boxes, and keeps each message box's text, from a timer.</summary>
         protected sealed class Dialogs : IDisposable
         {
             readonly Timer timer_ = new Timer { Interval = 20 };
@@ -24,7 +24,10 @@ namespace Cognex.CheckMate.Tests
                         if (f.GetType().Name == "MessageBoxForm")
                         {
                             Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                            f.Close();
+                            if (f.Text == caption)
+                                answer(f);
+                            else
+                                f.Close();
                         }
                         else if (f.Modal && f.Visible && (f.Text == caption || f.GetType().Name == caption))
                         {

@@ -144,27 +144,38 @@ namespace Cognex.CheckMate.Tests
         [Fact]
         public void SavesTheSummaryDocument()
         {
-            string path = Path.Combine(Path.GetTempPath(), "MenuSummary.html");
-            File.Delete(path);
-            foreach (string old in Directory.GetDirectories(Path.GetTempPath(), "MenuSummary-Images-*"))
-                Directory.Delete(old, true);
+            string[] paths = { Path.Combine(Path.GetTempPath(), "MenuSummary.html"), Path.Combine(Path.GetTempPath(), "MenuSummary2.html") };
+            foreach (string path in paths)
+            {
+                File.Delete(path);
+                foreach (string old in Directory.GetDirectories(Path.GetTempPath(), Path.GetFileNameWithoutExtension(path) + "-Images-*"))
+                    Directory.Delete(old, true);
+            }
             string name;
             using (MainForm form = Connect(Open()))
             {
                 name = form.Sensor.Name;
                 Show(form, "pageSetupOutputs_");
                 Get<Cognex.Windows.Forms.NumberUpDown>(form, "updDelay1_").Value = 437;
-                using (FileDialog(Resources.SaveSummaryDocument, path))
-                using (new Dialogs("Summary Document", f => Find<Button>(f, "btnSave_").PerformClick()))
+                // Saved twice from the one dialog.
+                using (new Dialogs("Summary Document", f =>
+                {
+                    foreach (string path in paths)
+                        using (FileDialog(Resources.SaveSummaryDocument, path))
+                            Find<Button>(f, "btnSave_").PerformClick();
+                }))
                     Click(form, "menuSummaryDocument_");
                 Get<Button>(form, "cmdDisconnect_").PerformClick();
             }
-            Assert.Contains("<b>Name: </b>" + name, File.ReadAllText(path));
-            Assert.Matches("<td>D1</td><td>[^<]*</td><td>437</td>", File.ReadAllText(path));
-            // The ladder picture is copied beside the page, where its link points.
-            string picture = Path.Combine(Directory.GetDirectories(Path.GetTempPath(), "MenuSummary-Images-*").Single(), "ladderLogic.bmp");
-            Assert.True(File.Exists(picture));
-            Assert.Contains("<img src='" + picture + "'", File.ReadAllText(path));
+            Assert.Contains("<b>Name: </b>" + name, File.ReadAllText(paths[0]));
+            Assert.Matches("<td>D1</td><td>[^<]*</td><td>437</td>", File.ReadAllText(paths[0]));
+            // Each page's ladder picture is copied beside it, where its link points.
+            foreach (string path in paths)
+            {
+                string picture = Path.Combine(Directory.GetDirectories(Path.GetTempPath(), Path.GetFileNameWithoutExtension(path) + "-Images-*").Single(), "ladderLogic.bmp");
+                Assert.True(File.Exists(picture));
+                Assert.Contains("<img src='" + picture + "'", File.ReadAllText(path));
+            }
         }
 
         [Fact]
@@ -195,6 +206,12 @@ namespace Cognex.CheckMate.Tests
                 Connect(form);
                 using (new Dialogs("Save to checker as", f => f.Controls.OfType<TextBox>().Single().Text = "Line 1"))
                     Click(form, "menuSaveToCheckerAs_");
+                using (new Dialogs("Save to checker as", f =>
+                {
+                    f.Controls.OfType<ComboBox>().Single().SelectedIndex = 1;
+                    f.Controls.OfType<TextBox>().Single().Text = "Run 1";
+                }))
+                    Click(form, "menuSaveToCheckerAs_");
                 // Programmed with no personality, the checker has none, and Reboot is offered.
                 ProgramEnet(form, f =>
                 {
@@ -207,6 +224,13 @@ namespace Cognex.CheckMate.Tests
                 });
                 Assert.Equal("", form.Sensor.Personality);
                 Assert.True(Get<ToolStripItem>(form, "menuReboot_").Enabled);
+                // Rebooted with a boot job, the checker runs that job, the one it then names as active.
+                SimulatedChecker device = SimulatedNetwork.Browse()[0].Device;
+                device.BootJob = "Line 1.ckr2";
+                device.BootJobEnabled = true;
+                Click(form, "menuReboot_");
+                device.BootJobEnabled = false;
+                Assert.Equal("Line 1.ckr2", form.Sensor.ActiveJob);
                 // Given an identity, it takes the first personality of that identity, and keeps its jobs.
                 ProgramEnet(form, f =>
                 {
@@ -256,6 +280,29 @@ namespace Cognex.CheckMate.Tests
                 Assert.Single(rates.DropDownItems.Cast<ToolStripMenuItem>().Where(i => i.Checked));
                 Get<Button>(form, "cmdDisconnect_").PerformClick();
             }
+        }
+
+        [Fact]
+        public void EnableDebugTracesTheWindowsChangesToTheConsole()
+        {
+            TextWriter console = Console.Out;
+            StringWriter trace = new StringWriter();
+            Console.SetOut(trace);
+            try
+            {
+                using (MainForm form = Open())
+                {
+                    Click(form, "menuEnableDebug_");
+                    Connect(form);
+                    Click(form, "menuEnableDebug_");
+                    Get<Button>(form, "cmdDisconnect_").PerformClick();
+                }
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            Assert.Contains("MainForm.Sensor changed", trace.ToString());
         }
 
         [Fact]

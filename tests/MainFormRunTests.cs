@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -109,6 +110,8 @@ namespace Cognex.CheckMate.Tests
             string path = Path.Combine(Path.GetTempPath(), "MainFormRunTests.fs4");
             using (MainForm form = Connect(Open()))
             {
+                using (new Dialogs("Save to checker as", f => f.Controls.OfType<TextBox>().Single().Text = "Strip"))
+                    Click(form, "menuSaveToCheckerAs_");
                 Get<CustomFilmstripSelector>(form, "filmstripSelectorPC_").Value = DisplayController.Mode.RUNTIME;
                 CheckBox record = Get<CheckBox>(form, "chkRecordPC_");
                 Filmstrip strip = Get<Filmstrip>(form, "filmstripPC_");
@@ -116,16 +119,19 @@ namespace Cognex.CheckMate.Tests
                 Pump(() => strip.ListCount >= 3);
                 record.Checked = false;
                 int frames = strip.ListCount;
-                string info = strip.GetMetadata(1).ToString();
+                // A frame the PC recorded tells its checker, its time to the millisecond and the recording speed.
+                CheckerPCFrameMetadata recorded = (CheckerPCFrameMetadata)strip.GetMetadata(1);
+                string info = recorded.ToString();
+                Assert.Contains("Checker: " + form.Sensor.Name, info);
+                Assert.Contains(recorded.UniversalTimestamp.ToString("ss" + CultureInfo.CurrentUICulture.NumberFormat.NumberDecimalSeparator + "FFF", CultureInfo.CurrentUICulture), info);
                 Assert.Contains("Recording speed:", info);
-                // A filmstrip is saved while the checker runs.
-                using (new Dialogs("Save to checker as", f => f.Controls.OfType<TextBox>().Single().Text = "Strip"))
-                    Click(form, "menuSaveToCheckerAs_");
+                // A filmstrip is saved while the checker runs; its frames keep the job they were recorded with.
                 Get<RadioButton>(form, "radioRunMyJob_").PerformClick();
                 Get<RadioButton>(form, "radioRun_").PerformClick();
                 File.Delete(path);
                 using (FileDialog(Properties.Resources.SaveFilmstrip, path))
                     Click(form, "menuSaveFilmstrip_");
+                Assert.Contains("<jobName>Strip.ckr2</jobName>", File.ReadAllText(path));
                 Get<RadioButton>(form, "radioSetup_").PerformClick();
                 Get<Button>(form, "cmdClearFilmstripPC_").PerformClick();
                 Assert.Equal(0, strip.ListCount);
@@ -166,12 +172,16 @@ namespace Cognex.CheckMate.Tests
             using (MainForm form = Connect(Open()))
             {
                 form.Document.Resolution = Cognex.VS03Shared.ResolutionEnum.ResolutionHalf;
-                Get<CustomFilmstripSelector>(form, "filmstripSelectorPC_").Value = DisplayController.Mode.RUNTIME;
+                CustomFilmstripSelector selector = Get<CustomFilmstripSelector>(form, "filmstripSelectorPC_");
+                selector.Value = DisplayController.Mode.RUNTIME;
                 int frame = form.Sensor.FrameNumber;
                 Pump(() => form.Sensor.FrameNumber > frame + 1);
                 Assert.False(form.Sensor.InProductionMode);
                 Assert.Equal(form.Sensor.ImageSize.Width / 2, form.Display.Image.Size.Width);
-                form.AcquireMode = DisplayController.Mode.EDIT;
+                // Edit is still offered once the images show.
+                Assert.True(selector.Button2Enabled);
+                selector.Value = DisplayController.Mode.EDIT;
+                Assert.Equal(DisplayController.Mode.EDIT, form.AcquireMode);
                 Get<Button>(form, "cmdDisconnect_").PerformClick();
             }
         }

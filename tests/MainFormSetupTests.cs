@@ -91,6 +91,8 @@ namespace Cognex.CheckMate.Tests
                     Find<Button>(f, "btnOk_").PerformClick();
                 }))
                     Get<Button>(form, "btnSensorTable_").PerformClick();
+                Assert.Equal("1", Job(form.Document.LocalSensor, "sensorMeterOutputConfig/positions/element[sensorName='Width']/pos"));
+                Assert.Equal("true", Job(form.Document.LocalSensor, "sensorMeterOutputConfig/positions/element[sensorName='Width']/report"));
 
                 Show(form, "pageDisplayAndRecord_");
                 FtpFilenameConfig names = form.CheckMateDocument.FTPConfigs_[0].filename;
@@ -138,6 +140,20 @@ namespace Cognex.CheckMate.Tests
                 double fieldOfView = form.Document.FieldOfView + 1.5;
                 Get<RadioButton>(form, "radioExternalDetection_").PerformClick();
                 Assert.True(Get<Control>(form, "cboInputDelayKind_").Enabled);
+                // A delay typed beyond the limit is refused and leaves the job (and its undo steps) as they were.
+                int delay = form.CheckMateDocument.InputDelayMilliseconds;
+                NumericUpDown typed = Get<NumberUpDown>(form, "updDelayMS_").Controls.OfType<NumericUpDown>().Single();
+                All(typed).OfType<TextBox>().Single().Focus();
+                // Typed by the user: the box marks its text as the user's edit.
+                typed.Text = "70000";
+                typeof(UpDownBase).GetProperty("UserEdit", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(typed, true);
+                using (Dialogs boxes = new Dialogs())
+                {
+                    Get<Control>(form, "cboInputDelayKind_").Focus();
+                    Application.DoEvents();
+                    Assert.Equal(new[] { "Enter a number from 0 to 60000." }, boxes.Messages);
+                }
+                Assert.Equal(delay, form.CheckMateDocument.InputDelayMilliseconds);
                 form.Document.FieldOfViewUnits = LengthEditor.LengthUnit.Millimeters;
                 form.Document.FieldOfView = fieldOfView;
                 Assert.Equal(fieldOfView, Get<LengthEditor>(form, "fovEditor_").Value);

@@ -99,7 +99,7 @@ namespace Cognex.CheckMate.Tests
             using (MainForm form = Open())
             {
                 Connect(form);
-                form.Document.FieldOfView = 5;
+                form.Document.FieldOfView = 4;
                 using (new Dialogs("Save to checker as", f =>
                 {
                     f.Controls.OfType<ComboBox>().Single().SelectedIndex = 2;
@@ -108,7 +108,11 @@ namespace Cognex.CheckMate.Tests
                     Click(form, "menuSaveToCheckerAs_");
                 Assert.Equal("Slot3.ckr2", form.Sensor.JobSlots[2]);
                 Assert.Equal("YES", Get<Control>(form, "lblStatusSavedYesNo_").Text);
-                Click(form, "menuNew_");
+                // Yes to saving the change saves it to the checker's active slot, as File > Save does; no PC file is asked for.
+                form.Document.FieldOfView = 5;
+                using (new Dialogs(form.Text, f => All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes").PerformClick()))
+                using (new Dialogs("Save As", f => f.DialogResult = DialogResult.Cancel))
+                    Click(form, "menuNew_");
                 Assert.Equal(2, form.Sensor.Invoke<double>("GetFieldOfView"));
                 form.Sensor.SaveJobToSlot(3, "Slot4.job");
                 using (new Dialogs("Open from checker", f => f.Controls.OfType<ComboBox>().Single().SelectedIndex = 1))

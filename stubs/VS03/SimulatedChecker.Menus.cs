@@ -64,8 +64,8 @@ namespace Cognex.VS03
 
 		/// <summary>
 		/// Restarts: the checker comes up in setup mode with no running settings or trigger count, reads
-		/// its personality records, and loads the boot job, else the active job, from flash (it keeps
-		/// the job it held when neither is stored).
+		/// its personality records, and loads the boot job, else the active job, from flash, which is
+		/// then its active job (it keeps the job it held when neither is stored).
 		/// </summary>
 		public void Reboot(string cause)
 		{
@@ -75,6 +75,8 @@ namespace Cognex.VS03
 			string name = BootJobEnabled ? BootJob : ActiveJob;
 			string stored = string.IsNullOrEmpty(name) ? null : LoadFile(name);
 			DownloadJob(stored ?? UploadJob());
+			if (stored != null)
+				ActiveJob = name;
 			LastBootCause = cause;
 		}
 

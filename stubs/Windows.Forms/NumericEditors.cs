@@ -135,8 +135,8 @@ namespace Cognex.Windows.Forms
                 return;
             if (typed < minimum_ || typed > maximum_)
             {
-                Utility.ShowMessageBox(this, string.Format(CultureInfo.CurrentCulture, "Enter a number from {0} to {1}.", minimum_, maximum_));
                 box_.Text = ((decimal)value_).ToString(CultureInfo.CurrentCulture);
+                Utility.ShowMessageBox(this, string.Format(CultureInfo.CurrentCulture, "Enter a number from {0} to {1}.", minimum_, maximum_));
                 e.Cancel = true;
             }
         }
