@@ -1662,7 +1662,7 @@ namespace Cognex.CheckMate
 		/// <summary>The trigger page tells whether parts are found by the part finder or by the trigger.</summary>
 		private void updateTriggerStrategyAndPartFinderText()
 		{
-			radioAutoDetection_.Checked = Document.TriggerMode != GadgetConfigTriggerMode.ExternalTrigger;
+			radioAutoDetection_.Checked = Document.TriggerMode == GadgetConfigTriggerMode.InternalTrigger;
 			radioExternalDetection_.Checked = Document.TriggerMode == GadgetConfigTriggerMode.ExternalTrigger;
 		}
 

@@ -165,6 +165,12 @@ namespace Cognex.CheckMate.Tests
                 Assert.True(Get<RadioButton>(form, "radioAutoDetection_").Checked);
                 Assert.False(Get<Control>(form, "cboInputDelayKind_").Enabled);
                 Assert.Null(form.CheckMateDocument.Ladder.MasterControlRelay);
+                // A continuous trigger is no part finder, also once the job is put back.
+                Get<RadioButton>(form, "radioContinuousDetection_").PerformClick();
+                form.Document.FieldOfView = fieldOfView;
+                Click(form, "menuUndo_");
+                Assert.True(Get<RadioButton>(form, "radioContinuousDetection_").Checked);
+                Assert.False(Get<RadioButton>(form, "radioAutoDetection_").Checked);
             }
         }
 
