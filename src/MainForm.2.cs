@@ -281,10 +281,11 @@ namespace Cognex.CheckMate
 			bc.BindTwoWay(btnPanZoomMode_, "Enabled", menuPanZoomMode_, "Enabled");
 			bc.BindOneWayWithSourceOverride(btnResetZoomLevel_, "Enabled", this, "Sensor", delegate() { return __activeEditingSensor != null; });
 			bc.BindDelegateCall(this, "Sensor", enableDisableResetZoomButton);
-			bc.BindOneWayWithSourceOverride(btnPanUp_, "Enabled", new ObjectPropertyPairs(this, "Sensor", display_, "Image"), delegate() { return Display.Image != null; });
-			bc.BindOneWayWithSourceOverride(btnPanDown_, "Enabled", new ObjectPropertyPairs(this, "Sensor", display_, "Image"), delegate() { return Display.Image != null; });
-			bc.BindOneWayWithSourceOverride(btnPanLeft_, "Enabled", new ObjectPropertyPairs(this, "Sensor", display_, "Image"), delegate() { return Display.Image != null; });
-			bc.BindOneWayWithSourceOverride(btnPanRight_, "Enabled", new ObjectPropertyPairs(this, "Sensor", display_, "Image"), delegate() { return Display.Image != null; });
+			ObjectPropertyPairs imageShown = new ObjectPropertyPairs(this, "Sensor", display_, "Image");
+			bc.BindOneWayWithSourceOverride(btnPanUp_, "Enabled", imageShown, delegate() { return Display.Image != null; });
+			bc.BindOneWayWithSourceOverride(btnPanDown_, "Enabled", imageShown, delegate() { return Display.Image != null; });
+			bc.BindOneWayWithSourceOverride(btnPanLeft_, "Enabled", imageShown, delegate() { return Display.Image != null; });
+			bc.BindOneWayWithSourceOverride(btnPanRight_, "Enabled", imageShown, delegate() { return Display.Image != null; });
 
 			// This indexes sensorRoot[0] without a count check, so it relies on the list holding
 			// at least one entry whenever it runs.

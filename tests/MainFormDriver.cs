@@ -69,6 +69,12 @@ namespace Cognex.CheckMate.Tests
             Application.DoEvents();
         }
 
+        /// <summary>The one control of this name in a form.</summary>
+        protected static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
         protected static IEnumerable<Control> All(Control parent)
         {
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));

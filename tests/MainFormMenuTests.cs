@@ -13,11 +13,6 @@ namespace Cognex.CheckMate.Tests
     /// <summary>The menus of the main window (J16-J21), as the program makes it.</summary>
     public class MainFormMenuTests : MainFormDriver
     {
-        static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).First();
-        }
-
         [Fact]
         public void RenamesTheCheckerAndDeletesAJobStoredOnItInServiceMode()
         {

@@ -71,11 +71,6 @@ namespace Cognex.CheckMate.Tests
             }
         }
 
-        static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
         [Fact]
         public void TheSensorTableAndTheFtpFileNamesAreJobChangesAndCancelLeavesTheJob()
         {
