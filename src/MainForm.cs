@@ -1237,6 +1237,13 @@ namespace Cognex.CheckMate
 
 		private void OnPropertyChanged(string propertyName)
 		{
+			// A checker told of while it is in setup is not left live: the window goes back to its
+			// stills, as after switching from run to setup; a running checker stays live.
+			if (propertyName == "Sensor" && AcquireMode == DisplayController.Mode.RUNTIME && Sensor != null && !Sensor.InProductionMode)
+			{
+				Recording = false;
+				AcquireMode = DisplayController.Mode.EDIT;
+			}
 			PropertyChangedEventHandler handler = PropertyChanged;
 			if (handler != null)
 				handler(this, new PropertyChangedEventArgs(propertyName));

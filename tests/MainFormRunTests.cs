@@ -182,6 +182,13 @@ namespace Cognex.CheckMate.Tests
                 Assert.True(selector.Button2Enabled);
                 selector.Value = DisplayController.Mode.EDIT;
                 Assert.Equal(DisplayController.Mode.EDIT, form.AcquireMode);
+                // Live, then disconnected and connected again: the stills come back and Edit is offered.
+                selector.Value = DisplayController.Mode.RUNTIME;
+                Get<Button>(form, "cmdDisconnect_").PerformClick();
+                using (new Dialogs(form.Text, f => f.DialogResult = DialogResult.No))
+                    Connect(form);
+                Assert.Equal(DisplayController.Mode.EDIT, form.AcquireMode);
+                Assert.True(selector.Button2Enabled);
                 Get<Button>(form, "cmdDisconnect_").PerformClick();
             }
         }

@@ -149,6 +149,12 @@ namespace Cognex.CheckMate.Tests
                     Assert.Equal(new[] { "Enter a number from 0 to 60000." }, boxes.Messages);
                 }
                 Assert.Equal(delay, form.CheckMateDocument.InputDelayMilliseconds);
+                // An emptied box shows the job's delay again when it is left.
+                All(typed).OfType<TextBox>().Single().Focus();
+                typed.Text = "";
+                Get<Control>(form, "cboInputDelayKind_").Focus();
+                Application.DoEvents();
+                Assert.Equal(delay.ToString(), typed.Text);
                 form.Document.FieldOfViewUnits = LengthEditor.LengthUnit.Millimeters;
                 form.Document.FieldOfView = fieldOfView;
                 Assert.Equal(fieldOfView, Get<LengthEditor>(form, "fovEditor_").Value);

@@ -14,7 +14,8 @@ namespace Cognex.Windows.Forms
     /// An up-down box for a number between Minimum and Maximum, stepped by Increment, shown with
     /// as many decimals as Increment has. Between BeginInit and EndInit the limits and the value
     /// may be set in any order; the value is kept within the limits from EndInit on. With
-    /// ValidationMessageBox, a typed number outside the limits is refused with a message.
+    /// ValidationMessageBox, a typed number outside the limits is refused with a message. A box left
+    /// empty, or with text that is no number, shows the value again.
     /// </summary>
     public class NumberUpDown : UserControl, ISupportInitialize
     {
@@ -131,11 +132,12 @@ namespace Cognex.Windows.Forms
         private void OnBoxValidating(object sender, CancelEventArgs e)
         {
             double typed;
-            if (!validationMessageBox_ || !double.TryParse(box_.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out typed))
+            bool read = double.TryParse(box_.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out typed);
+            if (read && (!validationMessageBox_ || (typed >= minimum_ && typed <= maximum_)))
                 return;
-            if (typed < minimum_ || typed > maximum_)
+            box_.Text = ((decimal)value_).ToString(CultureInfo.CurrentCulture);
+            if (read)
             {
-                box_.Text = ((decimal)value_).ToString(CultureInfo.CurrentCulture);
                 Utility.ShowMessageBox(this, string.Format(CultureInfo.CurrentCulture, "Enter a number from {0} to {1}.", minimum_, maximum_));
                 e.Cancel = true;
             }
