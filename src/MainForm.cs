@@ -1242,6 +1242,7 @@ namespace Cognex.CheckMate
 			if (propertyName == "Sensor" && AcquireMode == DisplayController.Mode.RUNTIME && Sensor != null && !Sensor.InProductionMode)
 			{
 				Recording = false;
+				Playing = false;
 				AcquireMode = DisplayController.Mode.EDIT;
 			}
 			PropertyChangedEventHandler handler = PropertyChanged;
