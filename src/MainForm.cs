@@ -1757,7 +1757,7 @@ namespace Cognex.CheckMate
 			saveRequired_ = false;
 		}
 
-		/// <summary>Makes a job the one edited; its changes are recorded for undo from now on.</summary>
+		/// <summary>Makes a job the one edited, and the page shown shows it; its changes are recorded for undo from now on.</summary>
 		private void ReplaceDocument(Document document)
 		{
 			if (document_ != null)
@@ -1771,6 +1771,8 @@ namespace Cognex.CheckMate
 			OnPropertyChanged("CheckMateDocument");
 			if (sensor_ == null)
 				OnPropertyChanged("Sensor");
+			OnPageSetupOutputsVisibleChanged(this, EventArgs.Empty);
+			OnDisplayAndRecordVisibleChanged(this, EventArgs.Empty);
 		}
 
 		/// <summary>A copy of a job: a document read from a checker of its own that holds the job's XML.</summary>

@@ -189,6 +189,11 @@ namespace Cognex.CheckMate.Tests
                 Assert.Equal("AllPass", Job(form.Sensor, "outputs/element[3]/signal/coil/type"));
                 Assert.Equal("true", Job(form.Sensor, "outputs/element[1]/encoderDelay"));
                 Assert.Equal("25", Job(form.Sensor, "outputs/element[1]/delayCounts"));
+                NumberUpDown duration = Get<NumberUpDown>(form, "updDuration1_");
+                duration.Value = 60;
+                duration.Value = 75;
+                Click(form, "menuUndo_");
+                Assert.Equal(60, duration.Value);
 
                 Get<RadioButton>(form, "radioTestOutputsOn_").PerformClick();
                 Assert.Equal(new[] { true, true, true, true }, form.Sensor.ForcedOutputs);
