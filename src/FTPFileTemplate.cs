@@ -84,7 +84,7 @@ namespace Cognex.CheckMate
                 // 1 picks .jpg. For example, 'S1_Job1_0_' becomes 'S1_Job1_0.bmp'. An empty result
                 // gets no extension.
                 outputString = outputString.Remove( outputString.Length - 1 ) +
-                    fileExtensions_[Convert.ToInt16( fileNameConfig_.drawResultsOnImage )];
+                    ( fileNameConfig_ == null ? "" : fileExtensions_[Convert.ToInt16( fileNameConfig_.drawResultsOnImage )] );
             }
             
             return outputString;
@@ -102,7 +102,7 @@ namespace Cognex.CheckMate
             {
                 // Same layout the constructor parses, e.g. ':n*:j*:i.jpg'.
                 outputString = outputString.Remove( outputString.Length - 1 ) +
-                    fileExtensions_[Convert.ToInt16( fileNameConfig_.drawResultsOnImage )];
+                    ( fileNameConfig_ == null ? "" : fileExtensions_[Convert.ToInt16( fileNameConfig_.drawResultsOnImage )] );
             }
 
             return outputString;
