@@ -2473,7 +2473,7 @@ namespace Cognex.CheckMate
       }
       else if (e.KeyCode == Keys.C)
       {
-        if (isCtrlPressed_ && isBigLadderWindow_ && canCopy_)
+        if (isCtrlPressed_ && e.Control && isBigLadderWindow_ && canCopy_)
         {
           isCtrlPressed_ = false;
           Copy();
@@ -2481,7 +2481,7 @@ namespace Cognex.CheckMate
       }
       else if (e.KeyCode == Keys.V)
       {
-        if (isCtrlPressed_ && isBigLadderWindow_ && canPaste_)
+        if (isCtrlPressed_ && e.Control && isBigLadderWindow_ && canPaste_)
         {
           isCtrlPressed_ = false;
           Paste();
@@ -2489,7 +2489,7 @@ namespace Cognex.CheckMate
       }
       else if (e.KeyCode == Keys.X)
       {
-        if (isCtrlPressed_ && isBigLadderWindow_ && CanCutOrDelete)
+        if (isCtrlPressed_ && e.Control && isBigLadderWindow_ && CanCutOrDelete)
         {
           Cut();
         }
@@ -2645,6 +2645,8 @@ namespace Cognex.CheckMate
 
       // Scale the ladder to try to fit on the page horizontally
       Size ladderPrintSize = CanvasSize;
+      float pageHeight = e.Graphics.VisibleClipBounds.Height;
+      float ladderScale = 1f;
       
       float ladderPrintHeightHorizontallyScaled;
       // Wide ladders are scaled down to the page width. Narrow ones are centred and never scaled
@@ -2652,7 +2654,7 @@ namespace Cognex.CheckMate
       if (ladderPrintSize.Width > e.Graphics.VisibleClipBounds.Width)
       {
         // Make the the ladder print width exactly match the content area
-        float ladderScale = e.Graphics.VisibleClipBounds.Width / ladderPrintSize.Width;
+        ladderScale = e.Graphics.VisibleClipBounds.Width / ladderPrintSize.Width;
         e.Graphics.ScaleTransform(ladderScale, ladderScale, MatrixOrder.Append);
         ladderPrintHeightHorizontallyScaled = ladderPrintSize.Height * ladderScale;
       }
@@ -2668,14 +2670,14 @@ namespace Cognex.CheckMate
       // Draw the part of the ladder for this page
       e.Graphics.TranslateTransform(
         0,
-        -printPageNumber_ * e.Graphics.VisibleClipBounds.Height
+        -printPageNumber_ * pageHeight / ladderScale
       );
       PaintLadder(e.Graphics);
 
       // If the ladder isn't completely printed, tell the print system to call into us again
       float verticalPixelsPrinted = (
-        e.Graphics.VisibleClipBounds.Height - titleMeasured.Height +
-        printPageNumber_ * e.Graphics.VisibleClipBounds.Height
+        pageHeight - titleMeasured.Height * ladderScale +
+        printPageNumber_ * pageHeight
       );
       e.HasMorePages = verticalPixelsPrinted < ladderPrintHeightHorizontallyScaled;
       printPageNumber_ += 1;

@@ -243,6 +243,10 @@ namespace Cognex.CheckMate.Tests
 				editor_.KeyUp(Keys.ControlKey | Keys.Control);
 				editor_.KeyDown(Keys.V);
 				Assert.Same(rung_, doc_.Ladder.Rungs.Last());
+				// Nor after a Ctrl press whose release went to another window.
+				editor_.KeyDown(Keys.ControlKey | Keys.Control);
+				editor_.KeyDown(Keys.V);
+				Assert.Same(rung_, doc_.Ladder.Rungs.Last());
 
 				editor_.KeyDown(Keys.ControlKey | Keys.Control);
 				editor_.KeyDown(Keys.V | Keys.Control);
