@@ -22,7 +22,7 @@ namespace Cognex.CheckMate
     public void ChangeOSLanguage( string toLang )
     {
       SearchForActiveUserSIDInRegistry();
-      if( toLang == null )
+      if( toLang == null || activeUserSID_ == null )
       {
         return;
       }
