@@ -184,11 +184,10 @@ namespace Cognex.CheckMate
 			if (regkey == null)
 				return null;
 
-			// Subkeys are opened by the names "1" to SubKeyCount. A name outside that range is
-			// never visited.
-			for (int i = 0; i < regkey.SubKeyCount; ++i)
+			// Every subkey is opened by its own name, whatever its number.
+			foreach (string subkeyName in regkey.GetSubKeyNames())
 			{
-				RegistryKey subkey = regkey.OpenSubKey((i + 1).ToString());
+				RegistryKey subkey = regkey.OpenSubKey(subkeyName);
 				if (subkey != null)
 				{
 					// The description is trimmed before the exact comparison with name.
