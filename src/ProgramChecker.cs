@@ -644,7 +644,6 @@ public class ProgramChecker : FormBase
 
 	private void nudProductId__ValueChanged(object sender, EventArgs e)
 	{
-		UpdateToConfigBits();
 		UpdateRequired ();
 	}
 

@@ -23,6 +23,8 @@ namespace Cognex.CheckMate.Tests
 		public void UsbProgrammerWritesItsBlockAndReadsItBack()
 		{
 			SimulatedChecker device = new SimulatedChecker("Checker", "127.0.0.1");
+			// Build option bit 0x4 has no check box; loading and editing the product ID keeps it.
+			device.WriteFlashBytes(0x1FC0B4, BitConverter.GetBytes(0xB6000004), 4);
 			using (ProgramChecker form = new ProgramChecker(new Checker(device)))
 			{
 				form.Show();
@@ -33,7 +35,7 @@ namespace Cognex.CheckMate.Tests
 			}
 			byte[] flash = device.ReadFlashBytes(0x1FC000, 0x100);
 			Assert.Equal("SN42\0", Text(flash, 0, 5));
-			Assert.Equal(0xB6, flash[0xB7]);
+			Assert.Equal(0xB6000004, BitConverter.ToUInt32(flash, 0xB4));
 			Assert.Equal(0x407, BitConverter.ToInt32(flash, 0xC4));
 			Assert.Equal(1, BitConverter.ToInt32(flash, 0xC8));
 			Assert.Equal("Measurement\0", Text(flash, 0xD0, 12));
