@@ -82,12 +82,11 @@ namespace Cognex.CheckMate
       int numberOfChanggedSensors = 0;
       int indexInContainer = 0;
       // foreach over Cell[col, row] walks every row of column 0 before column 1, so positions are
-      // filled in column order, not by cell index. Iteration stops at the first cell that was
-      // never created.
+      // filled in column order, not by cell index. Cells that were never created are skipped.
       foreach (Cell cell in grid_.Cells)
       {
         if (cell == null)
-          break;
+          continue;
         if (cell.SensorNameLabel != null && map.ContainsKey(cell.SensorNameLabel.Text))
         {
           Gadget g = map[cell.SensorNameLabel.Text];
@@ -435,7 +434,7 @@ namespace Cognex.CheckMate
         {
           for (int colIndex = 0; colIndex < numberOfCols_; ++colIndex)
           {
-            if ((colIndex + 1) * (rowIndex + 1) > Detector.MaxNoOfGadgets)
+            if (rowIndex * numberOfCols_ + colIndex + 1 > Detector.MaxNoOfGadgets)
               break;
             CreateCell(colIndex, rowIndex);
           }
@@ -567,11 +566,15 @@ namespace Cognex.CheckMate
         dragStartCell_ = GetCellFromCoordinate(ml.X, ml.Y);
 
         ctr.DoDragDrop(sender, DragDropEffects.Move);
+        dragStartCell_ = null;
       }
 
       private void OnDragEnter(object sender, DragEventArgs e)
       {
-        e.Effect = DragDropEffects.Move;
+        if (dragStartCell_ != null && dragStartCell_.SensorNameLabel != null && e.Data.GetDataPresent(typeof(Label)))
+          e.Effect = DragDropEffects.Move;
+        else
+          e.Effect = DragDropEffects.None;
       }
 
       private void OnDragOver(object sender, DragEventArgs e)
@@ -597,6 +600,8 @@ namespace Cognex.CheckMate
   
       private void OnDragDropHandler(object sender, DragEventArgs e)
       {
+        if (dragStartCell_ == null || dragStartCell_.SensorNameLabel == null)
+          return;
         Cell targetCell = GetCellFromCoordinate(e.X, e.Y);
         // An empty target takes the dragged label itself. An occupied target exchanges contents
         // with the start cell.
