@@ -232,7 +232,7 @@ namespace Cognex.CheckMate
 
                 // CoilName reads recordedCoil_, which the constructor sets only when a document
                 // and a non-negative rung index were given.
-                if (RecordMode != RunTimeRecordMode.None)
+                if (RecordMode != RunTimeRecordMode.None && null != recordedCoil_)
                 {
                     sb.AppendFormat(CultureInfo.CurrentUICulture, Properties.Resources.InfoRunTimeRecordSignal,
                              CoilName);
