@@ -348,7 +348,8 @@ namespace Cognex.CheckMate
                 // Rewrites the node text to "On"/"Off" so Translate maps it through the "on"/"off"
                 // entries to On/Off; left as "true"/"false" it would show as Yes/No. The change
                 // only affects the in-memory document, which is reloaded for each job.
-                internalIlluminationNode.InnerText = ( illumConfig.internalEnabled == false ) ? "Off" : "On";
+                if( illumConfig != null )
+                    internalIlluminationNode.InnerText = ( illumConfig.internalEnabled == false ) ? "Off" : "On";
                 AddLineWithCaption( Resources.CheckerIllumination, internalIlluminationNode );
                 AddLineWithCaption( Resources.ExternalStrobe, externalIlluminationNode );
                 AddLineWithCaption( Resources.PulseWidth, pulseWidthNode );
@@ -757,10 +758,13 @@ namespace Cognex.CheckMate
             }
 
             AddHeader( kSubSectionTitleLevel, Resources.RunTimeRecording );
-            XmlNode    recordConfigNode = displayRecordConfigNode.SelectSingleNode( "recordCoil" );
-            AddLineWithCaption( Resources.Record, recordConfigNode );
-            XmlNode    recordCoilModeNode = displayRecordConfigNode.SelectSingleNode( "recordMode" );
-            AddLineWithCaption( Resources.Type, recordCoilModeNode );
+            if( displayRecordConfigNode != null )
+            {
+                XmlNode    recordConfigNode = displayRecordConfigNode.SelectSingleNode( "recordCoil" );
+                AddLineWithCaption( Resources.Record, recordConfigNode );
+                XmlNode    recordCoilModeNode = displayRecordConfigNode.SelectSingleNode( "recordMode" );
+                AddLineWithCaption( Resources.Type, recordCoilModeNode );
+            }
 
             AddHeader( kSubSectionTitleLevel, Resources.FTPTransfer );
             XmlNode    coilTypeNode = xmlDoc_.SelectSingleNode( "/CheckMateDocument/gadgetConfig/ftpConfig/coil/type" );
