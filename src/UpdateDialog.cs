@@ -66,9 +66,9 @@ namespace Cognex.CheckMate
 					{
 						System.Diagnostics.Process updateProcess = new System.Diagnostics.Process();
 						updateProcess.StartInfo.FileName = txtDirectory_.Text;
-						// With UseShellExecute false, the file is started directly as a process
-						// rather than through its file association.
-						updateProcess.StartInfo.UseShellExecute = false;
+						// With UseShellExecute true, the file is started through its file
+						// association rather than directly as a process.
+						updateProcess.StartInfo.UseShellExecute = true;
 						updateProcess.Start();
 						// The application exits straight after starting the package, without
 						// waiting for it.
