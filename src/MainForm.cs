@@ -1963,7 +1963,7 @@ namespace Cognex.CheckMate
 
 		#endregion
 
-		#region J2 Find, add, connect to and disconnect from a checker
+		#region Find, add, connect to and disconnect from a checker
 
 		/// <summary>Lists the checkers found on the network: the simulated checkers named in the settings.</summary>
 		private void ListCheckers()
@@ -2050,7 +2050,7 @@ namespace Cognex.CheckMate
 
 		#endregion
 
-		#region J3 New job, open and save a job file on the PC, exit
+		#region New job, open and save a job file on the PC, exit
 
 		private void OnFileNewClick(object sender, EventArgs e)
 		{
@@ -2105,7 +2105,7 @@ namespace Cognex.CheckMate
 
 		#endregion
 
-		#region J4 Open the job from the checker, save to the checker (as a job slot)
+		#region Open the job from the checker, save to the checker (as a job slot)
 
 		/// <summary>
 		/// Makes a job of the connected checker the one edited: the job it runs or, chosen when it
@@ -2155,7 +2155,7 @@ namespace Cognex.CheckMate
 
 		#endregion
 
-		#region J5 Undo and redo
+		#region Undo and redo
 
 		private void OnEditUndoClick(object sender, EventArgs e)
 		{
@@ -2171,7 +2171,7 @@ namespace Cognex.CheckMate
 
 		#endregion
 
-		#region J6 Ladder logic: edit, cut, copy, paste, big window, print
+		#region Ladder logic: edit, cut, copy, paste, big window, print
 
 		/// <summary>Leaves the default logic: the ladder editing controls are shown.</summary>
 		private void OnEditLadderClick(object sender, EventArgs e)
@@ -2227,7 +2227,7 @@ namespace Cognex.CheckMate
 
 		#endregion
 
-		#region J7 Setup wizard
+		#region Setup wizard
 
 		/// <summary>
 		/// On a page change: the ladder editor is shown in place of the display on the logic page,
@@ -2297,7 +2297,7 @@ namespace Cognex.CheckMate
 
 		#endregion
 
-		#region J8 Camera
+		#region Camera
 
 		/// <summary>A resolution is chosen: once confirmed, the job takes it as soon as the list holds it.</summary>
 		private void OnResolutionOrDigitalZoomChanged(object sender, CancelEventArgs e)
@@ -2389,14 +2389,14 @@ namespace Cognex.CheckMate
 
 		#endregion
 
-		#region J9 Trigger
+		#region Trigger
 
 		// The trigger page has bindings only (CreateBindings): trigger mode, machine direction, field
 		// of view, line speed, and the input delay in ms or encoder counts with its kind.
 
 		#endregion
 
-		#region J10 Outputs
+		#region Outputs
 
 		/// <summary>An output's signal is chosen: a coil of the ladder, or the list's first item (no coil).</summary>
 		private void OnOutputSignalNameSelectionChangeCommitted(object sender, EventArgs e)
@@ -2570,7 +2570,7 @@ namespace Cognex.CheckMate
 
 		#endregion
 
-		#region J11 Display and record
+		#region Display and record
 
 		private void OnRunTimeDisplaySelectedIndexChanged(object sender, EventArgs e)
 		{
@@ -2704,7 +2704,7 @@ namespace Cognex.CheckMate
 
 		#endregion
 
-		#region J12 Run
+		#region Run
 
 		/// <summary>
 		/// Run needs a connected checker that holds the job: a job not saved to it since its last
@@ -2843,7 +2843,7 @@ namespace Cognex.CheckMate
 
 		#endregion
 
-		#region J13 Filmstrip
+		#region Filmstrip
 
 		/// <summary>Takes one frame from the checker into the filmstrip.</summary>
 		private void OnSnapClick(object sender, EventArgs e)
@@ -3091,7 +3091,7 @@ namespace Cognex.CheckMate
 
 		#endregion
 
-		#region J14 View the image
+		#region View the image
 
 		private void OnViewOutputMetersClick(object sender, EventArgs e)
 		{
@@ -3182,7 +3182,7 @@ namespace Cognex.CheckMate
 
 		#endregion
 
-		#region J15 Monitor tabs
+		#region Monitor tabs
 
 		/// <summary>Stops or resumes taking new tool execution times into the list.</summary>
 		private void OnPauseToolTimeUpdateClick(object sender, EventArgs e)
@@ -3210,7 +3210,7 @@ namespace Cognex.CheckMate
 
 		#endregion
 
-		#region J16 Checker menu
+		#region Checker menu
 
 		/// <summary>Configures the checker: its I/O mode, boot job and factory floor protocol.</summary>
 		private void OnmenuConfigureCheckerClick(object sender, EventArgs e)
@@ -3333,7 +3333,7 @@ namespace Cognex.CheckMate
 
 		#endregion
 
-		#region J17 Panel-PC menu
+		#region Panel-PC menu
 
 		private void OnNetworkSettingsClicked(object sender, EventArgs e)
 		{
@@ -3391,7 +3391,7 @@ namespace Cognex.CheckMate
 
 		#endregion
 
-		#region J18 Settings
+		#region Settings
 
 		/// <summary>Edits the program's settings; on OK the filmstrip limits and auto-connect take effect.</summary>
 		private void OnSettingsClick(object sender, EventArgs e)
@@ -3407,7 +3407,7 @@ namespace Cognex.CheckMate
 
 		#endregion
 
-		#region J19 Help
+		#region Help
 
 		/// <summary>Opens the help file in the help viewer, unless a viewer started here still shows it.</summary>
 		private void OnHelpContentsClick(object sender, EventArgs e)
@@ -3438,7 +3438,7 @@ namespace Cognex.CheckMate
 
 		#endregion
 
-		#region J20 Summary document
+		#region Summary document
 
 		private void OnSummaryDocumentClick(object sender, EventArgs e)
 		{
@@ -3448,7 +3448,7 @@ namespace Cognex.CheckMate
 
 		#endregion
 
-		#region J21 Developer menu
+		#region Developer menu
 
 		/// <summary>In debug mode every change of the main window's properties is traced to the console.</summary>
 		private void OnEnableDebugCheckedChanged(object sender, EventArgs e)

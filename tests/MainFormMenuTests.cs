@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Cognex.CheckMate.Tests
 {
-    /// <summary>The menus of the main window (J16-J21), as the program makes it.</summary>
+    /// <summary>The menus of the main window, as the program makes it.</summary>
     public class MainFormMenuTests : MainFormDriver
     {
         [Fact]
