@@ -447,7 +447,7 @@ namespace Cognex.CheckMate
             this.btnPanDown_.Image = global::Cognex.CheckMate.Properties.Resources.pand;
             resources.ApplyResources(this.btnPanDown_, "btnPanDown_");
             this.btnPanDown_.Name = "btnPanDown_";
-            this.btnPanDown_.Click += new System.EventHandler(this.OnPanUpDown);
+            this.btnPanDown_.Click += new System.EventHandler(this.OnPanDownClicked);
             //
             // btnPanLeft_
             //
@@ -455,7 +455,7 @@ namespace Cognex.CheckMate
             this.btnPanLeft_.Image = global::Cognex.CheckMate.Properties.Resources.panl;
             resources.ApplyResources(this.btnPanLeft_, "btnPanLeft_");
             this.btnPanLeft_.Name = "btnPanLeft_";
-            this.btnPanLeft_.Click += new System.EventHandler(this.OnPanUpLeft);
+            this.btnPanLeft_.Click += new System.EventHandler(this.OnPanLeftClicked);
             //
             // btnPanRight_
             //
@@ -463,7 +463,7 @@ namespace Cognex.CheckMate
             this.btnPanRight_.Image = global::Cognex.CheckMate.Properties.Resources.panr;
             resources.ApplyResources(this.btnPanRight_, "btnPanRight_");
             this.btnPanRight_.Name = "btnPanRight_";
-            this.btnPanRight_.Click += new System.EventHandler(this.OnPanUpRight);
+            this.btnPanRight_.Click += new System.EventHandler(this.OnPanRightClicked);
             //
             // menuStrip1
             //

@@ -3148,19 +3148,19 @@ namespace Cognex.CheckMate
 			enableDisableResetZoomButton();
 		}
 
-		private void OnPanUpDown(object sender, EventArgs e)
+		private void OnPanDownClicked(object sender, EventArgs e)
 		{
 			zoomController_.PanDown();
 			enableDisableResetZoomButton();
 		}
 
-		private void OnPanUpLeft(object sender, EventArgs e)
+		private void OnPanLeftClicked(object sender, EventArgs e)
 		{
 			zoomController_.PanLeft();
 			enableDisableResetZoomButton();
 		}
 
-		private void OnPanUpRight(object sender, EventArgs e)
+		private void OnPanRightClicked(object sender, EventArgs e)
 		{
 			zoomController_.PanRight();
 			enableDisableResetZoomButton();
