@@ -23,8 +23,8 @@ namespace Cognex.CheckMate
     {
       InitializeComponent();
 
-      int colWidth = 40;
-      int rowHeight = 115;
+      int cellHeight = 40;
+      int cellWidth = 115;
       int labelIndexWidth = 28;
 
       int numOfCols = 8;
@@ -37,11 +37,11 @@ namespace Cognex.CheckMate
         // sizes.
         if (g.DpiX == 120.0f)
         {
-          rowHeight = 129;
+          cellWidth = 129;
           labelIndexWidth = 42;
         }
         if (g.DpiX == 120.0f)
-          colWidth = 54;
+          cellHeight = 54;
       }
 
       btnOk_.Click += this.OnOKClicked;
@@ -51,11 +51,8 @@ namespace Cognex.CheckMate
       if (Detector.MaxNoOfGadgets % numOfCols != 0)
         ++numOfRows;
       
-      // Grid takes cell width before cell height, so rowHeight here is each cell's width and
-      // colWidth its height: at 96 DPI, cells are 115 wide and 40 tall. The panel width below uses
-      // the same 8 * 115.
-      grid_ = new Grid(doc.PartFinder, sensors, panelForTheGrid_, toolTip_, numOfCols, numOfRows, rowHeight, colWidth, labelIndexWidth);
-      panelForTheGrid_.Width = numOfCols * rowHeight + SystemInformation.VerticalScrollBarWidth;
+      grid_ = new Grid(doc.PartFinder, sensors, panelForTheGrid_, toolTip_, numOfCols, numOfRows, cellWidth, cellHeight, labelIndexWidth);
+      panelForTheGrid_.Width = numOfCols * cellWidth + SystemInformation.VerticalScrollBarWidth;
       inlayPanel_.Width = panelForTheGrid_.Width + inlayPanel_.Padding.Left + inlayPanel_.Padding.Right;
       bottomLayoutPanel_.Width = inlayPanel_.Width;
       this.MouseEnter += new EventHandler(OnMouseEnter);
@@ -71,8 +68,7 @@ namespace Cognex.CheckMate
 
     private void OnOKClicked(object sender, EventArgs e)
     {
-      Dictionary<string, Gadget> map = new Dictionary<string, Gadget>();
-      map = grid_.SensorsMap();
+      Dictionary<string, Gadget> map = grid_.SensorsMap();
       // With no sensor placed in the grid, there is nothing to save.
       if (map.Count == 0)
         return;
