@@ -131,8 +131,8 @@ namespace Cognex.CheckMate
 
                 Cognex.Utilities.DynamicObject rungs = new Cognex.Utilities.DynamicObject(ladderLogicWindow_, "Document.Ladder.Rungs");
                 // The contact and OR buttons are enabled only when there are more than three
-                // rungs. The info text at line 143 uses the same threshold, so change both
-                // together.
+                // rungs. The LadderCreateMode.None info text below uses the same threshold, so
+                // change both together.
                 Cognex.Windows.Forms.Evaluator hasRung = delegate { return ladderLogicWindow_.Document != null && ladderLogicWindow_.Document.Ladder.Rungs.Count > 3; };
                 bc_.BindOneWayWithSourceOverride(cmdAddContact_, "Enabled", rungs, "Count", hasRung);
                 bc_.BindOneWayWithSourceOverride(cmdAddInvertedContact_, "Enabled", rungs, "Count", hasRung);

@@ -1082,8 +1082,7 @@ namespace Cognex.CheckMate
       bottomOfReadOnlyRungs -= branchGap_ / 2;
       if (Ladder.MasterControlRelay != null)
       {
-        // This 10 equals firstRungOffset_.
-        bottomOfReadOnlyRungs += 10;
+        bottomOfReadOnlyRungs += firstRungOffset_;
       }
 
       using (var brush = new SolidBrush(ReadOnlyBackColor))

@@ -68,7 +68,7 @@ namespace Cognex.CheckMate
             ladder_ = ladder;
             checkMateDoc_ = checkMateDoc;
             sensor_ = sensor;
-            // t9114: must call .Setup() to refresh PersonalityConfiguration; happens in CheckMateDocument::OpenFromEmulator()
+            // Setup() refreshes PersonalityConfiguration, as CheckMateDocument::OpenFromEmulator() does
             personalityConfig_.Setup( sensor_ );
 
             // The translation table must be filled before GenerateSummary, because every node
