@@ -202,7 +202,7 @@ public class ProgramChecker : FormBase
 			}
 			// The textbox MaxLength of 15 leaves the 16th byte for the terminating zero.
 			iRes = Math.Min (tbSerialNumber.TextLength, kSerialNumberSize);
-			Encoding.ASCII.GetBytes (tbSerialNumber.Text, 0, iRes, bytes, 0);
+			Encoding.ASCII.GetBytes (tbSerialNumber.Text, 0, iRes, bytes, kSerialNumberOffset);
 			bytes[iOffset + iRes] = 0;
 			iOffset += kSerialNumberSize;
 

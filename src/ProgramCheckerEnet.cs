@@ -305,14 +305,14 @@ namespace Cognex.CheckMate {
 			int selection = cbResolution_.SelectedIndex;
 			switch( selection )
 			{
-				case (int)0: // low
+				case 0: // low
 					Bits |= (uint)HardwareConfigBits.ChipLowResolution;
 					break;
-				case (int)1: // medium
+				case 1: // medium
 					Bits &= ~(uint)HardwareConfigBits.ChipLowResolution;
 					Bits &= ~(uint)HardwareConfigBits.ChipHighResolution;
 					break;
-				case (int)2: // high
+				case 2: // high
 					Bits &= ~(uint)HardwareConfigBits.ChipLowResolution;
 					Bits |= (uint)HardwareConfigBits.ChipHighResolution;
 					break;
@@ -716,16 +716,16 @@ namespace Cognex.CheckMate {
 			if( bytes == null )
 				return false;
 			// These copies must be taken before the fill below overwrites them.
-			byte[] saved_serial_number = SubArray(bytes, kSerialNumberOffset, 16);
-			byte[] saved_oui_nic = SubArray(bytes,kMACAddressOffset, 6);
+			byte[] saved_serial_number = SubArray(bytes, kSerialNumberOffset, kSerialNumberSize);
+			byte[] saved_oui_nic = SubArray(bytes,kMACAddressOffset, kMACAddressSize);
 
 			// Afterwards every 32-bit field reads as -1, so the record walk in updateUIFromBytes
 			// stops at its first id.
 			for( int i = 0; i < bytes.Length; ++i )
 				bytes[i] = 0xFF;
 
-			System.Array.Copy(saved_serial_number, 0, bytes, 0, 16);
-			System.Array.Copy(saved_oui_nic, 0, bytes, kMACAddressOffset, 6);
+			System.Array.Copy(saved_serial_number, 0, bytes, kSerialNumberOffset, kSerialNumberSize);
+			System.Array.Copy(saved_oui_nic, 0, bytes, kMACAddressOffset, kMACAddressSize);
 			return true;
 		}
 
@@ -739,7 +739,7 @@ namespace Cognex.CheckMate {
 
 		private string ToHex8( decimal v )
 		{
-			UInt32 x = (v==-1?(UInt32)0xFFFFFFFF:(UInt32)v);
+			UInt32 x = (v==-1?0xFFFFFFFF:(UInt32)v);
 			return "0x" + x.ToString("X8");
 		}
 
@@ -892,9 +892,9 @@ namespace Cognex.CheckMate {
 		private int getUInt32(byte[] bytes, int offset, out UInt32 v)
 		{
 			v =  (UInt32)(bytes[offset++]);
-			v |= (UInt32)((UInt32)bytes[offset++]<<8);
-			v |= (UInt32)((UInt32)bytes[offset++]<<16);
-			v |= (UInt32)((UInt32)bytes[offset++]<<24);
+			v |= (UInt32)bytes[offset++]<<8;
+			v |= (UInt32)bytes[offset++]<<16;
+			v |= (UInt32)bytes[offset++]<<24;
 			return offset;
 		}
 
@@ -912,14 +912,14 @@ namespace Cognex.CheckMate {
 		}
 		private int getInt64(byte[] bytes, int offset, out Int64 v)
 		{
-			v =  (Int64)((long)bytes[offset++]);
-			v |= (Int64)((long)bytes[offset++]<<8);
-			v |= (Int64)((long)bytes[offset++]<<16);
-			v |= (Int64)((long)bytes[offset++]<<24);
-			v |= (Int64)((long)bytes[offset++]<<32);
-			v |= (Int64)((long)bytes[offset++]<<40);
-			v |= (Int64)((long)bytes[offset++]<<48);
-			v |= (Int64)((long)bytes[offset++]<<56);
+			v =  (long)bytes[offset++];
+			v |= (long)bytes[offset++]<<8;
+			v |= (long)bytes[offset++]<<16;
+			v |= (long)bytes[offset++]<<24;
+			v |= (long)bytes[offset++]<<32;
+			v |= (long)bytes[offset++]<<40;
+			v |= (long)bytes[offset++]<<48;
+			v |= (long)bytes[offset++]<<56;
 			return offset;
 		}
 		private int putString( byte[] bytes, int offset, string str )
@@ -943,12 +943,12 @@ namespace Cognex.CheckMate {
 			// full padded length wherever the terminator was.
 			for(i = 0;(i <= length) && (bytes[offset+i] != 0); ++i ) {}
 			str = Encoding.ASCII.GetString(bytes,offset,i);
-			return (int)(offset+length);
+			return (offset+length);
 		}
 
 		private int putPersonalityRecord( byte[] bytes, int offset, string str)
 		{
-			int personality_type = (int)1;
+			int personality_type = 1;
 
 
 
