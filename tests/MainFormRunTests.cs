@@ -13,7 +13,7 @@ using Timer = System.Windows.Forms.Timer;
 
 namespace Cognex.CheckMate.Tests
 {
-    /// <summary>Run, filmstrip, view and monitor jobs of the main window, as the program makes it.</summary>
+    /// <summary>Running, the filmstrip, the view and the monitor of the main window, as the program makes it.</summary>
     public class MainFormRunTests : MainFormDriver
     {
         /// <summary>Lets the window work until the condition holds (or about four seconds pass).</summary>

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Cognex.CheckMate.Tests
 {
-    /// <summary>The jobs of the main window, as the program makes it.</summary>
+    /// <summary>The main window as the program makes it: connecting, job files, undo and redo, the Edit menu and the wizard.</summary>
     public class MainFormTests : MainFormDriver
     {
         [Fact]

@@ -65,8 +65,7 @@ namespace Cognex.VS03
 				DetectorTimes[i] = 0.2 + 0.05 * i + 0.01 * ((FrameNumber + weight) % 10);
 				allPass &= DetectorResults[i];
 			}
-			int framesPerPart = FramesPerPart;
-			PartDetected = (FrameNumber - 1) % framesPerPart == 0;
+			PartDetected = (FrameNumber - 1) % FramesPerPart == 0;
 			if (!InProductionMode)
 				return;
 			Frames++;

@@ -1,6 +1,6 @@
-// Stand-in for parts of the maker's control library (Cognex.Windows.Forms) that `ctl` does not have
-// and the main window keeps in fields: the tool execution time and coordinate display controllers,
-// the developer colour balance window and the editing context of a display.
+// Stand-in for parts of the maker's control library (Cognex.Windows.Forms) that the main window
+// keeps in fields: the tool execution time and coordinate display controllers, the developer colour
+// balance window and the editing context of a display.
 using System.Windows.Forms;
 
 namespace Cognex.Windows.Forms

@@ -1,6 +1,6 @@
-// Stand-in for parts of the maker's control library (Cognex.Windows.Forms) that `ctl` does not have
-// and the main window's run, filmstrip and monitor jobs use: the tool execution time list's
-// controller, and whether a filmstrip frame starts a new part.
+// Stand-in for parts of the maker's control library (Cognex.Windows.Forms) that the main window's
+// run page, filmstrip and monitor use: the tool execution time list's controller, and whether a
+// filmstrip frame starts a new part.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
