@@ -311,12 +311,12 @@ namespace Cognex.CheckMate
             NamedContact selectedContact = ladderLogicWindow_.SelectedItem as NamedContact;
             if (selectedContact == null)
                 return;
-            Rung parentRung = document.PartDetectRung;
+            Rung partDetectRung = document.PartDetectRung;
             // If the rung is not found, IndexOf returns -1 and no coils are added.
             for (int i = 0; i < document.Ladder.Rungs.IndexOf(selectedContact.Branch.FindRung()); i++)
             {
                 Rung rung = document.Ladder.Rungs[i];
-                if (rung != parentRung)
+                if (rung != partDetectRung)
                     cboContactAssign_.Items.Add(document.Ladder.Rungs[i].Coil);
             }
             for (int i = 0; i < document.NoOfInputs; ++i)

@@ -1652,9 +1652,9 @@ namespace Cognex.CheckMate
         // Check if we're on read only rung
         NamedContact movingContact = SelectedItem as NamedContact;
 
-        Ladder ladder_ = Ladder;
+        Ladder ladder = Ladder;
         // Get the last rung
-        Rung rung = ladder_.Rungs[ladder_.Rungs.Count - 1];
+        Rung rung = ladder.Rungs[ladder.Rungs.Count - 1];
         // If the rung is read only, return
         if (rung.ReadOnly)
         {
@@ -2341,10 +2341,10 @@ namespace Cognex.CheckMate
       }
       else
       {
-        BranchElement selectedBranch = selectedItem_ as BranchElement;
-        CanCutOrDelete = !selectedBranch.Branch.FindRung().ReadOnly;
+        BranchElement selectedElement = selectedItem_ as BranchElement;
+        CanCutOrDelete = !selectedElement.Branch.FindRung().ReadOnly;
         CanPaste = Clipboard.ClipboardData is NamedContact &&
-            !selectedBranch.Branch.FindRung().ReadOnly;
+            !selectedElement.Branch.FindRung().ReadOnly;
         CanCopy = true;
       }
     }

@@ -245,8 +245,8 @@ public class ProgramChecker : FormBase
 
 			// personalities
 			for (i=0; i<clbPersonality.CheckedItems.Count; ++i) {
-				String pche = clbPersonality.CheckedItems[i].ToString();
-				iOffset = putPersonalityRecord (bytes, iOffset, pche);
+				String personality = clbPersonality.CheckedItems[i].ToString();
+				iOffset = putPersonalityRecord (bytes, iOffset, personality);
 			}
 			// The -1 ends the record list. It is written right after the last record.
 			putInt32 (bytes, iOffset, -1);

@@ -567,8 +567,8 @@ namespace Cognex.CheckMate
             {
                 Size s = ladder_.CalcCanvasSize( dummyGraphics, null );
 
-                Bitmap test = new Bitmap( s.Width, s.Height );
-                using( Graphics g = Graphics.FromImage( test ) )
+                Bitmap ladderBitmap = new Bitmap( s.Width, s.Height );
+                using( Graphics g = Graphics.FromImage( ladderBitmap ) )
                 {
                     // A new Bitmap starts fully transparent, so it is filled white before the
                     // ladder is painted.
@@ -580,7 +580,7 @@ namespace Cognex.CheckMate
                     ladder_.PaintLadder( g );
                     ladder_.Printing = false;
                 }
-                test.Save( ladderPicName , ImageFormat.Bmp );
+                ladderBitmap.Save( ladderPicName , ImageFormat.Bmp );
                 // Uses the same absolute fileSaveDir_ prefix as the model images so the save
                 // handler's path replacement retargets this image too.
                 summaryDoc_.Append( "<img src='" + ladderPicName + "' />" );
