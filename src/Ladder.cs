@@ -725,7 +725,7 @@ namespace Cognex.CheckMate
 	/// Encapsulates an OR with branches issuing from an element.
 	/// </summary>
 	[Serializable]
-	public sealed class OrElement : BranchElement, IXmlSerializable
+	public sealed class OrElement : BranchElement, IXmlSerializable, IDeserializationCallback
 	{
 		#region Public members
 
@@ -737,19 +737,7 @@ namespace Cognex.CheckMate
 		{
 			branches_ = new ObservableCollection<Branch>();
 
-			branches_.CollectionChanged += delegate(object sender, NotifyCollectionChangedEventArgs e)
-				{
-					if (e.Action == NotifyCollectionChangedAction.Add)
-					{
-						// Every branch is reparented on any add, not only the new ones; that gives
-						// the same result because all of them belong to this OR.
-						foreach (Branch branch in branches_)
-						    branch.Parent = this;
-					}
-					OnLadderChanged();
-					OnPropertyChanged("Branches");
-					OnPropertyChanged("Conducts");
-				};
+			branches_.CollectionChanged += Branches_CollectionChanged;
 
 			for (int i = 0; i < nBranches; ++i)
 			{
@@ -852,6 +840,30 @@ namespace Cognex.CheckMate
 
 		#region Private members
 
+		/// <summary>Points the branches at this OR and raises the change events.</summary>
+		private void Branches_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+		{
+			if (e.Action == NotifyCollectionChangedAction.Add)
+			{
+				// Every branch is reparented on any add, not only the new ones; that gives
+				// the same result because all of them belong to this OR.
+				foreach (Branch branch in branches_)
+				    branch.Parent = this;
+			}
+			OnLadderChanged();
+			OnPropertyChanged("Branches");
+			OnPropertyChanged("Conducts");
+		}
+
+
+		/// <summary>Required by IDeserializationCallback.</summary>
+		/// <param name="sender">Object calling callback.</param>
+		void IDeserializationCallback.OnDeserialization(object sender)
+		{
+			// The handler wiring is not serialized, so it is restored here as in the constructor.
+			branches_.CollectionChanged += Branches_CollectionChanged;
+		}
+
 		/// <summary>
         /// The branches that are off this element.
         /// </summary>
@@ -946,8 +958,9 @@ namespace Cognex.CheckMate
 			set
 			{
 				// Setting a detector clears any coil and input, so the contact always has one
-				// kind, and a null value makes it unassigned.
-				if (value != detector_)
+				// kind, and a null value makes it unassigned, also when a loaded name found no
+				// detector.
+				if (value != detector_ || (value == null && namedContactType_ == NamedContactType.Detector))
 				{
 					detector_ = value;
 					coil_ = null;
@@ -978,8 +991,8 @@ namespace Cognex.CheckMate
 			set
 			{
 				// Setting a coil clears any detector and input; a null value makes the contact
-				// unassigned.
-				if (value != coil_)
+				// unassigned, also when a loaded reference found no coil.
+				if (value != coil_ || (value == null && namedContactType_ == NamedContactType.Coil))
 				{
 					coil_ = value;
 					detector_ = null;

@@ -453,7 +453,7 @@ namespace Cognex.CheckMate {
 				offset = putInt32(bytes,kProductFamilyIdOffset,product_id);
 
 				// Brand ID
-				UInt16 brand_id = (UInt16) nudBrandId_.Value;
+				UInt16 brand_id = (UInt16)((nudBrandId_.Value < 0) ? nudBrandId_.Maximum : nudBrandId_.Value);
 				offset = putUInt16(bytes,kBrandIdOffset,brand_id);
 
 				// Config Bits  										      
@@ -546,7 +546,8 @@ namespace Cognex.CheckMate {
 			// Get Serial Number
 			int offset = 0;
 			string str = Encoding.ASCII.GetString(bytes,offset,kSerialNumberSize);
-			int index = str.IndexOf((char)0);
+			// A text field ends at its terminator or, where flash is blank, at its first 0xFF.
+			int index = Array.FindIndex(bytes,offset,kSerialNumberSize,b => b == 0 || b == 0xFF) - offset;
 			tbSerialNumber_.Text = str.Substring(0,(index < 0 ? kSerialNumberSize : index));
 			offset += kSerialNumberSize;
 
@@ -561,7 +562,8 @@ namespace Cognex.CheckMate {
 
 			// Get Post Firmware Name
 			str = Encoding.ASCII.GetString(bytes,offset,kPostFirmwareNameSize);
-			tbPostFirmwareName_.Text = str;
+			index = Array.FindIndex(bytes,offset,kPostFirmwareNameSize,b => b == 0 || b == 0xFF) - offset;
+			tbPostFirmwareName_.Text = str.Substring(0,(index < 0 ? kPostFirmwareNameSize : index));
 			offset += kPostFirmwareNameSize;
 
 			// Get Product ID
@@ -1087,9 +1089,10 @@ namespace Cognex.CheckMate {
 
 		private void nudProductId__ValueChanged(object sender, EventArgs e)
 		{
-			// Picking an identity sets nudProductId_, so Bits is rebuilt from the controls and the
-			// fixed upper bits are reapplied.
-			UpdateToConfigBits();
+			// Picking an identity or typing a product ID rebuilds Bits from the controls and
+			// reapplies the fixed upper bits; a product ID read from flash keeps the bits read.
+			if( cbIdentity_.Focused || nudProductId_.ContainsFocus )
+				UpdateToConfigBits();
 			UpdateRequired();
 		}
 
@@ -1649,7 +1652,7 @@ namespace Cognex.CheckMate {
             this.nudBrandId_.Hexadecimal = true;
             this.nudBrandId_.Location = new System.Drawing.Point(164, 139);
             this.nudBrandId_.Maximum = new decimal(new int[] {
-            2147483647,
+            65535,
             0,
             0,
             0});

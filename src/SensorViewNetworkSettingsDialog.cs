@@ -302,6 +302,12 @@ namespace Cognex.CheckMate
 
 		private void AvailabilityChanged(object sender, NetworkAvailabilityEventArgs e)
 		{
+			// The event comes on a thread of the network stack; the controls are changed on theirs.
+			if (InvokeRequired)
+			{
+				BeginInvoke(new NetworkAvailabilityChangedEventHandler(AvailabilityChanged), sender, e);
+				return;
+			}
 			if (e.IsAvailable == true)
 			{
 				SaveDialogSettings();

@@ -64,6 +64,28 @@ namespace Cognex.CheckMate.Tests
 		}
 
 		[Fact]
+		public void EthernetProgrammerKeepsWhatABlankRecordHoldsAndWritesTheBrandIdInItsField()
+		{
+			SimulatedChecker device = new SimulatedChecker("Checker", "127.0.0.1");
+			using (ProgramCheckerEnet form = new ProgramCheckerEnet(new Checker(device)))
+			{
+				form.Show();
+				// Blank (0xFF) flash reads as empty text, and the configuration bits stay as read.
+				Assert.Equal("", Find<TextBox>(form, "tbSerialNumber_").Text);
+				Assert.Equal("", Find<TextBox>(form, "tbPostFirmwareName_").Text);
+				Assert.Equal(0xFFFFFFFF, Find<NumericUpDown>(form, "nudConfigBits_").Value);
+				Find<NumericUpDown>(form, "nudBrandId_").Value = -1;
+				Find<TextBox>(form, "tbSerialNumber_").Text = "SN7";
+				Find<Button>(form, "cbUpdateFlash").PerformClick();
+			}
+			byte[] flash = device.ReadFlashBytes(0xA0000, 0x100);
+			Assert.Equal("SN7\0", Text(flash, 0, 4));
+			Assert.Equal(new string('\0', 32), Text(flash, 0x90, 32));
+			Assert.Equal(0xFFFFFFFF, BitConverter.ToUInt32(flash, 0xB4));
+			Assert.Equal(0xFFFF, BitConverter.ToUInt16(flash, 0xCC));
+		}
+
+		[Fact]
 		public void EthernetProgrammerWritesItsBlockAndReadsItBack()
 		{
 			SimulatedChecker device = new SimulatedChecker("Checker", "127.0.0.1");

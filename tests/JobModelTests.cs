@@ -143,5 +143,26 @@ namespace Cognex.CheckMate.Tests
 			Assert.Same(opened.PartDetectRung.Coil, ((NamedContact) opened.Ladder.Rungs[3].Branch.BranchElements[0]).Coil);
 			Assert.Equal(job, opened.LocalSensor.UploadJob());
 		}
+
+		[Fact]
+		public void ContactsWhoseDetectorOrCoilIsGoneOpenUnassigned()
+		{
+			CheckMateDocument doc = NewJob(new Checker());
+			Detector hole = new Detector("Hole");
+			doc.Detectors.Add(hole);
+			Rung user = AddRung(doc);
+			AddRung(doc, new NamedContact(hole), new NamedContact(user.Coil));
+			// The names the contacts were saved with find nothing in the job opened.
+			string job = doc.LocalSensor.UploadJob().Replace("<name>Hole</name>", "<name>Gone</name>")
+				.Replace("<name>" + user.Coil.Name + "</name>", "<name>Missing</name>");
+
+			Checker local = new Checker();
+			local.DownloadJob(job);
+			CheckMateDocument opened = new CheckMateDocument(local, false, ResolutionEnum.ResolutionFull, null);
+
+			Rung rung = opened.Ladder.Rungs.Last();
+			Assert.All(rung.Branch.BranchElements, element => Assert.Equal(NamedContactType.Unassigned, ((NamedContact) element).NamedContactType));
+			Assert.False(rung.Conducts);
+		}
 	}
 }
